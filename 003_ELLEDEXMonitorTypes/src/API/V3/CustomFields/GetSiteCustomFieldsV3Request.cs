@@ -1,0 +1,13 @@
+using System;
+namespace ELLEDEX.Monitor.Types.API.V3.CustomFields
+{
+    /// <summary>
+    /// Same shape as the device variant, but Id names a site.
+    /// </summary>
+    [Serializable]
+    public class GetSiteCustomFieldsV3Request : IGetAssignedCustomFieldsV3Request
+    {
+        public string ODataQuery { get; set; }
+        public string Id { get; set; }
+    }
+}

@@ -1,0 +1,26 @@
+using ELLEDEX.Monitor.Types.API.Common;
+
+namespace ELLEDEX.Monitor.Types.API.V3.Sites
+{
+    public class UpdateSiteV3Response : BaseAPIReponse
+    {
+        public SiteApiV3 Site { get; set; }
+
+        public UpdateSiteV3Response()
+        { }
+
+        public UpdateSiteV3Response(SiteApiV3 site)
+        {
+            Site = site;
+        }
+
+        /// <summary>
+        /// Error form, with Site left null.
+        /// </summary>
+        public UpdateSiteV3Response(APIResponseCode responseCode, string errorMessage)
+        {
+            ResponseCode = responseCode;
+            ErrorMessage = errorMessage;
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using ELLEDEX.MonitoringTypes.Branding.Models;
+
+namespace ELLEDEX.Monitor.Types.Branding;
+
+/// <summary>
+/// Returns the context without taking a brand name.
+/// </summary>
+public interface IBrandContextAccessor
+{
+	IBrandContext GetContext();
+}

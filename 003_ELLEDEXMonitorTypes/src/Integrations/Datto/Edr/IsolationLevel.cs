@@ -1,0 +1,11 @@
+namespace ELLEDEX.Monitor.Types.Integrations.Datto.Edr;
+
+/// <summary>
+/// Unknown is 0 and is also the default value.
+/// </summary>
+public enum IsolationLevel
+{
+	Unknown,
+	NotIsolated,
+	Isolated
+}

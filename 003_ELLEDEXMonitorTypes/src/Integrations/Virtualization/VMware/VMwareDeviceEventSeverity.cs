@@ -1,0 +1,13 @@
+namespace ELLEDEX.Monitor.Types.Integrations.Virtualization.VMware
+{
+    /// <summary>
+    /// Unknown is the default value.
+    /// </summary>
+    public enum VMwareDeviceEventSeverity
+    {
+        Unknown,
+        Critical,
+        High,
+        Medium
+    }
+}

@@ -1,0 +1,9 @@
+namespace ELLEDEX.Monitor.Types.Payments.Requests
+{
+    /// <summary>
+    /// Needs only the common fields from BaseRequest.
+    /// </summary>
+    public class GetPaymentSettingsRequest : BaseRequest
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace ELLEDEX.Monitor.Types.Payments.Requests
+{
+    /// <summary>
+    /// Wraps a request to cancel or reactivate the subscription.
+    /// </summary>
+    public class UpdateSubscriptionStatusRequest : BaseRequest
+    {
+        public CancelOrReactivateSubscriptionRequest SubscriptionRequest;
+    }
+}

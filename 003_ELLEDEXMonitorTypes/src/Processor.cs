@@ -1,0 +1,10 @@
+using System;
+
+namespace ELLEDEX.Monitor.Types
+{
+    [Serializable]
+    public class Processor
+    {
+        public int UsagePercentage;
+    }
+}

@@ -1,0 +1,11 @@
+namespace ELLEDEX.Monitor.Types.ServerConfiguration.Enums
+{
+    /// <summary>
+    /// Numbering starts at 1, so the default value 0 names no column.
+    /// </summary>
+    public enum TagAssignmentSortColumnsEnum
+    {
+        EntityName = 1,
+        EntityType = 2
+    }
+}

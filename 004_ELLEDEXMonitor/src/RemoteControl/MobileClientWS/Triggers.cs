@@ -1,0 +1,42 @@
+namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS
+{
+    using System.Xml.Serialization;
+
+    [System.Serializable]
+    [System.CodeDom.Compiler.GeneratedCode("System.Xml", "4.8.4084.0")]
+    [System.Diagnostics.DebuggerStepThrough]
+    [XmlType(Namespace = "http://service.example/MobileClient")]
+    public class Triggers : object, System.ComponentModel.INotifyPropertyChanged
+    {
+        private Trigger[] triggerListField;
+
+        public Triggers()
+        {
+        }
+
+        [XmlArray(Order = 0)]
+        public Trigger[] TriggerList
+        {
+            get
+            {
+                return this.triggerListField;
+            }
+            set
+            {
+                this.triggerListField = value;
+                this.RaisePropertyChanged(au.gw(-1606899096));
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChanged;
+            if (handler != null)
+            {
+                handler.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

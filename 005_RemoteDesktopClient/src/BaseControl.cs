@@ -1,0 +1,6 @@
+using System.Windows.Forms;
+
+// ReSharper disable once CheckNamespace
+public class BaseControl : UserControl
+{
+}

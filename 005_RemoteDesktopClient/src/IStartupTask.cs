@@ -1,0 +1,7 @@
+/// <summary>
+/// A unit of startup work run through Execute.
+/// </summary>
+internal interface IStartupTask
+{
+    void Execute();
+}

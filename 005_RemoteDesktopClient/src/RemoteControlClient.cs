@@ -1,0 +1,154 @@
+using System;
+using System.Net;
+using System.Web.Services.Protocols;
+using ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient;
+using ELLEDEX.Monitor.RemoteDesktopClient;
+
+public sealed class RemoteControlClient:IDisposable
+{
+    #region Fields
+    private readonly IConnectionSettings settings;
+    private readonly MobileClient client;
+    private bool disposed;
+    #endregion
+    
+    public delegate void ClientAction(Action<RemoteControlClient> action);
+    
+    #region Methods
+    public RemoteControlClient(IConnectionSettings settings)
+    {
+        this.settings = settings;
+        
+        this.client = new MobileClient();
+        this.client.Timeout = 30000;
+
+        if (settings.IsCustomServer())
+        {
+            this.client.Url = StringResources.GetString(305547787) + settings.GetCustomServerAddress() + StringResources.GetString(305547834);
+        }
+        else
+        {            
+            string serverKey = settings.GetUsername();
+            if (!settings.UseUsernameForServerSelection() && !string.IsNullOrWhiteSpace(settings.GetServerSelectionKey()))
+                serverKey = settings.GetServerSelectionKey();
+
+            this.client.Url = RemoteControlClient.GetServiceUrl(serverKey);
+        }
+
+        if (settings.UseDefaultProxy())
+            this.client.Proxy = WebRequest.DefaultWebProxy;
+        else if (settings.GetProxySettings() != null)
+        {
+            ICredentials credentials;
+            IWebProxy proxy = RemoteControlClient.CreateProxy(out credentials);
+            this.client.Proxy = proxy;
+            this.client.Credentials = credentials;
+        }
+        else
+            this.client.Proxy = null;
+    }
+
+    public void Dispose()
+    {
+        if (this.disposed)
+        {
+            return;
+        }
+        this.disposed = true;
+        this.client.Abort();
+        this.client.Dispose();
+    }
+
+    public RemoteDesktopClientInfo GetClientInfo()
+    {
+        return this.client.GetRemoteDesktopClientInfo(this.settings.GetUsername(), this.settings.GetPassword(), this.settings.GetUsername(), this.settings.GetDeviceIdentifier(), this.settings.GetApplicationIdentifier());
+    }
+
+    public ServerModuleInfo GetServerModule(int moduleId, bool useToken)
+    {
+        if (useToken)
+            return this.client.GetServerModuleInfoWithToken(this.settings.GetDeviceIdentifier(), this.settings.GetApplicationIdentifier(), moduleId);
+
+        return this.client.GetServerModuleInfo(this.settings.GetUsername(), this.settings.GetPassword(), this.settings.GetDeviceIdentifier(), this.settings.GetApplicationIdentifier(), moduleId);
+    }
+
+    public RDAgents GetRDAgents(string query)
+    {
+        return this.client.GetRDAgents(this.settings.GetUsername(), this.settings.GetPassword(), this.settings.GetDeviceIdentifier(), this.settings.GetApplicationIdentifier(), query);
+    }
+
+    public bool Login(string login, LoginCredentialSettings credentialSettings)
+    {
+        return this.client.Login(this.settings.GetUsername(), this.settings.GetPassword(), this.settings.GetDeviceIdentifier(), this.settings.GetApplicationIdentifier(), login, credentialSettings);
+    }
+
+    public bool ValidateTwoStepCode(string first, string second)
+    {
+        return this.client.ValidateTwoStepAuthentication(this.settings.GetUsername(), this.settings.GetPassword(), this.settings.GetDeviceIdentifier(), this.settings.GetApplicationIdentifier(), this.settings.GetApplicationIdentifier(), first, second);
+    }
+
+    public void SendFeedback(Feedback feedback)
+    {
+        this.client.SendFeedback(this.settings.GetUsername(), this.settings.GetPassword(), this.settings.GetDeviceIdentifier(), this.settings.GetApplicationIdentifier(), feedback);
+    }
+
+    public MFARequest RequestMfa(MFARequestParameters parameters)
+    {
+        return this.client.RequestTwoStepAuthentication2(this.settings.GetUsername(), this.settings.GetPassword(), this.settings.GetDeviceIdentifier(), this.settings.GetApplicationIdentifier(), parameters);
+    }
+
+    public string RequestTwoStepToken(string first, string second, string third, string fourth)
+    {
+        return this.client.RequestTwoStepAuthentication(this.settings.GetUsername(), this.settings.GetPassword(), this.settings.GetDeviceIdentifier(), this.settings.GetApplicationIdentifier(), first, second, third, fourth);
+    }
+
+    public MFAAuthorization CheckMfaAuthorization(MFAAuthorizationCheckParameters parameters)
+    {
+        return this.client.CheckTwoStepAuthorization(this.settings.GetUsername(), this.settings.GetPassword(), this.settings.GetDeviceIdentifier(), this.settings.GetApplicationIdentifier(), parameters);
+    }
+
+    public MFAAuthorization ProcessMfaAuthorization(MFAProcessAuthorizationRequestParameters parameters)
+    {
+        return this.client.ProcessTwoStepAuthorization(this.settings.GetUsername(), this.settings.GetPassword(), this.settings.GetDeviceIdentifier(), this.settings.GetApplicationIdentifier(), parameters);
+    }
+
+    public bool VerifyTwoStepCode(string first, string second, string third)
+    {
+        return this.client.ValidateTwoStepAuthentication(this.settings.GetUsername(), this.settings.GetPassword(), this.settings.GetDeviceIdentifier(), this.settings.GetApplicationIdentifier(), first, second, third);
+    }
+
+    private static string GetServiceUrl(string key)
+    {
+        if (key == null || key.Trim().Length == 0)
+            return StringResources.GetString(305547859);
+
+        int serverIndex = 0;
+        key = key.ToLower();
+        for (int i = 0; i < key.Length; i++)
+        {
+            int unicode = (int)key[i];
+            serverIndex += unicode;
+        }
+        serverIndex %= 20;
+        return StringResources.GetString(305547851) + serverIndex.ToString() + StringResources.GetString(305547900);
+    }
+
+    private static IWebProxy CreateProxy(out ICredentials credentials)
+    {
+        credentials = new NetworkCredential(RuntimeSettings.Instance.ProxyServerUsername, RuntimeSettings.Instance.ProxyServerPassword);
+        if (!RuntimeSettings.Instance.UseProxyServer)
+            return null;
+
+        try
+        {
+            IWebProxy proxy = new WebProxy(RuntimeSettings.Instance.ProxyServerName, RuntimeSettings.Instance.ProxyServerPort);
+            proxy.Credentials = credentials;
+            return proxy;
+        }
+        catch
+        {
+            return null;
+        }
+    }
+    #endregion
+}
