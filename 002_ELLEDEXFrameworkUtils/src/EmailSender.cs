@@ -109,7 +109,7 @@ namespace ELLEDEX.Framework.Utils
                         smtp.UseDefaultCredentials = false;
                         // A one-millisecond idle time makes the pooled connection close almost at
                         // once after sending.
-                        smtp.ServicePoint.MaxIdleTime = 1;
+                        try { smtp.ServicePoint.MaxIdleTime = 1; } catch (NotImplementedException) { } // Mono's SmtpClient has no ServicePoint
                         NetworkCredential nc = new NetworkCredential(this.emailUsername, this.emailPassword);
                         smtp.Credentials = nc;
                         int blindRetryCount = 0;
@@ -297,7 +297,7 @@ namespace ELLEDEX.Framework.Utils
                         smtp.Port = this.serverPort;
                         smtp.EnableSsl = this.useSSL;
                         smtp.UseDefaultCredentials = false;
-                        smtp.ServicePoint.MaxIdleTime = 1;
+                        try { smtp.ServicePoint.MaxIdleTime = 1; } catch (NotImplementedException) { } // Mono's SmtpClient has no ServicePoint
                         NetworkCredential nc = new NetworkCredential(this.emailUsername, this.emailPassword);
                         smtp.Credentials = nc;
                         // Each send attempt times out after this value, 15000 ms by default, so

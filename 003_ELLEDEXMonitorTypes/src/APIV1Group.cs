@@ -53,7 +53,7 @@ namespace ELLEDEX.Monitor.Types
     public class APIV1Label : APIV1Item
     {
         [DataMember(Name = "icon", IsRequired = false, EmitDefaultValue = false)]
-        public APIV1LabelIcon Icon;
+        public API.Common.APILabelIcon Icon;
     }
 
     /// <summary>

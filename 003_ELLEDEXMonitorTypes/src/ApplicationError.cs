@@ -1,5 +1,6 @@
 using System;
 using ELLEDEX.Monitor.Types.Exceptions;
+using ApplicationException = ELLEDEX.Monitor.Types.Exceptions.ApplicationException;
 
 namespace ELLEDEX.Monitor.Types
 {

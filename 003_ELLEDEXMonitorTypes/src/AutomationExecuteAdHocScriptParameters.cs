@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.Serialization;
-using ELLEDEX.ServiceUtils;
 
 namespace ELLEDEX.Monitor.Types
 {

@@ -14,12 +14,12 @@ namespace ELLEDEX.Monitor.Types
         public string Serialize()
         {
             // Order of arguments must match Deserialize: account id, then execution id.
-            return ELLEDEX.ServiceUtils.CommandSettings.EncodeArguments(AccountId, ExecutionId);
+            return CommandSettings.EncodeArguments(AccountId, ExecutionId);
         }
 
         public static AutomationGetAdHocExecutionParameters Deserialize(string rawValue)
         {
-            var args = ELLEDEX.ServiceUtils.CommandSettings.DecodeArguments(rawValue);
+            var args = CommandSettings.DecodeArguments(rawValue);
             // Exactly two arguments are required; extra ones are rejected rather than ignored.
             if (args.Length != 2)
             {

@@ -1,5 +1,4 @@
 using System;
-using ELLEDEX.Framework.Logging;
 using ELLEDEX.Framework.Utils;
 
 namespace ELLEDEX.Monitor.Types

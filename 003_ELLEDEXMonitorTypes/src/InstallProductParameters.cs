@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using ELLEDEX.Monitor.Server.Utils;
 
 namespace ELLEDEX.Monitor.Types
 {

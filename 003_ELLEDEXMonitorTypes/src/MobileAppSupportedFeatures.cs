@@ -2,7 +2,6 @@ using System.Linq;
 using System.Text;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
-using ELLEDEX.Framework.Extensions;
 using ELLEDEX.Framework.Utils;
 
 namespace ELLEDEX.Monitor.Types

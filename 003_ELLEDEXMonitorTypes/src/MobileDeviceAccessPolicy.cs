@@ -1,4 +1,3 @@
-using ELLEDEX.Framework.Serialization;
 using System;
 using System.Collections.Generic;
 using System.Linq;

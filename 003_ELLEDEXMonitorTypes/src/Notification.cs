@@ -6,8 +6,6 @@ using ELLEDEX.Framework.Utils;
 using System.Runtime.Serialization;
 using JsonSubTypes;
 using Google.Protobuf;
-using ELLEDEX.Framework.Serialization;
-using ELLEDEX.Monitor.Types.Proto;
 
 namespace ELLEDEX.Monitor.Types
 {

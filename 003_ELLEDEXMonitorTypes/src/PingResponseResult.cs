@@ -1,4 +1,3 @@
-using ELLEDEX.Monitor.Types.Combining;
 using System.Xml.Serialization;
 using System;
 using System.Runtime.Serialization;

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using ELLEDEX.Monitor.Types.Combining;
 using System.Runtime.Serialization;
 using System;
 

@@ -1,4 +1,3 @@
-using ELLEDEX.Monitor.Types.Enums;
 using ELLEDEX.Monitor.Types.Extensions;
 using ELLEDEX.Monitor.Types.Systems;
 using System;

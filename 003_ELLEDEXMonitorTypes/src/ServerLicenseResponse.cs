@@ -258,6 +258,6 @@ namespace ELLEDEX.Monitor.Types
         /// empty array, when the server had no settings to send.
         /// </summary>
         [DataMember(IsRequired = false, EmitDefaultValue = false)] 
-        public ServerSettingValue[] ServerSettings;
+        public ServerLicenseSettingValue[] ServerSettings;
     }
 }

@@ -178,6 +178,8 @@ namespace ELLEDEX.Monitor.Types
 		// these are the new libraries for new style Network Glue
 		public static ServerModuleType NetworkGlueV2 = new ServerModuleType(31, "Network Glue V2", AgentOSType.WINDOWS);
 
+		public static ServerModuleType UCBInstaller = new ServerModuleType(32, "UCB Installer", AgentOSType.WINDOWS);
+
 		/// <summary>
 		/// Only modules listed here can be found by Parse; a new static module must also be added
 		/// to this array or Parse will return null for its id.
@@ -187,7 +189,7 @@ namespace ELLEDEX.Monitor.Types
 			StorageCraft, WSUS, DeploymentService, Webroot, WebrootInstaller, SMClient,
 			NMAP, DiscoveryProbe, DiscoveryModule, Python3, VC2015, NetworkGlue, 
 			RemoteControlAgent, RemoteControlClient, Bitdefender, BitdefenderRMM, RansomwareProtection,
-			NMAP798, VC2019, Python313, NetworkGlueV2
+			NMAP798, VC2019, Python313, NetworkGlueV2, UCBInstaller
 		};
 
 		public static ServerModuleType Parse(int id)

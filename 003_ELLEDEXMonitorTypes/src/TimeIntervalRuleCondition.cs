@@ -1,6 +1,5 @@
 using System;
 using ELLEDEX.Framework.Utils;
-using ELLEDEX.Monitor.Products;
 using ELLEDEX.Monitor.Types;
 
 namespace ELLEDEX.Monitor.Types

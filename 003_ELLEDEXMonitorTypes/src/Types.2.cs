@@ -1,11 +1,9 @@
 using System;
-using MMUtils;
 using System.Threading;
 using System.Text.RegularExpressions;
 using System.Security.Cryptography;
 using System.Linq.Expressions;
 using System.Runtime.Serialization.Formatters.Binary;
-using MMUtils.MMIXml;
 using System.ComponentModel;
 using System.Net;
 using System.Net.Mail;

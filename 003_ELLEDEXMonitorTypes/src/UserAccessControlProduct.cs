@@ -1,8 +1,6 @@
 using System;
 using ELLEDEX.Framework.Utils;
 using ELLEDEX.Monitor.Types;
-using ELLEDEX.Monitor.Products.UserAccessControl;
-using ELLEDEX.Monitor.Products;
 
 namespace ELLEDEX.Monitor.Types
 {

@@ -3,8 +3,6 @@ using System.ComponentModel.DataAnnotations;
 
 using ELLEDEX.Framework.Utils;
 using ELLEDEX.Monitor.Types;
-using ELLEDEX.Monitor.Products.UserAccessControl;
-using ELLEDEX.Monitor.Products;
 
 namespace ELLEDEX.Monitor.Types
 {

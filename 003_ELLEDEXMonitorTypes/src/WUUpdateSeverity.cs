@@ -22,6 +22,8 @@ namespace ELLEDEX.Monitor.Types
         MODERATE = 3,
 
         [Description("Unspecified")]
-        UNSPECIFIED = 4
+        UNSPECIFIED = 4,
+        [Description("Moderate security")]
+        MODERATE_SECURITY = 5
     }
 }

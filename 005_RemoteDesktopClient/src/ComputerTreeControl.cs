@@ -34,7 +34,15 @@ public sealed class ComputerTreeControl : UserControl
             // Logical ordering treats runs of digits as numbers, so "PC2" sorts before "PC10". It
             // also ignores case, which matches the case-insensitive group comparison in
             // LoadListData.
-            return StrCmpLogicalW( x, y );
+            // The native call is absent off Windows (Mono); names are then ordered ignoring case.
+            try
+            {
+                return StrCmpLogicalW( x, y );
+            }
+            catch( Exception e ) when( e is DllNotFoundException || e is EntryPointNotFoundException )
+            {
+                return string.Compare( x, y, StringComparison.OrdinalIgnoreCase );
+            }
         }
     }
 

@@ -75,7 +75,7 @@ internal static class ErrorHub
                     {
                         try
                         {
-                            new RemoteDesktopWebService(proxySettings.Server, proxySettings.Username, proxySettings.Password).AcceptNotification(argument, clientInfo);
+                            new RemoteDesktopWebService(proxySettings?.Server, proxySettings?.Username, proxySettings?.Password).AcceptNotification(argument, clientInfo);
                         }
                         catch (Exception e)
                         {
@@ -97,13 +97,13 @@ internal static class ErrorHub
                         }
                         finally
                         {
-                            // A pending buffer is merged into the current argument and then
-                            // cleared, so each fragment is sent once.
+                            // A pending buffer already ends with the current argument: it is sent
+                            // as it stands and then cleared, so each fragment is sent once.
                             if(!string.IsNullOrWhiteSpace(pendingArgument))
                             {
                                 if (!string.IsNullOrWhiteSpace(argument))
                                 {
-                                    argument = pendingArgument += argument;
+                                    argument = pendingArgument;
                                     pendingArgument = string.Empty;
                                 }
                             }

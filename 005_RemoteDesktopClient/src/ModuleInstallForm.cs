@@ -69,12 +69,12 @@ public sealed class ModuleInstallForm : Form
         m_ProgressBar.Style = ProgressBarStyle.Marquee;
         m_TitleLabel.Text = Text = String.Format(StringResources.GetString(305547441), m_ModuleType.Name);
 
-        // An installed module ends the dialog at once through the cancel button, which closes the
-        // form and so releases the downloader.
+        // An installed module ends the dialog as soon as it is shown, through the cancel button,
+        // which closes the form and so releases the downloader.
         if (m_ModuleDownloader.IsModuleInstalled(m_ModuleType, p_IsToBeUpdated, false))
         {
             MessageBox.Show(String.Format(StringResources.GetString(305547437), m_ModuleType.Name));
-            m_CancelButton.PerformClick();
+            Shown += delegate { m_CancelButton.PerformClick(); };
             return;
         }
 

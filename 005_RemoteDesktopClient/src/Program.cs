@@ -235,11 +235,13 @@ internal static class Program
                 {
                     UpdateChecker updateChecker = new UpdateChecker(argumentsParser);
                     updateChecker.CheckForUpdates();
+                    if (updateChecker.UpdateStarted)
+                        return;
 
                     // Module versions come from the token so the installer matches the session's
                     // expected libraries.
                     RemoteModuleInstaller updateController = new RemoteModuleInstaller(true, Tuple.Create(rcSessionJwt.LatestClientLibsVersion, rcSessionJwt.LatestClientLibs2Version));
-                    updateController.AddStatusHandler(new RemoteModuleInstaller.StatusHandler(WriteLog));
+                    updateController.AddStatusHandler(message => WriteLog(message, null));
                     updateController.InstallFromLocalCopy();
 
                     // The session starts only when every required module is present; otherwise the
@@ -310,9 +312,8 @@ internal static class Program
 
     private static string GetStartDirectory()
     {
-        // Substring(6) removes a six-character URI prefix from CodeBase, and the path gets a
-        // trailing separator.
-        string with = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase).Substring(6);
+        // The local path of the CodeBase URI, with a trailing separator.
+        string with = Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath);
         if (!with.EndsWith(StringResources.fb(305553338)))
             with += StringResources.fb(305553338);
         return with;

@@ -61,60 +61,60 @@ public sealed class RemoteControlClient:IDisposable
 
     public RemoteDesktopClientInfo GetClientInfo()
     {
-        return this.client.GetRemoteDesktopClientInfo(this.settings.GetUsername(), this.settings.GetPassword(), this.settings.GetUsername(), this.settings.GetDeviceIdentifier(), this.settings.GetApplicationIdentifier());
+        return this.client.GetRemoteDesktopClientInfo(this.settings.GetUsername(), this.settings.GetPassword(), this.settings.GetUsername(), this.settings.GetApplicationIdentifier(), this.settings.GetDeviceIdentifier());
     }
 
     public ServerModuleInfo GetServerModule(int moduleId, bool useToken)
     {
         if (useToken)
-            return this.client.GetServerModuleInfoWithToken(this.settings.GetDeviceIdentifier(), this.settings.GetApplicationIdentifier(), moduleId);
+            return this.client.GetServerModuleInfoWithToken(this.settings.GetApplicationIdentifier(), this.settings.GetDeviceIdentifier(), moduleId);
 
-        return this.client.GetServerModuleInfo(this.settings.GetUsername(), this.settings.GetPassword(), this.settings.GetDeviceIdentifier(), this.settings.GetApplicationIdentifier(), moduleId);
+        return this.client.GetServerModuleInfo(this.settings.GetUsername(), this.settings.GetPassword(), this.settings.GetApplicationIdentifier(), this.settings.GetDeviceIdentifier(), moduleId);
     }
 
     public RDAgents GetRDAgents(string query)
     {
-        return this.client.GetRDAgents(this.settings.GetUsername(), this.settings.GetPassword(), this.settings.GetDeviceIdentifier(), this.settings.GetApplicationIdentifier(), query);
+        return this.client.GetRDAgents(this.settings.GetUsername(), this.settings.GetPassword(), this.settings.GetApplicationIdentifier(), this.settings.GetDeviceIdentifier(), query);
     }
 
     public bool Login(string login, LoginCredentialSettings credentialSettings)
     {
-        return this.client.Login(this.settings.GetUsername(), this.settings.GetPassword(), this.settings.GetDeviceIdentifier(), this.settings.GetApplicationIdentifier(), login, credentialSettings);
+        return this.client.Login(this.settings.GetUsername(), this.settings.GetPassword(), this.settings.GetApplicationIdentifier(), this.settings.GetDeviceIdentifier(), login, credentialSettings);
     }
 
     public bool ValidateTwoStepCode(string first, string second)
     {
-        return this.client.ValidateTwoStepAuthentication(this.settings.GetUsername(), this.settings.GetPassword(), this.settings.GetDeviceIdentifier(), this.settings.GetApplicationIdentifier(), this.settings.GetApplicationIdentifier(), first, second);
+        return this.client.ValidateTwoStepAuthentication(this.settings.GetUsername(), this.settings.GetPassword(), this.settings.GetApplicationIdentifier(), this.settings.GetDeviceIdentifier(), this.settings.GetApplicationIdentifier(), first, second);
     }
 
     public void SendFeedback(Feedback feedback)
     {
-        this.client.SendFeedback(this.settings.GetUsername(), this.settings.GetPassword(), this.settings.GetDeviceIdentifier(), this.settings.GetApplicationIdentifier(), feedback);
+        this.client.SendFeedback(this.settings.GetUsername(), this.settings.GetPassword(), this.settings.GetApplicationIdentifier(), this.settings.GetDeviceIdentifier(), feedback);
     }
 
     public MFARequest RequestMfa(MFARequestParameters parameters)
     {
-        return this.client.RequestTwoStepAuthentication2(this.settings.GetUsername(), this.settings.GetPassword(), this.settings.GetDeviceIdentifier(), this.settings.GetApplicationIdentifier(), parameters);
+        return this.client.RequestTwoStepAuthentication2(this.settings.GetUsername(), this.settings.GetPassword(), this.settings.GetApplicationIdentifier(), this.settings.GetDeviceIdentifier(), parameters);
     }
 
     public string RequestTwoStepToken(string first, string second, string third, string fourth)
     {
-        return this.client.RequestTwoStepAuthentication(this.settings.GetUsername(), this.settings.GetPassword(), this.settings.GetDeviceIdentifier(), this.settings.GetApplicationIdentifier(), first, second, third, fourth);
+        return this.client.RequestTwoStepAuthentication(this.settings.GetUsername(), this.settings.GetPassword(), this.settings.GetApplicationIdentifier(), this.settings.GetDeviceIdentifier(), first, second, third, fourth);
     }
 
     public MFAAuthorization CheckMfaAuthorization(MFAAuthorizationCheckParameters parameters)
     {
-        return this.client.CheckTwoStepAuthorization(this.settings.GetUsername(), this.settings.GetPassword(), this.settings.GetDeviceIdentifier(), this.settings.GetApplicationIdentifier(), parameters);
+        return this.client.CheckTwoStepAuthorization(this.settings.GetUsername(), this.settings.GetPassword(), this.settings.GetApplicationIdentifier(), this.settings.GetDeviceIdentifier(), parameters);
     }
 
     public MFAAuthorization ProcessMfaAuthorization(MFAProcessAuthorizationRequestParameters parameters)
     {
-        return this.client.ProcessTwoStepAuthorization(this.settings.GetUsername(), this.settings.GetPassword(), this.settings.GetDeviceIdentifier(), this.settings.GetApplicationIdentifier(), parameters);
+        return this.client.ProcessTwoStepAuthorization(this.settings.GetUsername(), this.settings.GetPassword(), this.settings.GetApplicationIdentifier(), this.settings.GetDeviceIdentifier(), parameters);
     }
 
     public bool VerifyTwoStepCode(string first, string second, string third)
     {
-        return this.client.ValidateTwoStepAuthentication(this.settings.GetUsername(), this.settings.GetPassword(), this.settings.GetDeviceIdentifier(), this.settings.GetApplicationIdentifier(), first, second, third);
+        return this.client.ValidateTwoStepAuthentication(this.settings.GetUsername(), this.settings.GetPassword(), this.settings.GetApplicationIdentifier(), this.settings.GetDeviceIdentifier(), first, second, third);
     }
 
     private static string GetServiceUrl(string key)

@@ -324,34 +324,25 @@ public sealed class RemoteModuleInstaller
             c.ProxySettings = ps;
             c.UseDefaultProxy = false;
             c.GetServerModuleVersionOnDemand = true;
-            var adapter = new ServerModuleAdapter();
+            var adapter = new ServerModuleAdapter(() => GetRemoteControlClient(CreateAuthenticationClient(tokenMode)), tokenMode);
             c.GetServerModuleInfoFunc = (id) =>
             {
                 var sm = adapter.a(0, id);
+                if (sm == null)
+                    return null;
 
                 return new ServerModuleInfo
                 {
-                    Checksum = sm.Checksum,
-                    CompressionType = (ServerModuleCompressionType)sm.CompressionType,
-                    ContentSize = sm.ContentSize,
-                    CreatedDate = sm.CreatedDate,
+                    ServerModuleType = sm.Type,
+                    CurrentVersion = sm.Version,
                     Description = sm.Description,
-                    DownloadProcessType = (ServerModuleDownloadProcessType)sm.DownloadProcessType,
-                    EncodingType = (ServerModuleEncodingType)sm.EncodingType,
-                    FailoverDownloadPath = sm.FailoverDownloadPath,
-                    Filename = sm.Filename,
-                    Id = sm.Id,
-                    Name = sm.Name,
-                    Path = sm.Path,
-                    Status = (ServerModuleStatus)sm.Status,
-                    Type = (ServerModuleType)sm.Type,
-                    Version = sm.Version
+                    UpdateUrl = sm.Path,
+                    UpdateMD5 = sm.Checksum
                 };
             };
-            // Installed-module state is neither read from nor saved anywhere; installation is
-            // judged by the IsModuleInstalled checks alone.
-            c.GetInstalledServerModules = () => { return new List<InstalledServerModule>(); };
-            c.SetInstalledServerModules = (m) => { };
+            // Installed modules are kept in the settings' registry store.
+            c.GetInstalledServerModules = () => RuntimeSettings.Instance.InstalledServerModules;
+            c.SetInstalledServerModules = (m) => RuntimeSettings.Instance.InstalledServerModules = m;
             c.ServerModuleConfigurations = ELLEDEX.Monitor.Service.Configuration.LegacyModuleChecks.GetServerModuleConfigurations(new TimeSpan(), TimeSpan.FromMinutes(1));
             c.ServerModuleUpdateRate = null;
             c.IgnoreServerModuleStateCache = true;
@@ -379,7 +370,7 @@ public sealed class RemoteModuleInstaller
         ControlExtensions.InvokeSafe(progress, new Action(HideProgressWindow));
     }
 
-    ProxySettings GetProxySettings()
+    static ProxySettings GetProxySettings()
     {
         // Returns null when no proxy is configured, matching the null GetModuleDownloader assigns
         // in that case.
@@ -394,14 +385,14 @@ public sealed class RemoteModuleInstaller
         return requestHandlerFactory.eh(settings);
     }
 
-    AuthenticationClient CreateAuthenticationClient()
+    internal static AuthenticationClient CreateAuthenticationClient(bool tokenMode)
     {
         // Token mode authenticates against the token server with no username or password;
-        // otherwise the stored password is turned into plain text for the client.
+        // otherwise the stored username and password are used.
         if (tokenMode)
             return new AuthenticationClient(RuntimeSettings.Instance.TokenServerName, RuntimeSettings.Instance.UseDefaultProxyServer, GetProxySettings(), RuntimeSettings.Instance.CurrentVersion, RuntimeSettings.Instance.ApplicationIdentifier, RuntimeSettings.Instance.DeviceIdentifier, RuntimeSettings.Instance.AccountName, RuntimeSettings.Instance.LegacyAuthMode);
 
-        return new AuthenticationClient(RuntimeSettings.Instance.Username, SecureStrings.ToPlainText(RuntimeSettings.Instance.Password), RuntimeSettings.Instance.UseCustomServer, RuntimeSettings.Instance.CustomServer, RuntimeSettings.Instance.UseDefaultProxyServer, GetProxySettings(), RuntimeSettings.Instance.CurrentVersion, RuntimeSettings.Instance.ApplicationIdentifier, RuntimeSettings.Instance.DeviceIdentifier, RuntimeSettings.Instance.AccountName, RuntimeSettings.Instance.LegacyAuthMode);
+        return new AuthenticationClient(RuntimeSettings.Instance.Username, RuntimeSettings.Instance.Password, RuntimeSettings.Instance.UseCustomServer, RuntimeSettings.Instance.CustomServer, RuntimeSettings.Instance.UseDefaultProxyServer, GetProxySettings(), RuntimeSettings.Instance.CurrentVersion, RuntimeSettings.Instance.ApplicationIdentifier, RuntimeSettings.Instance.DeviceIdentifier, RuntimeSettings.Instance.AccountName, RuntimeSettings.Instance.LegacyAuthMode);
     }
 
     void HideProgressWindow()

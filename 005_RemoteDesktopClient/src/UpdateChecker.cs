@@ -16,11 +16,13 @@ public sealed class UpdateChecker
     #endregion
 
     #region Methods
+    public bool UpdateStarted { get; private set; }
+
     public UpdateChecker(ArgumentsParser arguments)
     {
         this.arguments = arguments;
         UpdateChecker.progressForm = new Progress();
-        ErrorHub.AddErrorHandler(new ErrorHub.ErrorHandler(this.CheckForUpdates));
+        ErrorHub.AddErrorHandler(new ErrorHub.ErrorHandler(this.Fail));
     }
 
     public void CheckForUpdates()
@@ -65,6 +67,8 @@ public sealed class UpdateChecker
 
                     ShowStatus(StringResources.GetString(305547136) + RuntimeSettings.Instance.AppName + StringResources.GetString(305547185));
                     ErrorHub.RunClientTask(new RemoteDesktopClientInfo { UpdateUrl = updateInfo.UpdateUrl, UpdateMD5 = updateInfo.UpdateMD5 }, GetProxySettings(), false, arguments.RawArgument);
+                    // The update helper restarts the client with the argument: this run ends here.
+                    UpdateStarted = true;
                 }
             }
             

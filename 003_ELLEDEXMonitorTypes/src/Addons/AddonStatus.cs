@@ -3,7 +3,7 @@ using System;
 namespace ELLEDEX.Monitor.Types.Addons
 {
     /// <summary>
-    /// Bits 9 to 19 are unused here, and UninstallFailed sits at bit 20, matching the other add-on
+    /// Bits 10 to 19 are unused here, and UninstallFailed sits at bit 20, matching the other add-on
     /// status enums.
     /// </summary>
     [Flags]
@@ -19,6 +19,7 @@ namespace ELLEDEX.Monitor.Types.Addons
         RepairRequested = 1 << 6,
         AgentMissing = 1 << 7,
         UpgradeRequested = 1 << 8,
+        AddonRequested = 1 << 9,
 
         UninstallFailed = 1 << 20
     }

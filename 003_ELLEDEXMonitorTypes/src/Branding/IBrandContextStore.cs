@@ -1,4 +1,3 @@
-using ELLEDEX.MonitoringTypes.Branding.Models;
 
 namespace ELLEDEX.Monitor.Types.Branding;
 

@@ -19,9 +19,9 @@ namespace ELLEDEX.Monitor.Types.CloudBackup {
             "Y2x1ZGVkGAEgAygJEhAKCGV4Y2x1ZGVkGAIgAygJYgZwcm90bzM="));
       descriptor = Google.Protobuf.Reflection.FileDescriptor.FromGeneratedCode(descriptorData,
           new Google.Protobuf.Reflection.FileDescriptor[] { }, 
-          new Google.Protobuf.Reflection.GeneratedCodeInfo(null, new Google.Protobuf.Reflection.GeneratedCodeInfo[] { 
-            new Google.Protobuf.Reflection.GeneratedCodeInfo(typeof(global::ELLEDEX.Monitor.Types.CloudBackup.Configuration), global::ELLEDEX.Monitor.Types.CloudBackup.Configuration.Parser, new[]{ "Paths" }, null, null, null),
-            new Google.Protobuf.Reflection.GeneratedCodeInfo(typeof(global::ELLEDEX.Monitor.Types.CloudBackup.Paths), global::ELLEDEX.Monitor.Types.CloudBackup.Paths.Parser, new[]{ "Included", "Excluded" }, null, null, null)
+          new Google.Protobuf.Reflection.GeneratedClrTypeInfo(null, new Google.Protobuf.Reflection.GeneratedClrTypeInfo[] { 
+            new Google.Protobuf.Reflection.GeneratedClrTypeInfo(typeof(global::ELLEDEX.Monitor.Types.CloudBackup.Configuration), global::ELLEDEX.Monitor.Types.CloudBackup.Configuration.Parser, new[]{ "Paths" }, null, null, null),
+            new Google.Protobuf.Reflection.GeneratedClrTypeInfo(typeof(global::ELLEDEX.Monitor.Types.CloudBackup.Paths), global::ELLEDEX.Monitor.Types.CloudBackup.Paths.Parser, new[]{ "Included", "Excluded" }, null, null, null)
           }));
     }
     #endregion

@@ -52,13 +52,13 @@ namespace ELLEDEX.Monitor.Types.CloudBackup
             // Notifications and Health.
             descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
                 new pbr::FileDescriptor[] { },
-                new pbr::GeneratedCodeInfo(null, new pbr::GeneratedCodeInfo[]
+                new pbr::GeneratedClrTypeInfo(null, new pbr::GeneratedClrTypeInfo[]
                 {
-                    new pbr::GeneratedCodeInfo(typeof(ELLEDEX.Monitor.Types.CloudBackup.Options), ELLEDEX.Monitor.Types.CloudBackup.Options.Parser, new[] { "Schedule", "Health", "Notifications" }, null, null, null),
-                    new pbr::GeneratedCodeInfo(typeof(ELLEDEX.Monitor.Types.CloudBackup.SimpleType), ELLEDEX.Monitor.Types.CloudBackup.SimpleType.Parser, new[] { "Id", "Text" }, null, null, null),
-                    new pbr::GeneratedCodeInfo(typeof(ELLEDEX.Monitor.Types.CloudBackup.Schedule), ELLEDEX.Monitor.Types.CloudBackup.Schedule.Parser, new[] { "Id", "Type", "FrequencyInterval", "FrequencySubinterval", "Frequency", "StartDate" }, null, null, null),
-                    new pbr::GeneratedCodeInfo(typeof(ELLEDEX.Monitor.Types.CloudBackup.Notifications), ELLEDEX.Monitor.Types.CloudBackup.Notifications.Parser, new[] { "NegativeHealthNotification", "HealthScoreNotification", "NegativeHealthNotificationPriority", "HealthScoreNotificationPriority", "HealthScoreNotificationThreshold" }, null, null, null),
-                    new pbr::GeneratedCodeInfo(typeof(ELLEDEX.Monitor.Types.CloudBackup.Health), ELLEDEX.Monitor.Types.CloudBackup.Health.Parser, new[] { "HealthyThreshold", "UnhealthyThreshold" }, null, null, null)
+                    new pbr::GeneratedClrTypeInfo(typeof(ELLEDEX.Monitor.Types.CloudBackup.Options), ELLEDEX.Monitor.Types.CloudBackup.Options.Parser, new[] { "Schedule", "Health", "Notifications" }, null, null, null),
+                    new pbr::GeneratedClrTypeInfo(typeof(ELLEDEX.Monitor.Types.CloudBackup.SimpleType), ELLEDEX.Monitor.Types.CloudBackup.SimpleType.Parser, new[] { "Id", "Text" }, null, null, null),
+                    new pbr::GeneratedClrTypeInfo(typeof(ELLEDEX.Monitor.Types.CloudBackup.Schedule), ELLEDEX.Monitor.Types.CloudBackup.Schedule.Parser, new[] { "Id", "Type", "FrequencyInterval", "FrequencySubinterval", "Frequency", "StartDate" }, null, null, null),
+                    new pbr::GeneratedClrTypeInfo(typeof(ELLEDEX.Monitor.Types.CloudBackup.Notifications), ELLEDEX.Monitor.Types.CloudBackup.Notifications.Parser, new[] { "NegativeHealthNotification", "HealthScoreNotification", "NegativeHealthNotificationPriority", "HealthScoreNotificationPriority", "HealthScoreNotificationThreshold" }, null, null, null),
+                    new pbr::GeneratedClrTypeInfo(typeof(ELLEDEX.Monitor.Types.CloudBackup.Health), ELLEDEX.Monitor.Types.CloudBackup.Health.Parser, new[] { "HealthyThreshold", "UnhealthyThreshold" }, null, null, null)
                 }));
         }
     }
@@ -368,7 +368,7 @@ namespace ELLEDEX.Monitor.Types.CloudBackup
             set
             {
                 // Throws on null. Assign "" to clear the text.
-                text_ = pb::Preconditions.CheckNotNull(value, "value");
+                text_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
             }
         }
 

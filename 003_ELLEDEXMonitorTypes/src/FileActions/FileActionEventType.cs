@@ -6,6 +6,7 @@ namespace ELLEDEX.Monitor.Types.FileActions
 	public enum FileActionEventType
 	{
 		Start,
-		Error
+		Error,
+		Request
 	}
 }

@@ -6,6 +6,7 @@ namespace ELLEDEX.Monitor.Types.FileTransfer
 	public enum FileTransferEventType
 	{
 		Start,
-		Error
+		Error,
+		Request
 	}
 }

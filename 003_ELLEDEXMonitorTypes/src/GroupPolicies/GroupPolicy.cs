@@ -55,7 +55,7 @@ namespace ELLEDEX.Monitor.Types.GroupPolicies {
       get { return name_; }
       set {
         // A null value throws, so Name is never null and the Length checks below rely on that.
-        name_ = pb::Preconditions.CheckNotNull(value, "value");
+        name_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
@@ -65,7 +65,7 @@ namespace ELLEDEX.Monitor.Types.GroupPolicies {
     public string Description {
       get { return description_; }
       set {
-        description_ = pb::Preconditions.CheckNotNull(value, "value");
+        description_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
@@ -242,7 +242,7 @@ namespace ELLEDEX.Monitor.Types.GroupPolicies {
     public string Name {
       get { return name_; }
       set {
-        name_ = pb::Preconditions.CheckNotNull(value, "value");
+        name_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
@@ -529,7 +529,7 @@ namespace ELLEDEX.Monitor.Types.GroupPolicies {
       set {
         // A null value throws, so ProcessName is never null and the Length checks below rely on
         // that.
-        processName_ = pb::Preconditions.CheckNotNull(value, "value");
+        processName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
@@ -549,7 +549,7 @@ namespace ELLEDEX.Monitor.Types.GroupPolicies {
     public string ProcessLocation {
       get { return processLocation_; }
       set {
-        processLocation_ = pb::Preconditions.CheckNotNull(value, "value");
+        processLocation_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 

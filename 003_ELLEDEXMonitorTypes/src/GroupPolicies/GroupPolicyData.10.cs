@@ -22,26 +22,26 @@ namespace ELLEDEX.Monitor.Types.GroupPolicies {
     /// <summary>
     /// 1362 = 170 * 8 + 2, so this is field 170, length-delimited.
     /// </summary>
-    private static readonly pb::FieldCodec<global::ELLEDEX.Monitor.Types.EventLogFilter> _repeated_eventLogFilters_codec
-        = pb::FieldCodec.ForMessage(1362, global::ELLEDEX.Monitor.Types.EventLogFilter.Parser);
+    private static readonly pb::FieldCodec<global::ELLEDEX.Monitor.Types.GroupPolicies.EventLogFilter> _repeated_eventLogFilters_codec
+        = pb::FieldCodec.ForMessage(1362, global::ELLEDEX.Monitor.Types.GroupPolicies.EventLogFilter.Parser);
 
     /// <summary>
     /// 1674 = 209 * 8 + 2, so this is field 209.
     /// </summary>
-    private static readonly pb::FieldCodec<global::ELLEDEX.Monitor.Types.GroupPolicyService> _repeated_services_codec
-        = pb::FieldCodec.ForMessage(1674, global::ELLEDEX.Monitor.Types.GroupPolicyService.Parser);
+    private static readonly pb::FieldCodec<global::ELLEDEX.Monitor.Types.GroupPolicies.GroupPolicyService> _repeated_services_codec
+        = pb::FieldCodec.ForMessage(1674, global::ELLEDEX.Monitor.Types.GroupPolicies.GroupPolicyService.Parser);
 
     /// <summary>
     /// 1698 = 212 * 8 + 2, so this is field 212.
     /// </summary>
-    private static readonly pb::FieldCodec<global::ELLEDEX.Monitor.Types.GroupPolicyProcessCondition> _repeated_processConditions_codec
-        = pb::FieldCodec.ForMessage(1698, global::ELLEDEX.Monitor.Types.GroupPolicyProcessCondition.Parser);
+    private static readonly pb::FieldCodec<global::ELLEDEX.Monitor.Types.GroupPolicies.GroupPolicyProcessCondition> _repeated_processConditions_codec
+        = pb::FieldCodec.ForMessage(1698, global::ELLEDEX.Monitor.Types.GroupPolicies.GroupPolicyProcessCondition.Parser);
 
     /// <summary>
     /// 1738 = 217 * 8 + 2, so this is field 217.
     /// </summary>
-    private static readonly pb::FieldCodec<global::ELLEDEX.Monitor.Types.GroupPolicyPerformanceCounter> _repeated_performanceCounters_codec
-        = pb::FieldCodec.ForMessage(1738, global::ELLEDEX.Monitor.Types.GroupPolicyPerformanceCounter.Parser);
+    private static readonly pb::FieldCodec<global::ELLEDEX.Monitor.Types.GroupPolicies.GroupPolicyPerformanceCounter> _repeated_performanceCounters_codec
+        = pb::FieldCodec.ForMessage(1738, global::ELLEDEX.Monitor.Types.GroupPolicies.GroupPolicyPerformanceCounter.Parser);
   }
   #endregion
 

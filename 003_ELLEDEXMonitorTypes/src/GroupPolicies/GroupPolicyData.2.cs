@@ -1,5 +1,6 @@
 using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
 
 namespace ELLEDEX.Monitor.Types.GroupPolicies {
 
@@ -15,7 +16,7 @@ namespace ELLEDEX.Monitor.Types.GroupPolicies {
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-    pb::MessageDescriptor pb::IMessage.Descriptor {
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
       get { return Descriptor; }
     }
 
@@ -339,7 +340,7 @@ namespace ELLEDEX.Monitor.Types.GroupPolicies {
       set {
         // Rejects null with ArgumentNullException, so Name is always a string and "" stands for
         // "no name". To clear the name, assign "" and not null.
-        name_ = pb::Preconditions.CheckNotNull(value, "value");
+        name_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
@@ -559,7 +560,7 @@ namespace ELLEDEX.Monitor.Types.GroupPolicies {
       set {
         // Same rule as Name: null is refused and "" means no ping server is set. MonitorPing is a
         // separate wrapper, so an empty server string does not by itself turn ping monitoring off.
-        pingServer_ = pb::Preconditions.CheckNotNull(value, "value");
+        pingServer_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 

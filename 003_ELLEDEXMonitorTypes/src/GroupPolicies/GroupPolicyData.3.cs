@@ -756,7 +756,7 @@ namespace ELLEDEX.Monitor.Types.GroupPolicies {
     public string SyslogServer {
       get { return syslogServer_; }
       set {
-        syslogServer_ = pb::Preconditions.CheckNotNull(value, "value");
+        syslogServer_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
@@ -859,7 +859,7 @@ namespace ELLEDEX.Monitor.Types.GroupPolicies {
     public string SyslogReportCustomServer {
       get { return syslogReportCustomServer_; }
       set {
-        syslogReportCustomServer_ = pb::Preconditions.CheckNotNull(value, "value");
+        syslogReportCustomServer_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
@@ -888,7 +888,7 @@ namespace ELLEDEX.Monitor.Types.GroupPolicies {
     public string PagerDutyServiceKey {
       get { return pagerDutyServiceKey_; }
       set {
-        pagerDutyServiceKey_ = pb::Preconditions.CheckNotNull(value, "value");
+        pagerDutyServiceKey_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
@@ -934,14 +934,14 @@ namespace ELLEDEX.Monitor.Types.GroupPolicies {
     public string ZendeskSubdomain {
       get { return zendeskSubdomain_; }
       set {
-        zendeskSubdomain_ = pb::Preconditions.CheckNotNull(value, "value");
+        zendeskSubdomain_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
     public string ZendeskUsername {
       get { return zendeskUsername_; }
       set {
-        zendeskUsername_ = pb::Preconditions.CheckNotNull(value, "value");
+        zendeskUsername_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
@@ -963,21 +963,21 @@ namespace ELLEDEX.Monitor.Types.GroupPolicies {
     public string ZendeskPasswordOrAPIToken {
       get { return zendeskPasswordOrAPIToken_; }
       set {
-        zendeskPasswordOrAPIToken_ = pb::Preconditions.CheckNotNull(value, "value");
+        zendeskPasswordOrAPIToken_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
     public string ZendeskName {
       get { return zendeskName_; }
       set {
-        zendeskName_ = pb::Preconditions.CheckNotNull(value, "value");
+        zendeskName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
     public string ZendeskEmail {
       get { return zendeskEmail_; }
       set {
-        zendeskEmail_ = pb::Preconditions.CheckNotNull(value, "value");
+        zendeskEmail_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
@@ -1027,14 +1027,14 @@ namespace ELLEDEX.Monitor.Types.GroupPolicies {
     public string AutotaskAccountId {
       get { return autotaskAccountId_; }
       set {
-        autotaskAccountId_ = pb::Preconditions.CheckNotNull(value, "value");
+        autotaskAccountId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
     public string AutotaskAccountName {
       get { return autotaskAccountName_; }
       set {
-        autotaskAccountName_ = pb::Preconditions.CheckNotNull(value, "value");
+        autotaskAccountName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
@@ -1044,21 +1044,21 @@ namespace ELLEDEX.Monitor.Types.GroupPolicies {
     public string AutotaskQueueId {
       get { return autotaskQueueId_; }
       set {
-        autotaskQueueId_ = pb::Preconditions.CheckNotNull(value, "value");
+        autotaskQueueId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
     public string AutotaskQueueName {
       get { return autotaskQueueName_; }
       set {
-        autotaskQueueName_ = pb::Preconditions.CheckNotNull(value, "value");
+        autotaskQueueName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
     public string AutotaskUsername {
       get { return autotaskUsername_; }
       set {
-        autotaskUsername_ = pb::Preconditions.CheckNotNull(value, "value");
+        autotaskUsername_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
@@ -1068,7 +1068,7 @@ namespace ELLEDEX.Monitor.Types.GroupPolicies {
     public string AutotaskPassword {
       get { return autotaskPassword_; }
       set {
-        autotaskPassword_ = pb::Preconditions.CheckNotNull(value, "value");
+        autotaskPassword_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
@@ -1201,7 +1201,7 @@ namespace ELLEDEX.Monitor.Types.GroupPolicies {
     public string EmailServerAddress {
       get { return emailServerAddress_; }
       set {
-        emailServerAddress_ = pb::Preconditions.CheckNotNull(value, "value");
+        emailServerAddress_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
@@ -1225,7 +1225,7 @@ namespace ELLEDEX.Monitor.Types.GroupPolicies {
     public string EmailAccountUsername {
       get { return emailAccountUsername_; }
       set {
-        emailAccountUsername_ = pb::Preconditions.CheckNotNull(value, "value");
+        emailAccountUsername_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
@@ -1235,21 +1235,21 @@ namespace ELLEDEX.Monitor.Types.GroupPolicies {
     public string EmailAccountPassword {
       get { return emailAccountPassword_; }
       set {
-        emailAccountPassword_ = pb::Preconditions.CheckNotNull(value, "value");
+        emailAccountPassword_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
     public string EmailFromEmailAddress {
       get { return emailFromEmailAddress_; }
       set {
-        emailFromEmailAddress_ = pb::Preconditions.CheckNotNull(value, "value");
+        emailFromEmailAddress_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
     public string EmailFromName {
       get { return emailFromName_; }
       set {
-        emailFromName_ = pb::Preconditions.CheckNotNull(value, "value");
+        emailFromName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 

@@ -1,7 +1,6 @@
 using pb = global::Google.Protobuf;
 
 namespace ELLEDEX.Monitor.Types.GroupPolicies {
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed partial class GroupPolicyData : pb::IMessage<GroupPolicyData>, pb::IMessage, global::System.IEquatable<GroupPolicyData>, pb::IDeepCloneable<GroupPolicyData> {
     /// <summary>
     /// Serializes every field in ascending field-number order. Each field writes its precomputed

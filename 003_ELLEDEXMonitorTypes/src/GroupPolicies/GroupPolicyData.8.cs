@@ -6,7 +6,6 @@ using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
 using pb = global::Google.Protobuf;
 namespace ELLEDEX.Monitor.Types.GroupPolicies {
-  [DebuggerNonUserCode()]
   public sealed partial class GroupPolicyData : IMessage<GroupPolicyData>, System.IEquatable<GroupPolicyData>, IDeepCloneable<GroupPolicyData> {
     /// <summary>
     /// Returns the number of bytes the protobuf wire encoding of this message takes. Fields still

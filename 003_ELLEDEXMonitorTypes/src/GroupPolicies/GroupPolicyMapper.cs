@@ -1,4 +1,3 @@
-using ELLEDEX.Monitor.Types.Counters;
 using ELLEDEX.Monitor.Types.ProtobufGenerics;
 using System;
 using System.Collections.Generic;

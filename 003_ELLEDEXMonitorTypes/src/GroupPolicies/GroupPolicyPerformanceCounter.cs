@@ -51,7 +51,7 @@ namespace ELLEDEX.Monitor.Types.GroupPolicies {
     public string CategoryName {
       get { return categoryName_; }
       set {
-        categoryName_ = pb::Preconditions.CheckNotNull(value, "value");
+        categoryName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
@@ -60,7 +60,7 @@ namespace ELLEDEX.Monitor.Types.GroupPolicies {
     public string InstanceName {
       get { return instanceName_; }
       set {
-        instanceName_ = pb::Preconditions.CheckNotNull(value, "value");
+        instanceName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
@@ -69,7 +69,7 @@ namespace ELLEDEX.Monitor.Types.GroupPolicies {
     public string Name {
       get { return name_; }
       set {
-        name_ = pb::Preconditions.CheckNotNull(value, "value");
+        name_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
@@ -256,7 +256,7 @@ namespace ELLEDEX.Monitor.Types.GroupPolicies {
     public string Name {
       get { return name_; }
       set {
-        name_ = pb::Preconditions.CheckNotNull(value, "value");
+        name_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
@@ -265,7 +265,7 @@ namespace ELLEDEX.Monitor.Types.GroupPolicies {
     public string CategoryName {
       get { return categoryName_; }
       set {
-        categoryName_ = pb::Preconditions.CheckNotNull(value, "value");
+        categoryName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
@@ -274,7 +274,7 @@ namespace ELLEDEX.Monitor.Types.GroupPolicies {
     public string InstanceName {
       get { return instanceName_; }
       set {
-        instanceName_ = pb::Preconditions.CheckNotNull(value, "value");
+        instanceName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
@@ -283,7 +283,7 @@ namespace ELLEDEX.Monitor.Types.GroupPolicies {
     public string CounterName {
       get { return counterName_; }
       set {
-        counterName_ = pb::Preconditions.CheckNotNull(value, "value");
+        counterName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 

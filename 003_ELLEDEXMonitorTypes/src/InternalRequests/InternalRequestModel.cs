@@ -1,5 +1,3 @@
-using ELLEDEX.Monitor.Types.Security;
-using MMUtilsFw;
 
 namespace ELLEDEX.Monitor.Types.InternalRequests
 {

@@ -278,9 +278,9 @@ namespace ELLEDEX.Monitor.Types.NetworkMonitoring
                   "a0RldmljZUluZm9ybWF0aW9uYgZwcm90bzM="));
             descriptor = Google.Protobuf.Reflection.FileDescriptor.FromGeneratedCode(descriptorData,
                 new Google.Protobuf.Reflection.FileDescriptor[] { },
-                new Google.Protobuf.Reflection.GeneratedCodeInfo(null, new Google.Protobuf.Reflection.GeneratedCodeInfo[] {
-                    new Google.Protobuf.Reflection.GeneratedCodeInfo(typeof(global::ELLEDEX.Monitor.Types.NetworkMonitoring.NetworkDeviceInformation), global::ELLEDEX.Monitor.Types.NetworkMonitoring.NetworkDeviceInformation.Parser, new[]{ "Identifier", "Uptime", "InternalIPAddress", "Features", "UptimeSeconds" }, null, null, null),
-                    new Google.Protobuf.Reflection.GeneratedCodeInfo(typeof(global::ELLEDEX.Monitor.Types.NetworkMonitoring.NetworkDeviceInformationList), global::ELLEDEX.Monitor.Types.NetworkMonitoring.NetworkDeviceInformationList.Parser, new[]{ "List" }, null, null, null)
+                new Google.Protobuf.Reflection.GeneratedClrTypeInfo(null, new Google.Protobuf.Reflection.GeneratedClrTypeInfo[] {
+                    new Google.Protobuf.Reflection.GeneratedClrTypeInfo(typeof(global::ELLEDEX.Monitor.Types.NetworkMonitoring.NetworkDeviceInformation), global::ELLEDEX.Monitor.Types.NetworkMonitoring.NetworkDeviceInformation.Parser, new[]{ "Identifier", "Uptime", "InternalIPAddress", "Features", "UptimeSeconds" }, null, null, null),
+                    new Google.Protobuf.Reflection.GeneratedClrTypeInfo(typeof(global::ELLEDEX.Monitor.Types.NetworkMonitoring.NetworkDeviceInformationList), global::ELLEDEX.Monitor.Types.NetworkMonitoring.NetworkDeviceInformationList.Parser, new[]{ "List" }, null, null, null)
                 }));
         }
         #endregion
@@ -324,7 +324,7 @@ namespace ELLEDEX.Monitor.Types.NetworkMonitoring
             set {
                 // Null is rejected with ArgumentNullException; proto3 strings use "" to mean
                 // unset, which is also never written to the wire.
-                identifier_ = Google.Protobuf.Preconditions.CheckNotNull(value, "value");
+                identifier_ = Google.Protobuf.ProtoPreconditions.CheckNotNull(value, "value");
             }
         }
 
@@ -334,7 +334,7 @@ namespace ELLEDEX.Monitor.Types.NetworkMonitoring
         public string Uptime {
             get { return uptime_; }
             set {
-                uptime_ = Google.Protobuf.Preconditions.CheckNotNull(value, "value");
+                uptime_ = Google.Protobuf.ProtoPreconditions.CheckNotNull(value, "value");
             }
         }
 
@@ -344,7 +344,7 @@ namespace ELLEDEX.Monitor.Types.NetworkMonitoring
         public string InternalIPAddress {
             get { return internalIPAddress_; }
             set {
-                internalIPAddress_ = Google.Protobuf.Preconditions.CheckNotNull(value, "value");
+                internalIPAddress_ = Google.Protobuf.ProtoPreconditions.CheckNotNull(value, "value");
             }
         }
 
@@ -354,7 +354,7 @@ namespace ELLEDEX.Monitor.Types.NetworkMonitoring
         public string Features {
             get { return features_; }
             set {
-                features_ = Google.Protobuf.Preconditions.CheckNotNull(value, "value");
+                features_ = Google.Protobuf.ProtoPreconditions.CheckNotNull(value, "value");
             }
         }
 

@@ -68,7 +68,7 @@ public sealed class SSHConnectionSettings : pb::IMessage<SSHConnectionSettings> 
     get { return username_; }
     set {
       // Null is rejected for string fields; use an empty string to clear the value.
-      username_ = pb::Preconditions.CheckNotNull(value, "value");
+      username_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
     }
   }
 
@@ -82,14 +82,14 @@ public sealed class SSHConnectionSettings : pb::IMessage<SSHConnectionSettings> 
   public string Password {
     get { return password_; }
     set {
-      password_ = pb::Preconditions.CheckNotNull(value, "value");
+      password_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
     }
   }
 
   public string PublicKey {
     get { return publicKey_; }
     set {
-      publicKey_ = pb::Preconditions.CheckNotNull(value, "value");
+      publicKey_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
     }
   }
 

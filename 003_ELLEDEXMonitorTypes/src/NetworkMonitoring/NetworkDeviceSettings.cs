@@ -132,7 +132,7 @@ namespace ELLEDEX.Monitor.Types.NetworkMonitoring {
       get { return name_; }
       set {
         // Null is rejected with an ArgumentNullException. Use an empty string to clear the name.
-        name_ = pb::Preconditions.CheckNotNull(value, "value");
+        name_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
@@ -391,7 +391,7 @@ namespace ELLEDEX.Monitor.Types.NetworkMonitoring {
       get { return conditionValue_; }
       set {
         // Null is rejected. An empty string means no condition value is written.
-        conditionValue_ = pb::Preconditions.CheckNotNull(value, "value");
+        conditionValue_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
@@ -554,7 +554,7 @@ namespace ELLEDEX.Monitor.Types.NetworkMonitoring {
       get { return oid_; }
       set {
         // Null is rejected. An empty Oid is not written and does not overwrite during a merge.
-        oid_ = pb::Preconditions.CheckNotNull(value, "value");
+        oid_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
@@ -563,7 +563,7 @@ namespace ELLEDEX.Monitor.Types.NetworkMonitoring {
     public string Name {
       get { return name_; }
       set {
-        name_ = pb::Preconditions.CheckNotNull(value, "value");
+        name_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 

@@ -29,7 +29,13 @@ public enum SNMPConditionsType
     /// <summary>
     ///     The and
     /// </summary>
-    AND
+    AND,
+
+    /// <summary>
+    ///     Any condition: the name another version gives OR.
+    /// </summary>
+    [Google.Protobuf.Reflection.OriginalName("OR", PreferredAlias = false)]
+    Any = OR
 }
 
 /// <summary>

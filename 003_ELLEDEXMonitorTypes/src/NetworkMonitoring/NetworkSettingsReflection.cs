@@ -38,8 +38,8 @@ namespace ELLEDEX.Monitor.Types.NetworkMonitoring {
 			// listed must match the message fields in their declared order.
 			descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
 				new pbr::FileDescriptor[] { global::ELLEDEX.Monitor.Types.ProtobufGenerics.NullableReflection.Descriptor, },
-				new pbr::GeneratedCodeInfo(null, new pbr::GeneratedCodeInfo[] {
-					new pbr::GeneratedCodeInfo(typeof(global::ELLEDEX.Monitor.Types.NetworkMonitoring.NetworkSettings), global::ELLEDEX.Monitor.Types.NetworkMonitoring.NetworkSettings.Parser, new[]{ "Subnets", "NotifyForNewDevices", "NotifyForDevicesNoLongerInNetwork", "NotifyForDevicesNoLongerInNetworkThreshold" }, null, null, null)
+				new pbr::GeneratedClrTypeInfo(null, new pbr::GeneratedClrTypeInfo[] {
+					new pbr::GeneratedClrTypeInfo(typeof(global::ELLEDEX.Monitor.Types.NetworkMonitoring.NetworkSettings), global::ELLEDEX.Monitor.Types.NetworkMonitoring.NetworkSettings.Parser, new[]{ "Subnets", "NotifyForNewDevices", "NotifyForDevicesNoLongerInNetwork", "NotifyForDevicesNoLongerInNetworkThreshold" }, null, null, null)
 				}));
 		}
 		#endregion

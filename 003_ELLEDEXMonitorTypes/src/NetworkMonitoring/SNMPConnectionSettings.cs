@@ -99,7 +99,7 @@ namespace ELLEDEX.Monitor.Types.NetworkMonitoring {
       set {
         // Null is rejected so the .Length checks in hashing, sizing and writing never see a null.
         // Use an empty string to mean unset.
-        communityName_ = pb::Preconditions.CheckNotNull(value, "value");
+        communityName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
@@ -120,21 +120,21 @@ namespace ELLEDEX.Monitor.Types.NetworkMonitoring {
     public string Username {
       get { return username_; }
       set {
-        username_ = pb::Preconditions.CheckNotNull(value, "value");
+        username_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
     public string Password {
       get { return password_; }
       set {
-        password_ = pb::Preconditions.CheckNotNull(value, "value");
+        password_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
     public string PrivacyPassword {
       get { return privacyPassword_; }
       set {
-        privacyPassword_ = pb::Preconditions.CheckNotNull(value, "value");
+        privacyPassword_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 

@@ -56,12 +56,12 @@ namespace ELLEDEX.Monitor.Types.NetworkMonitoring {
       // MessageTypes by index. Each name array must follow field-number order.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { global::ELLEDEX.Monitor.Types.NetworkMonitoring.NetworkDeviceSettingsReflection.Descriptor, },
-          new pbr::GeneratedCodeInfo(new[] {typeof(global::ELLEDEX.Monitor.Types.NetworkMonitoring.SNMPConditionsType), typeof(global::ELLEDEX.Monitor.Types.NetworkMonitoring.SNMPVariableValueType), }, new pbr::GeneratedCodeInfo[] {
-            new pbr::GeneratedCodeInfo(typeof(global::ELLEDEX.Monitor.Types.NetworkMonitoring.SNMPAlertCondition), global::ELLEDEX.Monitor.Types.NetworkMonitoring.SNMPAlertCondition.Parser, new[]{ "Oid", "ConditionValue", "ConditionType", "ConditionValueType" }, null, null, null),
-            new pbr::GeneratedCodeInfo(typeof(global::ELLEDEX.Monitor.Types.NetworkMonitoring.SNMPAlert), global::ELLEDEX.Monitor.Types.NetworkMonitoring.SNMPAlert.Parser, new[]{ "Id", "NotificationPriority", "Name", "Threshold", "ConditionType", "Conditions" }, null, null, null),
-            new pbr::GeneratedCodeInfo(typeof(global::ELLEDEX.Monitor.Types.NetworkMonitoring.SNMPAgentAlert), global::ELLEDEX.Monitor.Types.NetworkMonitoring.SNMPAgentAlert.Parser, new[]{ "ProfileId", "Id", "NotificationPriority", "Name", "Threshold", "ConditionType", "Conditions" }, null, null, null),
-            new pbr::GeneratedCodeInfo(typeof(global::ELLEDEX.Monitor.Types.NetworkMonitoring.SNMPAgentAlertsModel), global::ELLEDEX.Monitor.Types.NetworkMonitoring.SNMPAgentAlertsModel.Parser, new[]{ "Alerts" }, null, null, null),
-            new pbr::GeneratedCodeInfo(typeof(global::ELLEDEX.Monitor.Types.NetworkMonitoring.SNMPProfileSettings), global::ELLEDEX.Monitor.Types.NetworkMonitoring.SNMPProfileSettings.Parser, new[]{ "Variables", "Alerts" }, null, null, null)
+          new pbr::GeneratedClrTypeInfo(new[] {typeof(global::ELLEDEX.Monitor.Types.NetworkMonitoring.SNMPConditionsType), typeof(global::ELLEDEX.Monitor.Types.NetworkMonitoring.SNMPVariableValueType), }, new pbr::GeneratedClrTypeInfo[] {
+            new pbr::GeneratedClrTypeInfo(typeof(global::ELLEDEX.Monitor.Types.NetworkMonitoring.SNMPAlertCondition), global::ELLEDEX.Monitor.Types.NetworkMonitoring.SNMPAlertCondition.Parser, new[]{ "Oid", "ConditionValue", "ConditionType", "ConditionValueType" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::ELLEDEX.Monitor.Types.NetworkMonitoring.SNMPAlert), global::ELLEDEX.Monitor.Types.NetworkMonitoring.SNMPAlert.Parser, new[]{ "Id", "NotificationPriority", "Name", "Threshold", "ConditionType", "Conditions" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::ELLEDEX.Monitor.Types.NetworkMonitoring.SNMPAgentAlert), global::ELLEDEX.Monitor.Types.NetworkMonitoring.SNMPAgentAlert.Parser, new[]{ "ProfileId", "Id", "NotificationPriority", "Name", "Threshold", "ConditionType", "Conditions" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::ELLEDEX.Monitor.Types.NetworkMonitoring.SNMPAgentAlertsModel), global::ELLEDEX.Monitor.Types.NetworkMonitoring.SNMPAgentAlertsModel.Parser, new[]{ "Alerts" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::ELLEDEX.Monitor.Types.NetworkMonitoring.SNMPProfileSettings), global::ELLEDEX.Monitor.Types.NetworkMonitoring.SNMPProfileSettings.Parser, new[]{ "Variables", "Alerts" }, null, null, null)
           }));
     }
     #endregion
@@ -114,7 +114,7 @@ namespace ELLEDEX.Monitor.Types.NetworkMonitoring {
       get { return oid_; }
       set {
         // Null throws ArgumentNullException. To clear the field, assign "".
-        oid_ = pb::Preconditions.CheckNotNull(value, "value");
+        oid_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
@@ -124,7 +124,7 @@ namespace ELLEDEX.Monitor.Types.NetworkMonitoring {
     public string ConditionValue {
       get { return conditionValue_; }
       set {
-        conditionValue_ = pb::Preconditions.CheckNotNull(value, "value");
+        conditionValue_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
@@ -359,7 +359,7 @@ namespace ELLEDEX.Monitor.Types.NetworkMonitoring {
     public string Name {
       get { return name_; }
       set {
-        name_ = pb::Preconditions.CheckNotNull(value, "value");
+        name_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 

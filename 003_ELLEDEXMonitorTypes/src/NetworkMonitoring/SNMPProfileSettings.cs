@@ -96,7 +96,7 @@ namespace ELLEDEX.Monitor.Types.NetworkMonitoring {
       set {
         // Null is rejected with an exception. Use "" to clear the name, which also drops the field
         // when written.
-        name_ = pb::Preconditions.CheckNotNull(value, "value");
+        name_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 

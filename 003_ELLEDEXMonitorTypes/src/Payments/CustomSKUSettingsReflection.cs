@@ -34,8 +34,8 @@ namespace ELLEDEX.Monitor.Types.Payments {
             "ZVN1ZmZpeBgFIAEoCWIGcHJvdG8z"));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { global::ELLEDEX.Monitor.Types.ProtobufGenerics.NullableReflection.Descriptor, global::ELLEDEX.Monitor.Types.Payments.RootCustomSKUSettingsReflection.Descriptor, },
-          new pbr::GeneratedCodeInfo(null, new pbr::GeneratedCodeInfo[] {
-            new pbr::GeneratedCodeInfo(typeof(global::ELLEDEX.Monitor.Types.Payments.CustomSKUSettings), global::ELLEDEX.Monitor.Types.Payments.CustomSKUSettings.Parser, new[]{ "RecurrenceType", "MaximumQuantity", "Subtitle", "InvoicePrefix", "InvoiceSuffix" }, null, null, null)
+          new pbr::GeneratedClrTypeInfo(null, new pbr::GeneratedClrTypeInfo[] {
+            new pbr::GeneratedClrTypeInfo(typeof(global::ELLEDEX.Monitor.Types.Payments.CustomSKUSettings), global::ELLEDEX.Monitor.Types.Payments.CustomSKUSettings.Parser, new[]{ "RecurrenceType", "MaximumQuantity", "Subtitle", "InvoicePrefix", "InvoiceSuffix" }, null, null, null)
           }));
     }
     #endregion
@@ -113,21 +113,21 @@ namespace ELLEDEX.Monitor.Types.Payments {
       get { return subtitle_; }
       set {
         // CheckNotNull throws on null, leaving "" as the only unset value.
-        subtitle_ = pb::Preconditions.CheckNotNull(value, "value");
+        subtitle_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
     public string InvoicePrefix {
       get { return invoicePrefix_; }
       set {
-        invoicePrefix_ = pb::Preconditions.CheckNotNull(value, "value");
+        invoicePrefix_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
     public string InvoiceSuffix {
       get { return invoiceSuffix_; }
       set {
-        invoiceSuffix_ = pb::Preconditions.CheckNotNull(value, "value");
+        invoiceSuffix_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 

@@ -54,6 +54,11 @@ public enum PaymentProvider : long
     None = 0,
 
     /// <summary>
+    ///     No provider chosen: the name another version gives None.
+    /// </summary>
+    Undefined = None,
+
+    /// <summary>
     ///     2.15.17
     /// </summary>
     Stripe = 1,

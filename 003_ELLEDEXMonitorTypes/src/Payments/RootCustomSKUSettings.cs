@@ -61,10 +61,10 @@ namespace ELLEDEX.Monitor.Types.Payments {
       // must list the properties in field order for reflection to map them.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { global::ELLEDEX.Monitor.Types.ProtobufGenerics.NullableReflection.Descriptor, },
-          new pbr::GeneratedCodeInfo(new[] {typeof(global::ELLEDEX.Monitor.Types.Payments.RecurrenceType), }, new pbr::GeneratedCodeInfo[] {
-            new pbr::GeneratedCodeInfo(typeof(global::ELLEDEX.Monitor.Types.Payments.RootCustomSKUSettings), global::ELLEDEX.Monitor.Types.Payments.RootCustomSKUSettings.Parser, new[]{ "RecurrenceType", "MaximumQuantity", "ProvisioningOptions", "TermsLink", "MinimumTerm", "ShortName", "GroupIcon", "Subtitle", "LimitsAffinity", "MaximumQuantityLink", "MaximumQuantityLinks", "DependentServiceIds", "ExclusiveServiceIds", "CustomOrderDetailsDescription", "TieredPricingAffinityServiceIds", "MinimumQuantityLink", "HasRoyalties", "InvoicePrefix", "InvoiceSuffix" }, null, null, null),
-            new pbr::GeneratedCodeInfo(typeof(global::ELLEDEX.Monitor.Types.Payments.ProvisioningOptions), global::ELLEDEX.Monitor.Types.Payments.ProvisioningOptions.Parser, new[]{ "ProvisioningType", "EmailAddress", "ProvisionOnRenewal" }, null, new[]{ typeof(global::ELLEDEX.Monitor.Types.Payments.ProvisioningOptions.Types.ProvisioningType) }, null),
-            new pbr::GeneratedCodeInfo(typeof(global::ELLEDEX.Monitor.Types.Payments.Dependency), global::ELLEDEX.Monitor.Types.Payments.Dependency.Parser, new[]{ "Id", "Type" }, null, new[]{ typeof(global::ELLEDEX.Monitor.Types.Payments.Dependency.Types.DependencyType) }, null)
+          new pbr::GeneratedClrTypeInfo(new[] {typeof(global::ELLEDEX.Monitor.Types.Payments.RecurrenceType), }, new pbr::GeneratedClrTypeInfo[] {
+            new pbr::GeneratedClrTypeInfo(typeof(global::ELLEDEX.Monitor.Types.Payments.RootCustomSKUSettings), global::ELLEDEX.Monitor.Types.Payments.RootCustomSKUSettings.Parser, new[]{ "RecurrenceType", "MaximumQuantity", "ProvisioningOptions", "TermsLink", "MinimumTerm", "ShortName", "GroupIcon", "Subtitle", "LimitsAffinity", "MaximumQuantityLink", "MaximumQuantityLinks", "DependentServiceIds", "ExclusiveServiceIds", "CustomOrderDetailsDescription", "TieredPricingAffinityServiceIds", "MinimumQuantityLink", "HasRoyalties", "InvoicePrefix", "InvoiceSuffix" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::ELLEDEX.Monitor.Types.Payments.ProvisioningOptions), global::ELLEDEX.Monitor.Types.Payments.ProvisioningOptions.Parser, new[]{ "ProvisioningType", "EmailAddress", "ProvisionOnRenewal" }, null, new[]{ typeof(global::ELLEDEX.Monitor.Types.Payments.ProvisioningOptions.Types.ProvisioningType) }, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::ELLEDEX.Monitor.Types.Payments.Dependency), global::ELLEDEX.Monitor.Types.Payments.Dependency.Parser, new[]{ "Id", "Type" }, null, new[]{ typeof(global::ELLEDEX.Monitor.Types.Payments.Dependency.Types.DependencyType) }, null)
           }));
     }
     #endregion
@@ -225,7 +225,7 @@ namespace ELLEDEX.Monitor.Types.Payments {
       set {
         // Strings reject null. Use an empty string to clear; an empty string is treated as unset
         // on the wire.
-        termsLink_ = pb::Preconditions.CheckNotNull(value, "value");
+        termsLink_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
@@ -239,21 +239,21 @@ namespace ELLEDEX.Monitor.Types.Payments {
     public string ShortName {
       get { return shortName_; }
       set {
-        shortName_ = pb::Preconditions.CheckNotNull(value, "value");
+        shortName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
     public string GroupIcon {
       get { return groupIcon_; }
       set {
-        groupIcon_ = pb::Preconditions.CheckNotNull(value, "value");
+        groupIcon_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
     public string Subtitle {
       get { return subtitle_; }
       set {
-        subtitle_ = pb::Preconditions.CheckNotNull(value, "value");
+        subtitle_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
@@ -299,7 +299,7 @@ namespace ELLEDEX.Monitor.Types.Payments {
     public string CustomOrderDetailsDescription {
       get { return customOrderDetailsDescription_; }
       set {
-        customOrderDetailsDescription_ = pb::Preconditions.CheckNotNull(value, "value");
+        customOrderDetailsDescription_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
@@ -333,7 +333,7 @@ namespace ELLEDEX.Monitor.Types.Payments {
     public string InvoicePrefix {
       get { return invoicePrefix_; }
       set {
-        invoicePrefix_ = pb::Preconditions.CheckNotNull(value, "value");
+        invoicePrefix_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
@@ -343,7 +343,7 @@ namespace ELLEDEX.Monitor.Types.Payments {
     public string InvoiceSuffix {
       get { return invoiceSuffix_; }
       set {
-        invoiceSuffix_ = pb::Preconditions.CheckNotNull(value, "value");
+        invoiceSuffix_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 

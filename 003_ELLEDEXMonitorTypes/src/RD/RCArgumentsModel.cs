@@ -35,9 +35,9 @@ namespace ELLEDEX.Monitor.Types.RD {
       // name arrays list each message's properties in field-number order.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { global::Google.Protobuf.WellKnownTypes.TimestampReflection.Descriptor, },
-          new pbr::GeneratedCodeInfo(null, new pbr::GeneratedCodeInfo[] {
-            new pbr::GeneratedCodeInfo(typeof(global::ELLEDEX.Monitor.Types.RD.RcRequestArguments), global::ELLEDEX.Monitor.Types.RD.RcRequestArguments.Parser, new[]{ "RequestArguments", "IsRcArguments", "LastUsed" }, null, null, null),
-            new pbr::GeneratedCodeInfo(typeof(global::ELLEDEX.Monitor.Types.RD.RcRequestArgumentsCollection), global::ELLEDEX.Monitor.Types.RD.RcRequestArgumentsCollection.Parser, new[]{ "Arguments" }, null, null, null)
+          new pbr::GeneratedClrTypeInfo(null, new pbr::GeneratedClrTypeInfo[] {
+            new pbr::GeneratedClrTypeInfo(typeof(global::ELLEDEX.Monitor.Types.RD.RcRequestArguments), global::ELLEDEX.Monitor.Types.RD.RcRequestArguments.Parser, new[]{ "RequestArguments", "IsRcArguments", "LastUsed" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::ELLEDEX.Monitor.Types.RD.RcRequestArgumentsCollection), global::ELLEDEX.Monitor.Types.RD.RcRequestArgumentsCollection.Parser, new[]{ "Arguments" }, null, null, null)
           }));
     }
     #endregion
@@ -88,7 +88,7 @@ namespace ELLEDEX.Monitor.Types.RD {
       get { return requestArguments_; }
       set {
         // Null throws. The empty string stands for no arguments and is not written.
-        requestArguments_ = pb::Preconditions.CheckNotNull(value, "value");
+        requestArguments_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 

@@ -79,7 +79,7 @@ namespace ELLEDEX.Monitor.Types.RD {
     public string AgentId {
       get { return agentId_; }
       set {
-        agentId_ = pb::Preconditions.CheckNotNull(value, "value");
+        agentId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
@@ -88,7 +88,7 @@ namespace ELLEDEX.Monitor.Types.RD {
     public string ClientId {
       get { return clientId_; }
       set {
-        clientId_ = pb::Preconditions.CheckNotNull(value, "value");
+        clientId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
@@ -97,7 +97,7 @@ namespace ELLEDEX.Monitor.Types.RD {
     public string Username {
       get { return username_; }
       set {
-        username_ = pb::Preconditions.CheckNotNull(value, "value");
+        username_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
@@ -106,7 +106,7 @@ namespace ELLEDEX.Monitor.Types.RD {
     public string Identifier {
       get { return identifier_; }
       set {
-        identifier_ = pb::Preconditions.CheckNotNull(value, "value");
+        identifier_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
@@ -164,7 +164,7 @@ namespace ELLEDEX.Monitor.Types.RD {
     public string ClientRequestIdentity {
       get { return clientRequestIdentity_; }
       set {
-        clientRequestIdentity_ = pb::Preconditions.CheckNotNull(value, "value");
+        clientRequestIdentity_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
@@ -173,7 +173,7 @@ namespace ELLEDEX.Monitor.Types.RD {
     public string SourceServer {
       get { return sourceServer_; }
       set {
-        sourceServer_ = pb::Preconditions.CheckNotNull(value, "value");
+        sourceServer_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
@@ -182,7 +182,7 @@ namespace ELLEDEX.Monitor.Types.RD {
     public string ClientInformation {
       get { return clientInformation_; }
       set {
-        clientInformation_ = pb::Preconditions.CheckNotNull(value, "value");
+        clientInformation_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 

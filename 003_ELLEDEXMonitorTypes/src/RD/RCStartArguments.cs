@@ -51,11 +51,11 @@ namespace ELLEDEX.Monitor.Types.RD {
       // the two enums.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { },
-          new pbr::GeneratedCodeInfo(new[] {typeof(global::ELLEDEX.Monitor.Types.RD.SessionType), typeof(global::ELLEDEX.Monitor.Types.RD.AuthenticationMethod), }, new pbr::GeneratedCodeInfo[] {
-            new pbr::GeneratedCodeInfo(typeof(global::ELLEDEX.Monitor.Types.RD.UriSettings), global::ELLEDEX.Monitor.Types.RD.UriSettings.Parser, new[]{ "Hostname", "Path", "Port", "UseSsl" }, null, null, null),
-            new pbr::GeneratedCodeInfo(typeof(global::ELLEDEX.Monitor.Types.RD.SystemCredentials), global::ELLEDEX.Monitor.Types.RD.SystemCredentials.Parser, new[]{ "Login", "Password", "Domain" }, null, null, null),
-            new pbr::GeneratedCodeInfo(typeof(global::ELLEDEX.Monitor.Types.RD.AuthenticationInfo), global::ELLEDEX.Monitor.Types.RD.AuthenticationInfo.Parser, new[]{ "AuthMethod", "UserName", "PasswordTitle" }, null, null, null),
-            new pbr::GeneratedCodeInfo(typeof(global::ELLEDEX.Monitor.Types.RD.RCStartArguments), global::ELLEDEX.Monitor.Types.RD.RCStartArguments.Parser, new[]{ "AgentId", "ClientId", "Username", "Identifier", "ReadOnly", "ConnectionsLimit", "ClientLibsVersionCode", "ClientAppVersionCode", "ClientLibsV2Features", "ClientRequestIdentity", "SourceServer", "ClientInformation", "AccountBppLimitation", "ClientLibsV2VersionCode", "UnexpectedEnabled", "EnableRCStats", "Type", "UriSettings", "Credentials", "AuthInfo", "EnforceRecording" }, null, null, null)
+          new pbr::GeneratedClrTypeInfo(new[] {typeof(global::ELLEDEX.Monitor.Types.RD.SessionType), typeof(global::ELLEDEX.Monitor.Types.RD.AuthenticationMethod), }, new pbr::GeneratedClrTypeInfo[] {
+            new pbr::GeneratedClrTypeInfo(typeof(global::ELLEDEX.Monitor.Types.RD.UriSettings), global::ELLEDEX.Monitor.Types.RD.UriSettings.Parser, new[]{ "Hostname", "Path", "Port", "UseSsl" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::ELLEDEX.Monitor.Types.RD.SystemCredentials), global::ELLEDEX.Monitor.Types.RD.SystemCredentials.Parser, new[]{ "Login", "Password", "Domain" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::ELLEDEX.Monitor.Types.RD.AuthenticationInfo), global::ELLEDEX.Monitor.Types.RD.AuthenticationInfo.Parser, new[]{ "AuthMethod", "UserName", "PasswordTitle" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::ELLEDEX.Monitor.Types.RD.RCStartArguments), global::ELLEDEX.Monitor.Types.RD.RCStartArguments.Parser, new[]{ "AgentId", "ClientId", "Username", "Identifier", "ReadOnly", "ConnectionsLimit", "ClientLibsVersionCode", "ClientAppVersionCode", "ClientLibsV2Features", "ClientRequestIdentity", "SourceServer", "ClientInformation", "AccountBppLimitation", "ClientLibsV2VersionCode", "UnexpectedEnabled", "EnableRCStats", "Type", "UriSettings", "Credentials", "AuthInfo", "EnforceRecording" }, null, null, null)
           }));
     }
     #endregion
@@ -108,7 +108,7 @@ namespace ELLEDEX.Monitor.Types.RD {
       set {
         // A null value throws ArgumentNullException, so hostname_ is never null and the Length
         // checks below need no null test.
-        hostname_ = pb::Preconditions.CheckNotNull(value, "value");
+        hostname_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
@@ -118,7 +118,7 @@ namespace ELLEDEX.Monitor.Types.RD {
     public string Path {
       get { return path_; }
       set {
-        path_ = pb::Preconditions.CheckNotNull(value, "value");
+        path_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
@@ -310,7 +310,7 @@ namespace ELLEDEX.Monitor.Types.RD {
     public string Login {
       get { return login_; }
       set {
-        login_ = pb::Preconditions.CheckNotNull(value, "value");
+        login_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
@@ -321,7 +321,7 @@ namespace ELLEDEX.Monitor.Types.RD {
       get { return password_; }
       set {
         // A null value throws, so an empty string is the only "no password" value.
-        password_ = pb::Preconditions.CheckNotNull(value, "value");
+        password_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
@@ -331,7 +331,7 @@ namespace ELLEDEX.Monitor.Types.RD {
     public string Domain {
       get { return domain_; }
       set {
-        domain_ = pb::Preconditions.CheckNotNull(value, "value");
+        domain_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
@@ -483,7 +483,7 @@ namespace ELLEDEX.Monitor.Types.RD {
     public string UserName {
       get { return userName_; }
       set {
-        userName_ = pb::Preconditions.CheckNotNull(value, "value");
+        userName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
@@ -493,7 +493,7 @@ namespace ELLEDEX.Monitor.Types.RD {
     public string PasswordTitle {
       get { return passwordTitle_; }
       set {
-        passwordTitle_ = pb::Preconditions.CheckNotNull(value, "value");
+        passwordTitle_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 

@@ -1,5 +1,4 @@
 using System;
-using DwAbstract;
 
 namespace ELLEDEX.Monitor.Types.RD;
 
@@ -56,5 +55,10 @@ public enum SessionType
     /// <summary>
     ///     Console session
     /// </summary>
-    Console
+    Console,
+
+    /// <summary>
+    ///     No known session type
+    /// </summary>
+    Undefined
 }

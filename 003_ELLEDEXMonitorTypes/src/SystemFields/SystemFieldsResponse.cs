@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using ELLEDEX.Monitor.Types.Monitoring;
 using System.Runtime.Serialization;
 
 namespace ELLEDEX.Monitor.Types.SystemFields

@@ -11,7 +11,7 @@ public class Measuring
 {
    #region Fields
 
-   public delegate void Log(string? message);
+   public delegate void Log(string? message, string? type = null);
 
    private static readonly Lazy<Measuring> s_hInstance = new();
    private Log? _logger;

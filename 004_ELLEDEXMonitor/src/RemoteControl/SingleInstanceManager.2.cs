@@ -5,9 +5,6 @@ using System.Diagnostics;
 using System.Management;
 using System.Threading;
 using System.Windows.Forms;
-using MMUtilsFw.Json;
-using MMUtilsFw.Json.Linq;
-using MMUtilsFw.Json.Serialization;
 using ELLEDEX.Monitor.Common.Types;
 
 namespace ELLEDEX.Monitor.RemoteControl
@@ -35,8 +32,8 @@ namespace ELLEDEX.Monitor.RemoteControl
                 if (firstMatch == null)
                     firstMatch = process;
 
-                // Without resources there is nothing to compare, so the first candidate wins.
-                if (resources == null)
+                // Without a session token there is nothing to compare, so the first candidate wins.
+                if (_sessionJwt == null)
                 {
                     yield return process;
                     yield break;
@@ -44,12 +41,12 @@ namespace ELLEDEX.Monitor.RemoteControl
 
                 // A process whose command line yields no jwt is skipped here but can still be the
                 // fallback.
-                var jwt = GetJwt(GetCommandLine(process.Id));
+                var jwt = TryGetSessionTokenFromProcess(GetCommandLine(process.Id));
 
                 if (jwt == null)
                     continue;
 
-                if (resources.AgentComputerId == jwt.AgentComputerId && resources.SessionId == jwt.SessionId)
+                if (_sessionJwt.AgentComputerId == jwt.AgentComputerId && _sessionJwt.SessionId == jwt.SessionId)
                 {
                     yield return process;
                     yield break;

@@ -12,7 +12,7 @@ namespace ELLEDEX.Monitor.RemoteControl
   /// Keeps one running copy per session by holding a named mutex built from the session token's
   /// identifiers.
   /// </summary>
-  public class SingleInstanceManager : IDisposable
+  public partial class SingleInstanceManager : IDisposable
   {
     readonly IRcSessionJwt _sessionJwt;
 
@@ -42,9 +42,9 @@ namespace ELLEDEX.Monitor.RemoteControl
     public void SwitchToOtherInstance()
     {
       Process currentProcess = Process.GetCurrentProcess();
-      // Picks the first other process with the same name and executable path; returns quietly when
+      // Picks the other process of the same name for this session (see GetOtherProcess); returns quietly when
       // none exists.
-      Process thisProc = GetOtherProcesses(Process.GetProcessesByName(currentProcess.ProcessName), currentProcess).FirstOrDefault();
+      Process thisProc = GetOtherProcess(Process.GetProcessesByName(currentProcess.ProcessName), currentProcess).FirstOrDefault();
       if (thisProc == null)
         return;
 

@@ -66,7 +66,7 @@ namespace ELLEDEX.Monitor.Types.Addons.Backup
 			{
 				// Null is rejected here, so ConfigurationFile is never null and Length checks
 				// elsewhere cannot throw.
-				configurationFile_ = Google.Protobuf.Preconditions.CheckNotNull(value, "value");
+				configurationFile_ = Google.Protobuf.ProtoPreconditions.CheckNotNull(value, "value");
 			}
 		}
 

@@ -17,8 +17,8 @@ namespace ELLEDEX.Monitor.Types.Addons.Backup {
             "Mw=="));
       descriptor = Google.Protobuf.Reflection.FileDescriptor.FromGeneratedCode(descriptorData,
           new Google.Protobuf.Reflection.FileDescriptor[] { }, 
-          new Google.Protobuf.Reflection.GeneratedCodeInfo(null, new Google.Protobuf.Reflection.GeneratedCodeInfo[] { 
-            new Google.Protobuf.Reflection.GeneratedCodeInfo(typeof(global::ELLEDEX.Monitor.Types.Addons.Backup.Policy), global::ELLEDEX.Monitor.Types.Addons.Backup.Policy.Parser, new[]{ "ConfigurationFile" }, null, null, null)
+          new Google.Protobuf.Reflection.GeneratedClrTypeInfo(null, new Google.Protobuf.Reflection.GeneratedClrTypeInfo[] { 
+            new Google.Protobuf.Reflection.GeneratedClrTypeInfo(typeof(global::ELLEDEX.Monitor.Types.Addons.Backup.Policy), global::ELLEDEX.Monitor.Types.Addons.Backup.Policy.Parser, new[]{ "ConfigurationFile" }, null, null, null)
           }));
     }
     #endregion

@@ -110,7 +110,7 @@ namespace ELLEDEX.Monitor.Types.Addons.OSPatch
             set {
                 // Setting null throws ArgumentNullException. Use an empty string to mean "not
                 // set".
-                id_ = Google.Protobuf.Preconditions.CheckNotNull(value, "value");
+                id_ = Google.Protobuf.ProtoPreconditions.CheckNotNull(value, "value");
             }
         }
 
@@ -119,7 +119,7 @@ namespace ELLEDEX.Monitor.Types.Addons.OSPatch
         {
             get { return name_; }
             set {
-                name_ = Google.Protobuf.Preconditions.CheckNotNull(value, "value");
+                name_ = Google.Protobuf.ProtoPreconditions.CheckNotNull(value, "value");
             }
         }
 
@@ -144,7 +144,7 @@ namespace ELLEDEX.Monitor.Types.Addons.OSPatch
         {
             get { return oldVersion_; }
             set {
-                oldVersion_ = Google.Protobuf.Preconditions.CheckNotNull(value, "value");
+                oldVersion_ = Google.Protobuf.ProtoPreconditions.CheckNotNull(value, "value");
             }
         }
 
@@ -153,7 +153,7 @@ namespace ELLEDEX.Monitor.Types.Addons.OSPatch
         {
             get { return newVersion_; }
             set {
-                newVersion_ = Google.Protobuf.Preconditions.CheckNotNull(value, "value");
+                newVersion_ = Google.Protobuf.ProtoPreconditions.CheckNotNull(value, "value");
             }
         }
 
@@ -178,7 +178,7 @@ namespace ELLEDEX.Monitor.Types.Addons.OSPatch
         {
             get { return errorMessage_; }
             set {
-                errorMessage_ = Google.Protobuf.Preconditions.CheckNotNull(value, "value");
+                errorMessage_ = Google.Protobuf.ProtoPreconditions.CheckNotNull(value, "value");
             }
         }
 
@@ -540,7 +540,7 @@ namespace ELLEDEX.Monitor.Types.Addons.OSPatch
         {
             get { return message_; }
             set {
-                message_ = Google.Protobuf.Preconditions.CheckNotNull(value, "value");
+                message_ = Google.Protobuf.ProtoPreconditions.CheckNotNull(value, "value");
             }
         }
 

@@ -464,7 +464,7 @@ namespace ELLEDEX.Monitor.Types.Addons.OSPatch {
     public string Contains {
       get { return contains_; }
       set {
-        contains_ = pb::Preconditions.CheckNotNull(value, "value");
+        contains_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
@@ -775,6 +775,7 @@ namespace ELLEDEX.Monitor.Types.Addons.OSPatch {
       /// </summary>
       public enum Severity {
         S_UNKNOWN = 0,
+        [pbr::OriginalName("S_UNKNOWN", PreferredAlias = false)] Undefined = 0,
         CRITICAL = 1,
         IMPORTANT = 2,
         OPTIONAL = 3,
@@ -898,7 +899,7 @@ namespace ELLEDEX.Monitor.Types.Addons.OSPatch {
     public string ProductId {
       get { return productId_; }
       set {
-        productId_ = pb::Preconditions.CheckNotNull(value, "value");
+        productId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
@@ -921,7 +922,7 @@ namespace ELLEDEX.Monitor.Types.Addons.OSPatch {
     public string ProductName {
       get { return productName_; }
       set {
-        productName_ = pb::Preconditions.CheckNotNull(value, "value");
+        productName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 

@@ -305,7 +305,7 @@ public sealed class SoftwareFeed : pb::IMessage<SoftwareFeed> {
     get { return url_; }
     set {
       // Null is rejected here, so Url is never null and the Length checks below are valid.
-      url_ = pb::Preconditions.CheckNotNull(value, "value");
+      url_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
     }
   }
 
@@ -324,7 +324,7 @@ public sealed class SoftwareFeed : pb::IMessage<SoftwareFeed> {
     get { return apiKey_; }
     set {
       // Same rule as Url: ApiKey is never null, and an empty key is the unset state.
-      apiKey_ = pb::Preconditions.CheckNotNull(value, "value");
+      apiKey_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
     }
   }
 

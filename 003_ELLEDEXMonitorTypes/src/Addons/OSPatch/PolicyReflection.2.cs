@@ -234,7 +234,7 @@ namespace ELLEDEX.Monitor.Types.Addons.OSPatch {
       get { return text_; }
       set {
         // Null is refused with ArgumentNullException. Use an empty string for no text.
-        text_ = pb::Preconditions.CheckNotNull(value, "value");
+        text_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
@@ -767,7 +767,7 @@ namespace ELLEDEX.Monitor.Types.Addons.OSPatch {
       get { return timeZone_; }
       set {
         // Null is refused, as with SimpleType.Text.
-        timeZone_ = pb::Preconditions.CheckNotNull(value, "value");
+        timeZone_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 

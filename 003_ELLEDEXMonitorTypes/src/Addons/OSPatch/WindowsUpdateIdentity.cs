@@ -33,9 +33,9 @@ namespace ELLEDEX.Monitor.Types.Addons.OSPatch {
             "ZGVudGl0eWIGcHJvdG8z"));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { },
-          new pbr::GeneratedCodeInfo(null, new pbr::GeneratedCodeInfo[] {
-            new pbr::GeneratedCodeInfo(typeof(global::ELLEDEX.Monitor.Types.Addons.OSPatch.WindowsUpdateIdentity), global::ELLEDEX.Monitor.Types.Addons.OSPatch.WindowsUpdateIdentity.Parser, new[]{ "UpdateId", "RevisionNumber" }, null, null, null),
-            new pbr::GeneratedCodeInfo(typeof(global::ELLEDEX.Monitor.Types.Addons.OSPatch.WindowsUpdateIdentities), global::ELLEDEX.Monitor.Types.Addons.OSPatch.WindowsUpdateIdentities.Parser, new[]{ "Identities" }, null, null, null)
+          new pbr::GeneratedClrTypeInfo(null, new pbr::GeneratedClrTypeInfo[] {
+            new pbr::GeneratedClrTypeInfo(typeof(global::ELLEDEX.Monitor.Types.Addons.OSPatch.WindowsUpdateIdentity), global::ELLEDEX.Monitor.Types.Addons.OSPatch.WindowsUpdateIdentity.Parser, new[]{ "UpdateId", "RevisionNumber" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::ELLEDEX.Monitor.Types.Addons.OSPatch.WindowsUpdateIdentities), global::ELLEDEX.Monitor.Types.Addons.OSPatch.WindowsUpdateIdentities.Parser, new[]{ "Identities" }, null, null, null)
           }));
     }
     #endregion

@@ -73,7 +73,7 @@ namespace ELLEDEX.Monitor.Types.Addons.OSPatch {
       set {
         // Null is refused here, so the string fields are never null and the != "" checks below
         // need no null guard.
-        intranetUpdateService_ = pb::Preconditions.CheckNotNull(value, "value");
+        intranetUpdateService_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
@@ -84,7 +84,7 @@ namespace ELLEDEX.Monitor.Types.Addons.OSPatch {
     public string IntranetStatisticsServer {
       get { return intranetStatisticsServer_; }
       set {
-        intranetStatisticsServer_ = pb::Preconditions.CheckNotNull(value, "value");
+        intranetStatisticsServer_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 
@@ -95,7 +95,7 @@ namespace ELLEDEX.Monitor.Types.Addons.OSPatch {
     public string AlternateDownloadServer {
       get { return alternateDownloadServer_; }
       set {
-        alternateDownloadServer_ = pb::Preconditions.CheckNotNull(value, "value");
+        alternateDownloadServer_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 

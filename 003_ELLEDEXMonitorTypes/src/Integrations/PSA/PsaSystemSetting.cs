@@ -39,10 +39,10 @@ namespace ELLEDEX.Monitor.Types.Integrations.PSA
 
                 // When the inherited operation is create-new, the result reports how closely the
                 // device matches its target rather than the operation itself.
-                if (op == PsaSettingOperation.Inherit && InheritOperation == PsaSettingOperation.CreateNewItem)
+                if (op == PsaSettingOperation.Default && InheritOperation == PsaSettingOperation.CreateNewItem)
                     return GetMatchLevel();
 
-                if (op == PsaSettingOperation.Inherit)
+                if (op == PsaSettingOperation.Default)
                     op = InheritOperation;
 
                 if (op == PsaSettingOperation.DoNotMap)

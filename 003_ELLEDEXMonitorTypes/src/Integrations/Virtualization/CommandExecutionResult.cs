@@ -1,5 +1,4 @@
 using ELLEDEX.Monitor.Types.Integrations.Virtualization.Errors;
-using MMUtilsFw;
 
 namespace ELLEDEX.Monitor.Types.Integrations.Virtualization
 {

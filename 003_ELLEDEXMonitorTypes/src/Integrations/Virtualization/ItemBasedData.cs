@@ -1,4 +1,3 @@
-using MMUtilsFw;
 
 namespace ELLEDEX.Monitor.Types.Integrations.Virtualization
 {

@@ -12,7 +12,7 @@ public enum ProfileCategoryEnum
     // ReSharper disable InconsistentNaming
     Unknown = 0,
     /// <summary>
-    /// Values are explicit because gaps exist (9 and 27–29 are unused). New categories should take
+    /// Values are explicit because gaps exist (27–29 are unused). New categories should take
     /// an unused number rather than renumbering existing ones. The summary asks that the
     /// ProfileViews table be updated to match.
     /// </summary>
@@ -38,10 +38,8 @@ public enum ProfileCategoryEnum
 
     [CumulativeProfileCategory(false)] Zendesk = 8,
 
-    /// <summary>
-    /// There is no category with value 9, so a stored 9 parses to an undefined enum value rather
-    /// than to any member here.
-    /// </summary>
+    [CumulativeProfileCategory(false)] Autotask = 9,
+
     [CumulativeProfileCategory(false)] [Description("Maintenance Schedule")]
     MaintenanceSchedule = 10,
 

@@ -77,6 +77,7 @@ namespace ELLEDEX.Monitor.Types.Profiles.Settings
     [JsonSubtypes.KnownSubType(typeof(SyslogSettings), ProfileCategoryEnum.SyslogServer)]
     [JsonSubtypes.KnownSubType(typeof(PagerDutySettings), ProfileCategoryEnum.PagerDuty)]
     [JsonSubtypes.KnownSubType(typeof(ZendeskSettings), ProfileCategoryEnum.Zendesk)]
+    [JsonSubtypes.KnownSubType(typeof(AutotaskSettings), ProfileCategoryEnum.Autotask)]
     [JsonSubtypes.KnownSubType(typeof(MaintenanceScheduleSettings), ProfileCategoryEnum.MaintenanceSchedule)]
     [JsonSubtypes.KnownSubType(typeof(PerformanceCountersSettings), ProfileCategoryEnum.PerformanceCounters)]
     [JsonSubtypes.KnownSubType(typeof(SnmpProfileSettings), ProfileCategoryEnum.Snmp)]

@@ -1,4 +1,3 @@
-using DwAbstract;
 
 namespace ELLEDEX.Monitor.Types.RD.Event;
 

@@ -49,10 +49,10 @@ namespace ELLEDEX.Monitor.Types.Reporting.Data {
       // order of each message.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { global::ELLEDEX.Monitor.Types.Reporting.Data.BaseReportDataTypesReflection.Descriptor, },
-          new pbr::GeneratedCodeInfo(null, new pbr::GeneratedCodeInfo[] {
-            new pbr::GeneratedCodeInfo(typeof(global::ELLEDEX.Monitor.Types.Reporting.Data.NumberOfEventLogs), global::ELLEDEX.Monitor.Types.Reporting.Data.NumberOfEventLogs.Parser, new[]{ "Error", "Warning", "Information" }, null, null, null),
-            new pbr::GeneratedCodeInfo(typeof(global::ELLEDEX.Monitor.Types.Reporting.Data.NumberOfUpdates), global::ELLEDEX.Monitor.Types.Reporting.Data.NumberOfUpdates.Parser, new[]{ "Critical", "Important", "Moderate", "Low", "Unspecified" }, null, null, null),
-            new pbr::GeneratedCodeInfo(typeof(global::ELLEDEX.Monitor.Types.Reporting.Data.CoreReportData), global::ELLEDEX.Monitor.Types.Reporting.Data.CoreReportData.Parser, new[]{ "CpuUsage", "MemoryUsage", "MemoryTotal", "FirewallEnabled", "AntivirusEnabled", "AntivirusUpToDate", "UacEnabled", "EventLogs", "Updates" }, null, null, null)
+          new pbr::GeneratedClrTypeInfo(null, new pbr::GeneratedClrTypeInfo[] {
+            new pbr::GeneratedClrTypeInfo(typeof(global::ELLEDEX.Monitor.Types.Reporting.Data.NumberOfEventLogs), global::ELLEDEX.Monitor.Types.Reporting.Data.NumberOfEventLogs.Parser, new[]{ "Error", "Warning", "Information" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::ELLEDEX.Monitor.Types.Reporting.Data.NumberOfUpdates), global::ELLEDEX.Monitor.Types.Reporting.Data.NumberOfUpdates.Parser, new[]{ "Critical", "Important", "Moderate", "Low", "Unspecified" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::ELLEDEX.Monitor.Types.Reporting.Data.CoreReportData), global::ELLEDEX.Monitor.Types.Reporting.Data.CoreReportData.Parser, new[]{ "CpuUsage", "MemoryUsage", "MemoryTotal", "FirewallEnabled", "AntivirusEnabled", "AntivirusUpToDate", "UacEnabled", "EventLogs", "Updates" }, null, null, null)
           }));
     }
     #endregion

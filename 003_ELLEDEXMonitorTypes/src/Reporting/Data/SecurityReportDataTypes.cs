@@ -36,14 +36,14 @@ namespace ELLEDEX.Monitor.Types.Reporting.Data {
             "TS5Nb25pdG9yLlR5cGVzLlJlcG9ydGluZy5EYXRhLlNlY3VyaXR5QXBwbGlj",
             "YXRpb25EYXRhYgZwcm90bzM="));
       // The dependency array makes BaseReportDataTypesReflection build its descriptor first. The
-      // wrapper types referenced by these messages resolve through it. The GeneratedCodeInfo
+      // wrapper types referenced by these messages resolve through it. The GeneratedClrTypeInfo
       // entries and property-name arrays must follow the message and field order of the serialized
       // descriptor.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { global::ELLEDEX.Monitor.Types.Reporting.Data.BaseReportDataTypesReflection.Descriptor, },
-          new pbr::GeneratedCodeInfo(null, new pbr::GeneratedCodeInfo[] {
-            new pbr::GeneratedCodeInfo(typeof(global::ELLEDEX.Monitor.Types.Reporting.Data.SecurityApplicationData), global::ELLEDEX.Monitor.Types.Reporting.Data.SecurityApplicationData.Parser, new[]{ "ProductName", "Manufacturer", "ProductType", "IsUpToDate", "IsActive", "State", "AppVersion" }, null, null, null),
-            new pbr::GeneratedCodeInfo(typeof(global::ELLEDEX.Monitor.Types.Reporting.Data.SecurityApplicationsData), global::ELLEDEX.Monitor.Types.Reporting.Data.SecurityApplicationsData.Parser, new[]{ "SecurityApplications" }, null, null, null)
+          new pbr::GeneratedClrTypeInfo(null, new pbr::GeneratedClrTypeInfo[] {
+            new pbr::GeneratedClrTypeInfo(typeof(global::ELLEDEX.Monitor.Types.Reporting.Data.SecurityApplicationData), global::ELLEDEX.Monitor.Types.Reporting.Data.SecurityApplicationData.Parser, new[]{ "ProductName", "Manufacturer", "ProductType", "IsUpToDate", "IsActive", "State", "AppVersion" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::ELLEDEX.Monitor.Types.Reporting.Data.SecurityApplicationsData), global::ELLEDEX.Monitor.Types.Reporting.Data.SecurityApplicationsData.Parser, new[]{ "SecurityApplications" }, null, null, null)
           }));
     }
     #endregion
@@ -132,7 +132,7 @@ namespace ELLEDEX.Monitor.Types.Reporting.Data {
       set {
         // Null is rejected here. An absent name is represented by "", which keeps the Length
         // checks in WriteTo, CalculateSize and GetHashCode free of null checks.
-        productName_ = pb::Preconditions.CheckNotNull(value, "value");
+        productName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 

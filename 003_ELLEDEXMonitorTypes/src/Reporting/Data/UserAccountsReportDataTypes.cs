@@ -37,9 +37,9 @@ namespace ELLEDEX.Monitor.Types.Reporting.Data {
       // name arrays follow the field order of the serialized descriptor.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { global::ELLEDEX.Monitor.Types.Reporting.Data.BaseReportDataTypesReflection.Descriptor, },
-          new pbr::GeneratedCodeInfo(null, new pbr::GeneratedCodeInfo[] {
-            new pbr::GeneratedCodeInfo(typeof(global::ELLEDEX.Monitor.Types.Reporting.Data.UserAccountData), global::ELLEDEX.Monitor.Types.Reporting.Data.UserAccountData.Parser, new[]{ "Name", "Comment", "Disabled", "FullName", "HomeDirectory", "LockedOut", "PasswordChangeable", "PasswordExpired", "PasswordRequired" }, null, null, null),
-            new pbr::GeneratedCodeInfo(typeof(global::ELLEDEX.Monitor.Types.Reporting.Data.UserAccountsData), global::ELLEDEX.Monitor.Types.Reporting.Data.UserAccountsData.Parser, new[]{ "UserAccounts" }, null, null, null)
+          new pbr::GeneratedClrTypeInfo(null, new pbr::GeneratedClrTypeInfo[] {
+            new pbr::GeneratedClrTypeInfo(typeof(global::ELLEDEX.Monitor.Types.Reporting.Data.UserAccountData), global::ELLEDEX.Monitor.Types.Reporting.Data.UserAccountData.Parser, new[]{ "Name", "Comment", "Disabled", "FullName", "HomeDirectory", "LockedOut", "PasswordChangeable", "PasswordExpired", "PasswordRequired" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::ELLEDEX.Monitor.Types.Reporting.Data.UserAccountsData), global::ELLEDEX.Monitor.Types.Reporting.Data.UserAccountsData.Parser, new[]{ "UserAccounts" }, null, null, null)
           }));
     }
     #endregion
@@ -138,7 +138,7 @@ namespace ELLEDEX.Monitor.Types.Reporting.Data {
       get { return name_; }
       set {
         // Null is rejected. An absent name is "", which WriteTo omits.
-        name_ = pb::Preconditions.CheckNotNull(value, "value");
+        name_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 

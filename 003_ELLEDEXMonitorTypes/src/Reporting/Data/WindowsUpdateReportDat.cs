@@ -59,7 +59,7 @@ namespace ELLEDEX.Monitor.Types.Reporting.Data {
       set {
         // Null throws ArgumentNullException. An unset id is the empty string, and the empty string
         // is not written to the wire.
-        updateId_ = pb::Preconditions.CheckNotNull(value, "value");
+        updateId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
 

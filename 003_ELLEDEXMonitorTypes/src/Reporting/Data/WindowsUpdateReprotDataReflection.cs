@@ -44,9 +44,9 @@ namespace ELLEDEX.Monitor.Types.Reporting.Data {
       // messages defined there, and it is built first by its own static constructor.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { global::ELLEDEX.Monitor.Types.Reporting.Data.BaseReportDataTypesReflection.Descriptor, },
-          new pbr::GeneratedCodeInfo(null, new pbr::GeneratedCodeInfo[] {
-            new pbr::GeneratedCodeInfo(typeof(global::ELLEDEX.Monitor.Types.Reporting.Data.WindowsUpdateData), global::ELLEDEX.Monitor.Types.Reporting.Data.WindowsUpdateData.Parser, new[]{ "UpdateId", "KbArticle", "Title", "Description", "IsMandatory", "IsRecommended", "Severity", "SeverityType", "Category", "ReleaseDate" }, null, null, null),
-            new pbr::GeneratedCodeInfo(typeof(global::ELLEDEX.Monitor.Types.Reporting.Data.WindowsUpdatesData), global::ELLEDEX.Monitor.Types.Reporting.Data.WindowsUpdatesData.Parser, new[]{ "WindowsUpdates" }, null, null, null)
+          new pbr::GeneratedClrTypeInfo(null, new pbr::GeneratedClrTypeInfo[] {
+            new pbr::GeneratedClrTypeInfo(typeof(global::ELLEDEX.Monitor.Types.Reporting.Data.WindowsUpdateData), global::ELLEDEX.Monitor.Types.Reporting.Data.WindowsUpdateData.Parser, new[]{ "UpdateId", "KbArticle", "Title", "Description", "IsMandatory", "IsRecommended", "Severity", "SeverityType", "Category", "ReleaseDate" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::ELLEDEX.Monitor.Types.Reporting.Data.WindowsUpdatesData), global::ELLEDEX.Monitor.Types.Reporting.Data.WindowsUpdatesData.Parser, new[]{ "WindowsUpdates" }, null, null, null)
           }));
     }
     #endregion

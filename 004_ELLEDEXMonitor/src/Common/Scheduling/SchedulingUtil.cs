@@ -28,11 +28,11 @@ namespace ELLEDEX.Monitor.Common.Scheduling
             var minDate = ConvertToZonedTime(schedule.StartDate, minTz).LocalDateTime;
             var minDate2 = ConvertToZonedTime(min, minTz).LocalDateTime;
 
-            var frequencyInterval = ScheduleFrequencyIntervalType.Parse(schedule.FrequencyInterval);
+            var frequencyInterval = (ScheduleFrequencyInterval)schedule.FrequencyInterval;
 
             var newDate = minDate;
 
-            if (ScheduleFrequencyIntervalType.DAILY == frequencyInterval)
+            if (ScheduleFrequencyInterval.DAILY == frequencyInterval)
             {
                 if (minDate <= minDate2)
                 {
@@ -41,12 +41,12 @@ namespace ELLEDEX.Monitor.Common.Scheduling
                     newDate = minDate.Plus(Period.FromDays(adjust));
                 }
             }
-            else if (ScheduleFrequencyIntervalType.WEEKLY == frequencyInterval)
+            else if (ScheduleFrequencyInterval.WEEKLY == frequencyInterval)
             {
-                while (!DoesContainDay(newDate.IsoDayOfWeek, schedule.FrequencySubinterval))
+                while (!DoesContainDay(newDate.DayOfWeek, schedule.FrequencySubinterval))
                 {
                     newDate = newDate.PlusDays(1);
-                    if (newDate.IsoDayOfWeek == IsoDayOfWeek.Monday && schedule.Frequency > 1)
+                    if (newDate.DayOfWeek == IsoDayOfWeek.Monday && schedule.Frequency > 1)
                     {
                         newDate = newDate.PlusWeeks(schedule.Frequency - 1);
                     }
@@ -58,22 +58,22 @@ namespace ELLEDEX.Monitor.Common.Scheduling
                     newDate = newDate.Plus(Period.FromWeeks((weeks/schedule.Frequency)*schedule.Frequency));
                 }
 
-                while (!DoesContainDay(newDate.IsoDayOfWeek, schedule.FrequencySubinterval) || newDate <= minDate2)
+                while (!DoesContainDay(newDate.DayOfWeek, schedule.FrequencySubinterval) || newDate <= minDate2)
                 {
                     newDate = newDate.PlusDays(1);
-                    if (newDate.IsoDayOfWeek == IsoDayOfWeek.Monday && schedule.Frequency > 1)
+                    if (newDate.DayOfWeek == IsoDayOfWeek.Monday && schedule.Frequency > 1)
                     {
                         newDate = newDate.PlusWeeks(schedule.Frequency - 1);
                     }
                 }
             }
-            else if (ScheduleFrequencyIntervalType.MONTHLY == frequencyInterval)
+            else if (ScheduleFrequencyInterval.MONTHLY == frequencyInterval)
             {
                 var subInterval = (ScheduleFrequencySubIntervalType) schedule.FrequencySubinterval;
 
                 newDate = minDate - Period.FromDays(minDate.Day - 1); //Set to the first day of the month
 
-                if (ScheduleFrequencySubIntervalType.LAST_DAY_OF_WEEK == subInterval)
+                if (ScheduleFrequencySubIntervalType.SecondToLastDayOfTheMonth == subInterval)
                 {
                     if (minDate.Day > (minDate.Calendar.GetDaysInMonth(minDate.Year, minDate.Month)) - 1)
                     {
@@ -93,12 +93,12 @@ namespace ELLEDEX.Monitor.Common.Scheduling
                 {
                     var day = minDate.Day;
 
-                    if (ScheduleFrequencySubIntervalType.LAST_DAY_OF_WEEK == subInterval
-                        || ScheduleFrequencySubIntervalType.LAST_DAY == subInterval)
+                    if (ScheduleFrequencySubIntervalType.SecondToLastDayOfTheMonth == subInterval
+                        || ScheduleFrequencySubIntervalType.LastDayOfTheMonth == subInterval)
                     {
                         day = newDate.Calendar.GetDaysInMonth(newDate.Year, newDate.Month);
 
-                        if (ScheduleFrequencySubIntervalType.LAST_DAY_OF_WEEK == subInterval)
+                        if (ScheduleFrequencySubIntervalType.SecondToLastDayOfTheMonth == subInterval)
                         {
                             day--;
                         }
@@ -121,7 +121,7 @@ namespace ELLEDEX.Monitor.Common.Scheduling
                     newDate += Period.FromMonths(schedule.Frequency);
                 }
             }
-            else if (ScheduleFrequencyIntervalType.MONTHLY_DAY_OF_WEEK == frequencyInterval)
+            else if (ScheduleFrequencyInterval.MONTHLY_DAY_OF_WEEK == frequencyInterval)
             {
                 if (minDate <= minDate2)
                 {
@@ -145,7 +145,7 @@ namespace ELLEDEX.Monitor.Common.Scheduling
                     {
                         newDateFinal = newDate;
 
-                        while (newDateFinal.IsoDayOfWeek != minDate.IsoDayOfWeek)
+                        while (newDateFinal.DayOfWeek != minDate.DayOfWeek)
                         {
                             newDateFinal = newDateFinal.PlusDays(1);
                         }
@@ -215,11 +215,11 @@ namespace ELLEDEX.Monitor.Common.Scheduling
                         ? "each week on "
                         : $"every {schedule.Frequency} weeks on ");
 
-                    if (subInterval == ScheduleFrequencySubIntervalType.EVERYDAY)
+                    if (subInterval == ScheduleFrequencySubIntervalType.AllDays)
                     {
                         sb.Append(one ? "every day" : "every day of the week");
                     }
-                    else if (subInterval == ScheduleFrequencySubIntervalType.WEEKDAY)
+                    else if (subInterval == ScheduleFrequencySubIntervalType.WeekDays)
                     {
                         sb.Append("weekday");
                         if (!one)
@@ -233,44 +233,44 @@ namespace ELLEDEX.Monitor.Common.Scheduling
                     {
                         var dowList = new List<string>();
 
-                        if ((subInterval & ScheduleFrequencySubIntervalType.MONDAY) ==
-                            ScheduleFrequencySubIntervalType.MONDAY)
+                        if ((subInterval & ScheduleFrequencySubIntervalType.Monday) ==
+                            ScheduleFrequencySubIntervalType.Monday)
                         {
                             dowList.Add("Monday");
                         }
 
-                        if ((subInterval & ScheduleFrequencySubIntervalType.TUESDAY) ==
-                            ScheduleFrequencySubIntervalType.TUESDAY)
+                        if ((subInterval & ScheduleFrequencySubIntervalType.Tuesday) ==
+                            ScheduleFrequencySubIntervalType.Tuesday)
                         {
                             dowList.Add("Tuesday");
                         }
 
-                        if ((subInterval & ScheduleFrequencySubIntervalType.WEDNESDAY) ==
-                            ScheduleFrequencySubIntervalType.WEDNESDAY)
+                        if ((subInterval & ScheduleFrequencySubIntervalType.Wednesday) ==
+                            ScheduleFrequencySubIntervalType.Wednesday)
                         {
                             dowList.Add("Wednesday");
                         }
 
-                        if ((subInterval & ScheduleFrequencySubIntervalType.THURSDAY) ==
-                            ScheduleFrequencySubIntervalType.THURSDAY)
+                        if ((subInterval & ScheduleFrequencySubIntervalType.Thursday) ==
+                            ScheduleFrequencySubIntervalType.Thursday)
                         {
                             dowList.Add("Thursday");
                         }
 
-                        if ((subInterval & ScheduleFrequencySubIntervalType.FRIDAY) ==
-                            ScheduleFrequencySubIntervalType.FRIDAY)
+                        if ((subInterval & ScheduleFrequencySubIntervalType.Friday) ==
+                            ScheduleFrequencySubIntervalType.Friday)
                         {
                             dowList.Add("Friday");
                         }
 
-                        if ((subInterval & ScheduleFrequencySubIntervalType.SATURDAY) ==
-                            ScheduleFrequencySubIntervalType.SATURDAY)
+                        if ((subInterval & ScheduleFrequencySubIntervalType.Saturday) ==
+                            ScheduleFrequencySubIntervalType.Saturday)
                         {
                             dowList.Add("Saturday");
                         }
 
-                        if ((subInterval & ScheduleFrequencySubIntervalType.SUNDAY) ==
-                            ScheduleFrequencySubIntervalType.SUNDAY)
+                        if ((subInterval & ScheduleFrequencySubIntervalType.Sunday) ==
+                            ScheduleFrequencySubIntervalType.Sunday)
                         {
                             dowList.Add("Sunday");
                         }
@@ -297,19 +297,19 @@ namespace ELLEDEX.Monitor.Common.Scheduling
 
                     sb.Append("the ");
 
-                    if ((subInterval & ScheduleFrequencySubIntervalType.LAST_DAY) ==
-                        ScheduleFrequencySubIntervalType.LAST_DAY)
+                    if ((subInterval & ScheduleFrequencySubIntervalType.LastDayOfTheMonth) ==
+                        ScheduleFrequencySubIntervalType.LastDayOfTheMonth)
                     {
                         sb.Append("last day of the month");
                     }
-                    else if ((subInterval & ScheduleFrequencySubIntervalType.LAST_DAY_OF_WEEK) ==
-                             ScheduleFrequencySubIntervalType.LAST_DAY_OF_WEEK)
+                    else if ((subInterval & ScheduleFrequencySubIntervalType.SecondToLastDayOfTheMonth) ==
+                             ScheduleFrequencySubIntervalType.SecondToLastDayOfTheMonth)
                     {
                         sb.Append("last day of the week");
                     }
                     else
                     {
-                        sb.Append($"{zonednow.IsoDayOfWeek} of the month");
+                        sb.Append($"{zonednow.DayOfWeek} of the month");
                     }
 
                     break;
@@ -372,25 +372,25 @@ namespace ELLEDEX.Monitor.Common.Scheduling
             switch (isoDayOfWeek)
             {
                 case IsoDayOfWeek.Monday:
-                    startDayInterval = ScheduleFrequencySubIntervalType.MONDAY;
+                    startDayInterval = ScheduleFrequencySubIntervalType.Monday;
                     break;
                 case IsoDayOfWeek.Tuesday:
-                    startDayInterval = ScheduleFrequencySubIntervalType.TUESDAY;
+                    startDayInterval = ScheduleFrequencySubIntervalType.Tuesday;
                     break;
                 case IsoDayOfWeek.Wednesday:
-                    startDayInterval = ScheduleFrequencySubIntervalType.WEDNESDAY;
+                    startDayInterval = ScheduleFrequencySubIntervalType.Wednesday;
                     break;
                 case IsoDayOfWeek.Thursday:
-                    startDayInterval = ScheduleFrequencySubIntervalType.THURSDAY;
+                    startDayInterval = ScheduleFrequencySubIntervalType.Thursday;
                     break;
                 case IsoDayOfWeek.Friday:
-                    startDayInterval = ScheduleFrequencySubIntervalType.FRIDAY;
+                    startDayInterval = ScheduleFrequencySubIntervalType.Friday;
                     break;
                 case IsoDayOfWeek.Saturday:
-                    startDayInterval = ScheduleFrequencySubIntervalType.SATURDAY;
+                    startDayInterval = ScheduleFrequencySubIntervalType.Saturday;
                     break;
                 case IsoDayOfWeek.Sunday:
-                    startDayInterval = ScheduleFrequencySubIntervalType.SUNDAY;
+                    startDayInterval = ScheduleFrequencySubIntervalType.Sunday;
                     break;
             }
 

@@ -154,7 +154,7 @@ namespace ELLEDEX.Monitor.Common.Types
                 ? FromUnixTimestamp(longValue)
                 : DateTime.MinValue;
 
-            if (payload.TryGetValue("claims", out value) && value != null)
+            if (payload.TryGetValue(Names.Claims, out value) && value != null)
             {
                 _claims = ParseToClaims(value.ToString());
             }
@@ -172,8 +172,6 @@ namespace ELLEDEX.Monitor.Common.Types
             {
                 _issuer = value.ToString();
             }
-
-            _notBeforeDateTime = FromUnixTimestamp(longValue);
 
             _jwt = jwt;
         }

@@ -102,9 +102,9 @@ namespace ELLEDEX.Monitor.RemoteControl.Forms
 
         private void OnSearchTextChanged(object sender, EventArgs e)
         {
-            // Matches the trimmed text anywhere in Name. Empty text gives "%%", which shows every
+            // Matches the trimmed text anywhere in PasswordName. Empty text gives "%%", which shows every
             // row.
-            _bindingSource.Filter = "Name like '%" + EscapeLikeValue(txtSearch.Text.Trim()) + "%'";
+            _bindingSource.Filter = "PasswordName like '%" + EscapeLikeValue(txtSearch.Text.Trim()) + "%'";
         }
 
         private void OnDataGridViewCellContentClick(object sender, DataGridViewCellEventArgs e)
@@ -123,11 +123,11 @@ namespace ELLEDEX.Monitor.RemoteControl.Forms
                     // names.
                     if (grid.Columns[e.ColumnIndex] == btnLogin)
                     {
-                        OnLoginSelected?.Invoke(rowView["Username"]?.ToString());
+                        OnLoginSelected?.Invoke(rowView["UserName"]?.ToString());
                     }
                     else if (grid.Columns[e.ColumnIndex] == btnPassword)
                     {
-                        OnPasswordSelected?.Invoke(rowView["Password"]?.ToString());
+                        OnPasswordSelected?.Invoke(rowView["PasswordId"]?.ToString());
                     }
                 }
             }
@@ -187,7 +187,7 @@ namespace ELLEDEX.Monitor.RemoteControl.Forms
             // 
             // colName
             // 
-            colName.DataPropertyName = "Name";
+            colName.DataPropertyName = "PasswordName";
             colName.HeaderText = "Name";
             colName.Name = "Name";
             colName.ReadOnly = true;

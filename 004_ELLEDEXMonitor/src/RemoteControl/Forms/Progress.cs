@@ -94,6 +94,29 @@ namespace ELLEDEX.Monitor.RemoteControl.Forms
             Application.DoEvents();
         }
 
+        /// <summary>
+        ///     Sets the info text (the status callers show).
+        /// </summary>
+        public void SetStatus(string text) => SetInfoText(text);
+
+        /// <summary>
+        ///     Shows or hides the dialog with the given info text.
+        /// </summary>
+        public void SetVisible(bool value, string text)
+        {
+            SetInfoText(text);
+            SetVisible(value);
+        }
+
+        /// <summary>
+        ///     Closes the dialog from code, which CanClose would otherwise block.
+        /// </summary>
+        public new void Close()
+        {
+            CanClose = true;
+            base.Close();
+        }
+
         #region Event Handling
 
         /// <summary>
@@ -107,8 +130,7 @@ namespace ELLEDEX.Monitor.RemoteControl.Forms
         /// </param>
         private void OnFormClosing(object sender, FormClosingEventArgs e)
         {
-            // Closing is blocked until CanClose is set to true, and this includes Close() calls
-            // made in code. Set CanClose before closing the form.
+            // Closing is blocked until CanClose is set to true; Close() sets it.
             e.Cancel = !CanClose;
         }
         private void OnVisibleChanged(object sender, EventArgs e)

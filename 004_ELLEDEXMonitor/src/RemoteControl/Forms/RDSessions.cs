@@ -79,6 +79,7 @@ namespace ELLEDEX.Monitor.RemoteControl.Forms
             _filter = textBoxFilter.Text = string.Empty;
             _agents = null;
             _runtimeSettings = runtimeSettings;
+            ServiceMFA.RuntimeSettings = runtimeSettings;
 
             EnableRightClickListViewButtonColumn();
         }

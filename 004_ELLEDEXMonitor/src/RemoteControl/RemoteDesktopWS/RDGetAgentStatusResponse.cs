@@ -7,7 +7,7 @@ namespace ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="RDGetAgentStatusResponse", Namespace="http://service.example/RemoteDesktop")]
     [System.SerializableAttribute()]
-    public class RDGetAgentStatusResponse : RDResponse {
+    public class RDGetAgentStatusResponse : ELLEDEX.Monitor.Types.RDResponse, System.ComponentModel.INotifyPropertyChanged {
         
         private int StatusField;
         
@@ -113,6 +113,15 @@ namespace ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS {
                     this.EnableRCStatsField = value;
                     this.RaisePropertyChanged("EnableRCStats");
                 }
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
     }

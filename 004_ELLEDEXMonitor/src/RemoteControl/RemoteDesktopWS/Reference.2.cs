@@ -74,12 +74,12 @@ namespace ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS {
         public string deviceIdentifier;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
-        public ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.MFAProcessAuthorizationRequestParameters parameters;
+        public ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient.MFAProcessAuthorizationRequestParameters parameters;
         
         public ProcessTwoStepAuthorizationRequestBody() {
         }
         
-        public ProcessTwoStepAuthorizationRequestBody(string jwt, string applicationIdentifier, string deviceIdentifier, ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.MFAProcessAuthorizationRequestParameters parameters) {
+        public ProcessTwoStepAuthorizationRequestBody(string jwt, string applicationIdentifier, string deviceIdentifier, ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient.MFAProcessAuthorizationRequestParameters parameters) {
             this.jwt = jwt;
             this.applicationIdentifier = applicationIdentifier;
             this.deviceIdentifier = deviceIdentifier;

@@ -18,12 +18,12 @@ namespace ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS {
         public string deviceIdentifier;
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
-        public ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.MFARequestParameters parameters;
+        public ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient.MFARequestParameters parameters;
         
         public RequestTwoStepAuthentication2RequestBody() {
         }
         
-        public RequestTwoStepAuthentication2RequestBody(string jwt, string applicationIdentifier, string deviceIdentifier, ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.MFARequestParameters parameters) {
+        public RequestTwoStepAuthentication2RequestBody(string jwt, string applicationIdentifier, string deviceIdentifier, ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient.MFARequestParameters parameters) {
             this.jwt = jwt;
             this.applicationIdentifier = applicationIdentifier;
             this.deviceIdentifier = deviceIdentifier;
@@ -94,7 +94,7 @@ namespace ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS {
             return base.Channel.ConfirmAgentStarted(request);
         }
         
-        public ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.RDConfirmStartupResult ConfirmAgentStarted(string username, string password, string computerIdentifier, string applicationIdentifier, ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.RDConfirmStartupRequest confirmRequest) {
+        public ELLEDEX.Monitor.Types.RDConfirmStartupResult ConfirmAgentStarted(string username, string password, string computerIdentifier, string applicationIdentifier, ELLEDEX.Monitor.Types.RDConfirmStartupRequest confirmRequest) {
             ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.ConfirmAgentStartedRequest inValue = new ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.ConfirmAgentStartedRequest();
             inValue.Body = new ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.ConfirmAgentStartedRequestBody();
             inValue.Body.username = username;
@@ -111,7 +111,7 @@ namespace ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS {
             return base.Channel.ConfirmAgentStartedWithToken(request);
         }
         
-        public ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.RDConfirmStartupResult ConfirmAgentStartedWithToken(string jwt, string computerIdentifier, string applicationIdentifier, ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.RDConfirmStartupRequest confirmRequest) {
+        public ELLEDEX.Monitor.Types.RDConfirmStartupResult ConfirmAgentStartedWithToken(string jwt, string computerIdentifier, string applicationIdentifier, ELLEDEX.Monitor.Types.RDConfirmStartupRequest confirmRequest) {
             ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.ConfirmAgentStartedWithTokenRequest inValue = new ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.ConfirmAgentStartedWithTokenRequest();
             inValue.Body = new ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.ConfirmAgentStartedWithTokenRequestBody();
             inValue.Body.jwt = jwt;
@@ -127,7 +127,7 @@ namespace ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS {
             return base.Channel.StartAgent(request);
         }
         
-        public ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.RDStartAgentResponse StartAgent(string username, string password, string computerIdentifier, string applicationIdentifier, string deviceIdentifier, ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.RDStartAgentRequest request) {
+        public ELLEDEX.Monitor.Types.RDStartAgentResponse StartAgent(string username, string password, string computerIdentifier, string applicationIdentifier, string deviceIdentifier, ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.RDStartAgentRequest request) {
             ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.StartAgentRequest inValue = new ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.StartAgentRequest();
             inValue.Body = new ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.StartAgentRequestBody();
             inValue.Body.username = username;
@@ -145,7 +145,7 @@ namespace ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS {
             return base.Channel.StartAgentWithToken(request);
         }
         
-        public ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.RDStartAgentResponse StartAgentWithToken(string jwt, string computerIdentifier, string applicationIdentifier, string deviceIdentifier, ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.RDStartAgentRequest request) {
+        public ELLEDEX.Monitor.Types.RDStartAgentResponse StartAgentWithToken(string jwt, string computerIdentifier, string applicationIdentifier, string deviceIdentifier, ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.RDStartAgentRequest request) {
             ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.StartAgentWithTokenRequest inValue = new ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.StartAgentWithTokenRequest();
             inValue.Body = new ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.StartAgentWithTokenRequestBody();
             inValue.Body.jwt = jwt;
@@ -162,7 +162,7 @@ namespace ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS {
             return base.Channel.GetAgentStatus(request);
         }
         
-        public ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.RDGetAgentStatusResponse GetAgentStatus(string username, string password, string computerIdentifier, string applicationIdentifier, string deviceIdentifier, ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.RDGetAgentStatusRequest request) {
+        public ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.RDGetAgentStatusResponse GetAgentStatus(string username, string password, string computerIdentifier, string applicationIdentifier, string deviceIdentifier, ELLEDEX.Monitor.Types.RDGetAgentStatusRequest request) {
             ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.GetAgentStatusRequest inValue = new ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.GetAgentStatusRequest();
             inValue.Body = new ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.GetAgentStatusRequestBody();
             inValue.Body.username = username;
@@ -180,7 +180,7 @@ namespace ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS {
             return base.Channel.GetAgentStatusWithToken(request);
         }
         
-        public ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.RDGetAgentStatusResponse GetAgentStatusWithToken(string jwt, string computerIdentifier, string applicationIdentifier, string deviceIdentifier, ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.RDGetAgentStatusRequest request) {
+        public ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.RDGetAgentStatusResponse GetAgentStatusWithToken(string jwt, string computerIdentifier, string applicationIdentifier, string deviceIdentifier, ELLEDEX.Monitor.Types.RDGetAgentStatusRequest request) {
             ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.GetAgentStatusWithTokenRequest inValue = new ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.GetAgentStatusWithTokenRequest();
             inValue.Body = new ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.GetAgentStatusWithTokenRequestBody();
             inValue.Body.jwt = jwt;
@@ -197,7 +197,7 @@ namespace ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS {
             return base.Channel.SetAgentStatus(request);
         }
         
-        public ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.RDSetAgentStatusResponse SetAgentStatus(string username, string password, string computerIdentifier, string applicationIdentifier, ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.RDSetAgentStatusRequest request) {
+        public ELLEDEX.Monitor.Types.RDSetAgentStatusResponse SetAgentStatus(string username, string password, string computerIdentifier, string applicationIdentifier, ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.RDSetAgentStatusRequest request) {
             ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.SetAgentStatusRequest inValue = new ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.SetAgentStatusRequest();
             inValue.Body = new ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.SetAgentStatusRequestBody();
             inValue.Body.username = username;
@@ -214,7 +214,7 @@ namespace ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS {
             return base.Channel.SetAgentStatusWithToken(request);
         }
         
-        public ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.RDSetAgentStatusResponse SetAgentStatusWithToken(string jwt, string computerIdentifier, string applicationIdentifier, ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.RDSetAgentStatusRequest request) {
+        public ELLEDEX.Monitor.Types.RDSetAgentStatusResponse SetAgentStatusWithToken(string jwt, string computerIdentifier, string applicationIdentifier, ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.RDSetAgentStatusRequest request) {
             ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.SetAgentStatusWithTokenRequest inValue = new ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.SetAgentStatusWithTokenRequest();
             inValue.Body = new ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.SetAgentStatusWithTokenRequestBody();
             inValue.Body.jwt = jwt;
@@ -230,7 +230,7 @@ namespace ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS {
             return base.Channel.StartSession(request);
         }
         
-        public ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.RDSession StartSession(string username, string password, string computerIdentifier, string applicationIdentifier, string deviceIdentifier, ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.StartSessionRequest request) {
+        public ELLEDEX.Monitor.Types.RD.RDSession StartSession(string username, string password, string computerIdentifier, string applicationIdentifier, string deviceIdentifier, ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.StartSessionRequest request) {
             ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.StartSessionRequest1 inValue = new ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.StartSessionRequest1();
             inValue.Body = new ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.StartSessionRequest1Body();
             inValue.Body.username = username;
@@ -248,7 +248,7 @@ namespace ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS {
             return base.Channel.StartSessionWithToken(request);
         }
         
-        public ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.RDSession StartSessionWithToken(string jwt, string computerIdentifier, string applicationIdentifier, string deviceIdentifier, ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.StartSessionRequest request) {
+        public ELLEDEX.Monitor.Types.RD.RDSession StartSessionWithToken(string jwt, string computerIdentifier, string applicationIdentifier, string deviceIdentifier, ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.StartSessionRequest request) {
             ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.StartSessionWithTokenRequest inValue = new ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.StartSessionWithTokenRequest();
             inValue.Body = new ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.StartSessionWithTokenRequestBody();
             inValue.Body.jwt = jwt;
@@ -265,7 +265,7 @@ namespace ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS {
             return base.Channel.GetSession(request);
         }
         
-        public ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.RDSession GetSession(string username, string password, string computerIdentifier, string applicationIdentifier, string deviceIdentifier, ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.SessionRequest request) {
+        public ELLEDEX.Monitor.Types.RD.RDSession GetSession(string username, string password, string computerIdentifier, string applicationIdentifier, string deviceIdentifier, ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.SessionRequest request) {
             ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.GetSessionRequest inValue = new ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.GetSessionRequest();
             inValue.Body = new ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.GetSessionRequestBody();
             inValue.Body.username = username;
@@ -283,7 +283,7 @@ namespace ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS {
             return base.Channel.GetSessionWithToken(request);
         }
         
-        public ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.RDSession GetSessionWithToken(string jwt, string computerIdentifier, string applicationIdentifier, string deviceIdentifier, ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.SessionRequest request) {
+        public ELLEDEX.Monitor.Types.RD.RDSession GetSessionWithToken(string jwt, string computerIdentifier, string applicationIdentifier, string deviceIdentifier, ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.SessionRequest request) {
             ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.GetSessionWithTokenRequest inValue = new ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.GetSessionWithTokenRequest();
             inValue.Body = new ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.GetSessionWithTokenRequestBody();
             inValue.Body.jwt = jwt;
@@ -300,7 +300,7 @@ namespace ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS {
             return base.Channel.CheckForMacOSRemoteDesktopUpdate(request);
         }
         
-        public ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.ServiceUpdateInfo CheckForMacOSRemoteDesktopUpdate(ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.GetMacOSUpdateInfoRequest request) {
+        public ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.ServiceUpdateInfo CheckForMacOSRemoteDesktopUpdate(ELLEDEX.Monitor.WebService.Types.RD.GetMacOSUpdateInfoRequest request) {
             ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.CheckForMacOSRemoteDesktopUpdateRequest inValue = new ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.CheckForMacOSRemoteDesktopUpdateRequest();
             inValue.Body = new ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.CheckForMacOSRemoteDesktopUpdateRequestBody();
             inValue.Body.request = request;
@@ -313,7 +313,7 @@ namespace ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS {
             return base.Channel.RequestTwoStepAuthentication2(request);
         }
         
-        public ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.MFARequest RequestTwoStepAuthentication2(string jwt, string applicationIdentifier, string deviceIdentifier, ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.MFARequestParameters parameters) {
+        public ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient.MFARequest RequestTwoStepAuthentication2(string jwt, string applicationIdentifier, string deviceIdentifier, ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient.MFARequestParameters parameters) {
             ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.RequestTwoStepAuthentication2Request inValue = new ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.RequestTwoStepAuthentication2Request();
             inValue.Body = new ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.RequestTwoStepAuthentication2RequestBody();
             inValue.Body.jwt = jwt;
@@ -329,7 +329,7 @@ namespace ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS {
             return base.Channel.ProcessTwoStepAuthorization(request);
         }
         
-        public ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.MFAAuthorization ProcessTwoStepAuthorization(string jwt, string applicationIdentifier, string deviceIdentifier, ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.MFAProcessAuthorizationRequestParameters parameters) {
+        public ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient.MFAAuthorization ProcessTwoStepAuthorization(string jwt, string applicationIdentifier, string deviceIdentifier, ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient.MFAProcessAuthorizationRequestParameters parameters) {
             ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.ProcessTwoStepAuthorizationRequest inValue = new ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.ProcessTwoStepAuthorizationRequest();
             inValue.Body = new ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.ProcessTwoStepAuthorizationRequestBody();
             inValue.Body.jwt = jwt;
@@ -345,7 +345,7 @@ namespace ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS {
             return base.Channel.CheckTwoStepAuthorization(request);
         }
         
-        public ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.MFAAuthorization CheckTwoStepAuthorization(string jwt, string applicationIdentifier, string deviceIdentifier, ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.MFAAuthorizationCheckParameters parameters) {
+        public ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient.MFAAuthorization CheckTwoStepAuthorization(string jwt, string applicationIdentifier, string deviceIdentifier, ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient.MFAAuthorizationCheckParameters parameters) {
             ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.CheckTwoStepAuthorizationRequest inValue = new ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.CheckTwoStepAuthorizationRequest();
             inValue.Body = new ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.CheckTwoStepAuthorizationRequestBody();
             inValue.Body.jwt = jwt;
@@ -361,7 +361,7 @@ namespace ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS {
             return base.Channel.ReportUnexpectedEvent(request);
         }
         
-        public bool ReportUnexpectedEvent(string username, string password, string applicationIdentifier, string deviceIdentifier, ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.Event unexpectedEvent) {
+        public bool ReportUnexpectedEvent(string username, string password, string applicationIdentifier, string deviceIdentifier, ELLEDEX.Monitor.Types.RD.Event.Marshalled.Event unexpectedEvent) {
             ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.ReportUnexpectedEventRequest inValue = new ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.ReportUnexpectedEventRequest();
             inValue.Body = new ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.ReportUnexpectedEventRequestBody();
             inValue.Body.username = username;
@@ -433,7 +433,7 @@ namespace ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS {
             return base.Channel.GetAvailableCredentials(request);
         }
         
-        public System.Collections.Generic.List<ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.PasswordInfoBase> GetAvailableCredentials(string jwt, string applicationIdentifier, string deviceIdentifier, string computerIdentifier) {
+        public System.Collections.Generic.List<ELLEDEX.Monitor.Types.Integrations.ITGlue.Data.PasswordInfoBase> GetAvailableCredentials(string jwt, string applicationIdentifier, string deviceIdentifier, string computerIdentifier) {
             ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.GetAvailableCredentialsRequest inValue = new ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.GetAvailableCredentialsRequest();
             inValue.Body = new ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.GetAvailableCredentialsRequestBody();
             inValue.Body.jwt = jwt;

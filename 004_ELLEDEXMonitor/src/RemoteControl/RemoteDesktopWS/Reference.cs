@@ -1,3 +1,4 @@
+using ELLEDEX.Monitor.Types;
 #pragma warning disable 1591
 
 namespace ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS {

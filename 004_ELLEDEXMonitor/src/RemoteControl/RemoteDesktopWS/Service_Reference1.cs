@@ -23,10 +23,10 @@ namespace ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS {
         /// OptionalField keeps deserialization working when an older sender omits this member.
         /// </summary>
         [global::System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Collections.Generic.List<ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.RDScore> ScoresField;
+        private System.Collections.Generic.List<ELLEDEX.Monitor.Types.RD.RDScore> ScoresField;
 
         [global::System.Runtime.Serialization.OptionalFieldAttribute()]
-        private ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.RCCredentials CredentialsField;
+        private ELLEDEX.Monitor.Types.RD.RCCredentials CredentialsField;
         
         [global::System.Runtime.Serialization.OptionalFieldAttribute()]
         private ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.AuthenticationInfo AuthenticationInfoField;
@@ -104,7 +104,7 @@ namespace ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS {
         /// an explicit nil element.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
-        public System.Collections.Generic.List<ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.RDScore> Scores {
+        public System.Collections.Generic.List<ELLEDEX.Monitor.Types.RD.RDScore> Scores {
             get {
                 return this.ScoresField;
             }
@@ -119,7 +119,7 @@ namespace ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS {
         }
         
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=5)]
-        public ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS.RCCredentials Credentials {
+        public ELLEDEX.Monitor.Types.RD.RCCredentials Credentials {
             get {
                 return this.CredentialsField;
             }

@@ -1,3 +1,4 @@
+using ELLEDEX.Monitor.Types;
 namespace ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS
 {
     [System.SerializableAttribute()]
@@ -438,7 +439,7 @@ namespace ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS
         private ulong clientLibsV2FeaturesField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private RCCredentials credentialsField;
+        private ELLEDEX.Monitor.Types.RD.RCCredentials credentialsField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private AuthenticationInfo authenticationInfoField;
@@ -535,7 +536,7 @@ namespace ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS
         }
         
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=6)]
-        public RCCredentials Credentials {
+        public ELLEDEX.Monitor.Types.RD.RCCredentials Credentials {
             get {
                 return this.credentialsField;
             }

@@ -10,7 +10,6 @@ using System.Text;
 using System.Threading;
 using Ionic.Zip;
 using ELLEDEX.Framework.Utils;
-using ELLEDEX.Monitor.Service.Configuration.Extensions;
 using ELLEDEX.Monitor.Service.Configuration.Management;
 using ELLEDEX.Monitor.Types;
 
@@ -425,7 +424,6 @@ namespace ELLEDEX.Monitor.Service.Configuration
                 throw new Exception(string.Format(Resources.ExceptionNetworkInstallFailure, serverModule.Name));
             }
 
-            ModuleInstallationDirectoryCleanup(serverModule, moduleConfiguration.CustomInstallationDirectory);
             PreInstall(serverModule, info, moduleConfiguration);
 
             try
@@ -542,6 +540,7 @@ namespace ELLEDEX.Monitor.Service.Configuration
             }
 
             this.FireOnProgress(string.Format(Resources.ServerModuleUninstallAttempt, serverModule.Name));
+            this.GetServerModuleConfiguration(serverModule)?.PreUninstall();
 
             // Delete the files
             if (null != installedModule.Files && installedModule.Files.Count > 0)
@@ -831,7 +830,6 @@ namespace ELLEDEX.Monitor.Service.Configuration
                     throw new Exception(Resources.ExceptionDownloadCheckFailurePrefix + serverModule.Name + Resources.ExceptionServerModuleNotAvailablePostFix);
                 }
 
-                ModuleInstallationDirectoryCleanup(serverModule, moduleConfiguration.CustomInstallationDirectory);
                 PreInstall(serverModule, info, moduleConfiguration);
 
                 try
@@ -1053,6 +1051,7 @@ namespace ELLEDEX.Monitor.Service.Configuration
                     converter.ProgressPercentage);
 
                 this.FireOnProgress(progressReport);
+                this.FireOnInstallProgress(progressReport, converter.ProgressPercentage);
             };
 
             // Event handler for web client events (fires upon completion of download of file)
@@ -1723,7 +1722,7 @@ namespace ELLEDEX.Monitor.Service.Configuration
                 return null;
             }
 
-            return this.Configuration.ServerModuleConfigurations.FirstOrDefault(x => x.ServerModuleType == serverModule.Id);
+            return this.Configuration.ServerModuleConfigurations.FirstOrDefault(x => serverModule.Equals(x.Type));
         }
 
         /// <summary>
@@ -2053,15 +2052,6 @@ namespace ELLEDEX.Monitor.Service.Configuration
         /// </summary>
         private void FireServiceModuleInstallFailedEvent(ServerModuleType type, Exception exception)
         {
-            // call post install before firing event in case the event relies on a post-install function to be done
-            try
-            {
-                var moduleConfiguration = this.GetServerModuleConfiguration(type);
-                moduleConfiguration.PostInstall();
-            }
-            catch
-            {
-            }
             if (this.OnInstallFail != null && null != exception)
             {
                 this.OnInstallFail(type, exception);

@@ -139,7 +139,7 @@ namespace ELLEDEX.Monitor.Service.Configuration
             if (this.PostInstallAction != null)
             {
                 // We'll start a task here to ensure no exceptions are happening
-                Task.Factory.StartNew(this.PostInstallActionInvoke);
+                System.Threading.Tasks.Task.Factory.StartNew(this.PostInstallActionInvoke);
             }
         }
 
@@ -151,7 +151,7 @@ namespace ELLEDEX.Monitor.Service.Configuration
             if (this.PreUninstallAction != null)
             {
                 // We'll start a task here to ensure no exceptions are happening
-                Task.Factory.StartNew(this.PreUninstallActionInvoke);
+                System.Threading.Tasks.Task.Factory.StartNew(this.PreUninstallActionInvoke);
             }
         }
 

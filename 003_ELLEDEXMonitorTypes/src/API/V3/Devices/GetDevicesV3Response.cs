@@ -2,6 +2,7 @@ namespace ELLEDEX.Monitor.Types.API.V3.Devices
 {
     using System;
     using System.Collections.Generic;
+    using JetBrains.Annotations;
     using System.Diagnostics.CodeAnalysis;
     using ELLEDEX.Monitor.Types.API.Common;
 

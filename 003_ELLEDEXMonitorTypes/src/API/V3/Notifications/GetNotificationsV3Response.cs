@@ -1,6 +1,7 @@
 namespace ELLEDEX.Monitor.Types.API.V3.Notifications
 {
     using System.Collections.Generic;
+    using JetBrains.Annotations;
     using System.Diagnostics.CodeAnalysis;
     using ELLEDEX.Monitor.Types.API.Common;
 

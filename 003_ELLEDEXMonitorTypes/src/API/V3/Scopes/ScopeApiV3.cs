@@ -1,4 +1,3 @@
-using ELLEDEX.Monitor.Types.Scopes;
 using System;
 
 namespace ELLEDEX.Monitor.Types.API.V3.Scopes

@@ -75,7 +75,9 @@ namespace ELLEDEX.Monitor.Types.Addons.OSPatch.WindowsUpdates
 		[Description("Security Update - Important")]
 		SECURITY_UPDATE_IMPORTANT,
 		[Description("Security Update - Critical")]
-		SECURITY_UPDATE_CRITICAL
+		SECURITY_UPDATE_CRITICAL,
+		[Description("Undefined")]
+		undefined
 	}
 
 	/// <summary>

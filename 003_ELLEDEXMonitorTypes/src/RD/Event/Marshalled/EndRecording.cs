@@ -1,5 +1,3 @@
-using DwAbstract;
-using DwAbstract.Core.Types;
 
 namespace ELLEDEX.Monitor.Types.RD.Event.Marshalled;
 

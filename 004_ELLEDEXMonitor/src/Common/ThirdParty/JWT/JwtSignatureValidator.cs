@@ -13,8 +13,8 @@ namespace ELLEDEX.Monitor.Common.ThirdParty.JWT
             if (decodedCrypto != decodedSignature)
             {
                 var error = new SignatureVerificationException("Invalid signature.");
-                error.SetDecodedCrypto(decodedCrypto);
-                error.SetDecodedSignature(decodedSignature);
+                error.Data["Expected"] = decodedCrypto;
+                error.Data["Received"] = decodedSignature;
 
                 throw error;
             }

@@ -31,15 +31,15 @@ namespace RemoteControl.Common.Native
             return DefaultRdpPort;
         }
 
-        public static string GetRelayAddress(RDSessionSettings settings) => GetRelayAddress(settings.UseSsl == 1, settings.Hostname, settings.Path);
+        public static string GetRelayAddress(RDSessionSettings settings) => GetRelayAddress(settings.UseSsl == 1, settings.Hostname, settings.Port, settings.Path);
 
-        public static string GetRelayAddress(RDSessionDetails details) => GetRelayAddress(details.UseSsl, details.Hostname, details.Path);
+        public static string GetRelayAddress(RDSessionDetails details) => GetRelayAddress(details.UseSsl, details.Hostname, details.Port, details.Path);
 
-        private static string GetRelayAddress(bool useSsl, string hostname, string path)
+        private static string GetRelayAddress(bool useSsl, string hostname, int port, string path)
         {
             path = string.IsNullOrWhiteSpace(path) ? string.Empty : $"/{path}";
             string protocol = useSsl ? "wss" : "ws";
-            var uri = $"{protocol}://{hostname}{path}";
+            var uri = $"{protocol}://{hostname}:{port}{path}";
 
             return uri;
         }

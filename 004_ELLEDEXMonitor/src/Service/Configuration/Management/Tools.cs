@@ -20,15 +20,13 @@ namespace ELLEDEX.Monitor.Service.Configuration.Management
                 // reads can both compute it, but they assign the same value.
                 if (startPath == null)
                 {
-                    // CodeBase is a file URI. After GetDirectoryName it reads like
-                    // "file:\C:\Agent".
-                    var originalPath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase);
+                    // CodeBase is a file URI; its local path gives the folder on every host.
+                    var originalPath = Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath);
                     if (originalPath != null)
                     {
-                        // Drops the six-character "file:\" prefix, leaving "C:\Agent".
-                        var path = originalPath.Substring(6);
-                        if (!path.EndsWith(@"\"))
-                            path += @"\";
+                        var path = originalPath;
+                        if (!path.EndsWith(Path.DirectorySeparatorChar.ToString()))
+                            path += Path.DirectorySeparatorChar;
                         startPath = path;
                     }
                     else
@@ -39,6 +37,16 @@ namespace ELLEDEX.Monitor.Service.Configuration.Management
                 }
                 return startPath;
             }
+        }
+
+        /// <summary>
+        /// Removes the white space from the text: every white-space character when all is set, otherwise only the ends.
+        /// </summary>
+        public static string RemoveWhiteSpace(string value, bool all)
+        {
+            if (value == null)
+                return null;
+            return all ? new string(Array.FindAll(value.ToCharArray(), c => !char.IsWhiteSpace(c))) : value.Trim();
         }
     }
 }

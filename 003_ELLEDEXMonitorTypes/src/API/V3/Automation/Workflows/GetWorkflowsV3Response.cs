@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using ELLEDEX.Monitor.Types.Scripting;
 
 namespace ELLEDEX.Monitor.Types.API.V3.Automation.Workflows
 {

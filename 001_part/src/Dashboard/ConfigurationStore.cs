@@ -1,0 +1,41 @@
+using ELLEDEX.Monitor.RemoteControl;
+using ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient;
+
+namespace ELLEDEX.Monitor.Dashboard
+{
+    /// <summary>
+    /// The dashboard's changes to the account's data on the server, made through the MobileClient
+    /// service with the signed-in account. Each call reports whether the server did it; a failed
+    /// call reports false.
+    /// </summary>
+    public static class ConfigurationStore
+    {
+        public static bool RemoveNotification(int id)
+        {
+            RuntimeSettings settings = RuntimeSettings.Instance;
+            try
+            {
+                using (MobileClient client = new WSConnectionUtil(settings).GetConnection())
+                    return client.RemoveNotification(settings.Username, settings.Password, settings.ApplicationIdentifier, settings.DeviceIdentifier, id);
+            }
+            catch
+            {
+                return false;
+            }
+        }
+
+        public static bool RemoveAllNotifications()
+        {
+            RuntimeSettings settings = RuntimeSettings.Instance;
+            try
+            {
+                using (MobileClient client = new WSConnectionUtil(settings).GetConnection())
+                    return client.RemoveAllNotifications(settings.Username, settings.Password, settings.ApplicationIdentifier, settings.DeviceIdentifier);
+            }
+            catch
+            {
+                return false;
+            }
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using System.IO;
+using System.IO.Compression;
+
+// In the namespace its callers see (the 003 profile helpers import ELLEDEX.Monitor.Types.Utils).
+namespace ELLEDEX.Monitor.Types.Utils
+{
+    public static class GzipCompressor
+    {
+        public static byte[] Compress(byte[] data)
+        {
+            using (MemoryStream output = new MemoryStream())
+            {
+                using (GZipStream gzip = new GZipStream(output, CompressionMode.Compress))
+                {
+                    gzip.Write(data, 0, data.Length);
+                }
+                return output.ToArray();
+            }
+        }
+
+        public static byte[] Decompress(byte[] data)
+        {
+            using (GZipStream gzip = new GZipStream(new MemoryStream(data), CompressionMode.Decompress))
+            using (MemoryStream output = new MemoryStream())
+            {
+                gzip.CopyTo(output);
+                return output.ToArray();
+            }
+        }
+    }
+}

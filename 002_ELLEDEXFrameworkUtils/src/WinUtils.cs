@@ -1,0 +1,17 @@
+using System;
+
+// In the namespace its caller sees (TLS12RegistryHack in ELLEDEX.Monitor.Common.Registry imports
+// nothing).
+namespace ELLEDEX.Monitor.Common
+{
+    public static class WinUtils
+    {
+        /// <summary>
+        /// True on Windows NT before Vista (major version below 6); false on any other system.
+        /// </summary>
+        public static bool IsPreVistaOS()
+        {
+            return Environment.OSVersion.Platform == PlatformID.Win32NT && Environment.OSVersion.Version.Major < 6;
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace ELLEDEX.Monitor.Types
+{
+    /// <summary>
+    /// Operating system an agent module runs on.
+    /// </summary>
+    public enum AgentOSType
+    {
+        WINDOWS,
+        LINUX,
+        MAC
+    }
+}

@@ -1,0 +1,116 @@
+using System;
+using System.Net;
+using System.ServiceModel;
+using System.ServiceModel.Channels;
+using ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS;
+using ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient;
+using ELLEDEX.Monitor.WebService;
+
+namespace ELLEDEX.Monitor.RemoteControl
+{
+    /// <summary>
+    /// Builds the web-service connections from the settings: the server of the session token, or
+    /// else the custom server. A server is a host name (https) or a full base address.
+    /// </summary>
+    public class WSConnectionUtil
+    {
+        public const string RemoteDesktopServicePath = "/RemoteDesktop.svc";
+        public const string OldRemoteDesktopServicePath = "/RemoteDesktop.asmx";
+        public const string MobileClientServicePath = "/MobileClient.asmx";
+        private const int TimeoutMs = 30000;
+
+        private readonly BaseRuntimeSettings settings;
+
+        public WSConnectionUtil(BaseRuntimeSettings settings)
+        {
+            this.settings = settings;
+        }
+
+        /// <summary>
+        /// The token's server first, then the custom server; null when there is neither.
+        /// </summary>
+        public string ServerName
+        {
+            get
+            {
+                if (!string.IsNullOrWhiteSpace(settings.TokenServerName))
+                    return settings.TokenServerName;
+                return settings.UseCustomServer && !string.IsNullOrWhiteSpace(settings.CustomServer) ? settings.CustomServer : null;
+            }
+        }
+
+        public static string GetBaseAddress(string serverName)
+        {
+            serverName = serverName.Trim().TrimEnd('/');
+            return serverName.Contains("://") ? serverName : "https://" + serverName;
+        }
+
+        public IRemoteControl GetRemoteControlConnection()
+        {
+            if (ServerName == null)
+                return null;
+
+            Uri address = new Uri(GetBaseAddress(ServerName) + (settings.UseOldAPI ? OldRemoteDesktopServicePath : RemoteDesktopServicePath));
+            BasicHttpBinding binding = new BasicHttpBinding(address.Scheme == Uri.UriSchemeHttps ? BasicHttpSecurityMode.Transport : BasicHttpSecurityMode.None)
+            {
+                MaxReceivedMessageSize = int.MaxValue,
+                SendTimeout = TimeSpan.FromMilliseconds(TimeoutMs),
+                ReceiveTimeout = TimeSpan.FromMilliseconds(TimeoutMs)
+            };
+            if (settings.UseProxyServer && !settings.UseDefaultProxyServer)
+            {
+                binding.UseDefaultWebProxy = false;
+                binding.ProxyAddress = new Uri("http://" + settings.ProxyServerName + ":" + settings.ProxyServerPort);
+            }
+
+            return new RemoteControlConnection(binding, new EndpointAddress(address));
+        }
+
+        public MobileClient GetConnection()
+        {
+            return ServerName == null ? null : GetConnectionForServerName(ServerName);
+        }
+
+        public MobileClient GetConnectionForServerName(string serverName)
+        {
+            if (string.IsNullOrWhiteSpace(serverName))
+                return null;
+
+            MobileClient client = new MobileClient();
+            client.Url = GetBaseAddress(serverName) + MobileClientServicePath;
+            client.Timeout = TimeoutMs;
+            if (settings.UseDefaultProxyServer)
+                client.Proxy = WebRequest.DefaultWebProxy;
+            else if (settings.UseProxyServer)
+                client.Proxy = new WebProxy(settings.ProxyServerName, settings.ProxyServerPort) { Credentials = new NetworkCredential(settings.ProxyServerUsername, settings.ProxyServerPassword) };
+            else
+                client.Proxy = null;
+            return client;
+        }
+
+        /// <summary>
+        /// The account's server is the one the settings name (token or custom server).
+        /// </summary>
+        public MobileClient GetConnectionByUserName(string userName)
+        {
+            return GetConnection();
+        }
+
+        /// <summary>
+        /// The RemoteDesktop proxy seen as IRemoteControl; the update information is handed on in
+        /// the shared type.
+        /// </summary>
+        private sealed class RemoteControlConnection : RemoteDesktopSoapClient, IRemoteControl
+        {
+            public RemoteControlConnection(Binding binding, EndpointAddress address) : base(binding, address)
+            {
+            }
+
+            ELLEDEX.Monitor.Types.RemoteDesktopClientUpdateInfo IRemoteControl.GetRemoteDesktopClientUpdateInfo(string jwt, int applicationVersion, string applicationIdentifier, string deviceIdentifier)
+            {
+                var info = GetRemoteDesktopClientUpdateInfo(jwt, applicationVersion, applicationIdentifier, deviceIdentifier);
+                return info == null ? null : new ELLEDEX.Monitor.Types.RemoteDesktopClientUpdateInfo { IsError = info.IsError, ErrorMessage = info.ErrorMessage, UpdateUrl = info.UpdateUrl, UpdateMD5 = info.UpdateMD5 };
+            }
+        }
+    }
+}

@@ -1,0 +1,47 @@
+using System;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace RemoteDesktopClient.Tests.Client
+{
+    internal static class UiThread
+    {
+        internal static bool RunForm(Func<Form> create, Func<Form, bool> until)
+        {
+            Form form = null;
+            return Run(() => Application.Run(form = create()), () => form, until);
+        }
+
+        /// <summary>
+        /// Runs a message loop on a UI thread until its window is open and the condition holds,
+        /// then closes the window; the loop must then end without an error. Tells whether the
+        /// condition was met.
+        /// </summary>
+        internal static bool Run(Action run, Func<Form> find, Func<Form, bool> until)
+        {
+            Exception error = null;
+            Thread thread = new Thread(() =>
+            {
+                try { run(); }
+                catch (Exception e) { error = e; }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+
+            Form window = null;
+            bool met = false;
+            for (int wait = 0; wait < 600 && thread.IsAlive && !met; wait++)
+            {
+                Thread.Sleep(100);
+                window = find();
+                met = window != null && window.IsHandleCreated && (bool)window.Invoke(new Func<bool>(() => until(window)));
+            }
+
+            window?.Invoke(new Action(window.Close));
+            Assert.True(thread.Join(30000));
+            Assert.Null(error);
+            return met;
+        }
+    }
+}
