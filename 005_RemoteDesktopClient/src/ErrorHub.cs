@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.Threading;
 using System.Threading.Tasks;
+using Task = System.Threading.Tasks.Task;
 using ELLEDEX.Framework.Utils.Log;
 using ELLEDEX.Framework.Utils.Net;
 using ELLEDEX.Monitor.RemoteControl;

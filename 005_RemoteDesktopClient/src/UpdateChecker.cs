@@ -7,6 +7,7 @@ using ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient;
 using ELLEDEX.Monitor.RemoteDesktopClient;
 using ELLEDEX.Monitor.Types;
 using ELLEDEX.Monitor.WebService;
+using RemoteDesktopClientInfo = ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient.RemoteDesktopClientInfo;
 
 public sealed class UpdateChecker
 {

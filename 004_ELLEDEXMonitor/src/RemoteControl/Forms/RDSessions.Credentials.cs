@@ -6,9 +6,9 @@ namespace ELLEDEX.Monitor.RemoteControl.Forms
     public partial class RDSessions
     {
         /// <summary>
-        /// Turns a credential summary of the service into the shared summary type.
+        /// Copies a credential summary of the service reply (the proxy reads it into the shared summary type).
         /// </summary>
-        private static PasswordInfoBase MapFrom(WebReference.MobileClient.PasswordInfoBase credential)
+        private static PasswordInfoBase MapFrom(PasswordInfoBase credential)
         {
             return new PasswordInfoBase { PasswordId = credential.PasswordId, PasswordName = credential.PasswordName, UserName = credential.UserName };
         }

@@ -1,4 +1,4 @@
-namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS
+namespace ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient
 {
     using System;
     using System.ServiceModel;
@@ -9,7 +9,7 @@ namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://computermonitor.milavia.example/MobileClient")]
-    public class AzureSubscriptionOverview : ELLEDEX.Monitor.RemoteControl.MobileClientWS.State
+    public class AzureSubscriptionOverview : ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient.State
     {
         private System.String subscriptionIdField;
         private System.Boolean isInitializedField;

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS {
+namespace ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient {
     using System;
     using System.ComponentModel;
     using System.Diagnostics;

@@ -1,6 +1,7 @@
 #pragma warning disable 1591
 
-namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS {
+namespace ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient {
+    using ELLEDEX.Monitor.Types.CloudBackup;
     using System;
     using System.ComponentModel;
     using System.Diagnostics;

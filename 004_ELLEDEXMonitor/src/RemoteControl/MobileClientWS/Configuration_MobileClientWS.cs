@@ -5,7 +5,7 @@
 #pragma warning disable 114
 #pragma warning disable 108
 
-namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS {
+namespace ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient {
     using System.Xml.Serialization;
     
     

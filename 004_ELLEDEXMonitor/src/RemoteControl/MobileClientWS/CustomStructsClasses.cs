@@ -1,8 +1,9 @@
 using System;
 using System.ComponentModel;
 
-namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS
+namespace ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient
 {
+    using ELLEDEX.Monitor.Types.MFA;
     [Serializable]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute]

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Xml.Serialization;
 
-namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS
+namespace ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient
 {
 	[DebuggerStepThrough]
 	[GeneratedCode("System.Xml", "4.8.4084.0")]

@@ -1,4 +1,5 @@
-namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS {
+namespace ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient {
+    using ELLEDEX.Monitor.Types;
     using System.Xml.Serialization;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]

@@ -3,7 +3,8 @@ using System.CodeDom.Compiler;
 using System.Diagnostics;
 using System.Xml.Serialization;
 
-namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS {
+namespace ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient {
+    using ELLEDEX.Monitor.Types;
 
 
     [GeneratedCode("System.Xml", "4.8.4084.0")]
@@ -16,7 +17,7 @@ namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS {
         
         private RequestOptions requestOptionsField;
 
-        [XmlElement(Order = 0)]
+        [XmlElement()]
         public string AccountId {
             get {
                 return this.accountIdField;
@@ -27,7 +28,7 @@ namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS {
             }
         }
         
-        [XmlElement(Order = 1)]
+        [XmlElement()]
         public RequestOptions RequestOptions {
             get {
                 return this.requestOptionsField;
@@ -82,7 +83,7 @@ namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS {
         
         private bool agentsOnlyField;
 
-        [XmlElement(Order = 0)]
+        [XmlElement()]
         public RequestOptions RequestOptions {
             get {
                 return this.requestOptionsField;
@@ -93,7 +94,7 @@ namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS {
             }
         }
         
-        [XmlElement(Order = 1)]
+        [XmlElement()]
         public bool AgentsOnly {
             get {
                 return this.agentsOnlyField;
@@ -146,7 +147,7 @@ namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS {
         
         private RequestOptions requestOptionsField;
 
-        [XmlElement(Order = 0)]
+        [XmlElement()]
         public RequestOptions RequestOptions {
             get {
                 return this.requestOptionsField;
@@ -199,7 +200,7 @@ namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS {
         
         private RequestOptions requestOptionsField;
 
-        [XmlElement(Order = 0)]
+        [XmlElement()]
         public RequestOptions RequestOptions {
             get {
                 return this.requestOptionsField;

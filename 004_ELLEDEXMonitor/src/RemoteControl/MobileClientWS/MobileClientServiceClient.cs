@@ -1,5 +1,6 @@
-namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS
+namespace ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient
 {
+    using ELLEDEX.Monitor.Types;
     using System;
     using System.ServiceModel;
     using System.CodeDom.Compiler;
@@ -9,7 +10,7 @@ namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://computermonitor.milavia.example/MobileClient")]
-    public class AzureSubscriptions : ELLEDEX.Monitor.RemoteControl.MobileClientWS.State
+    public class AzureSubscriptions : ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient.State
     {
         private AzureSubscription[] subscriptionsField;
 
@@ -30,8 +31,9 @@ namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS
     }
 }
 
-namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS
+namespace ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient
 {
+    using ELLEDEX.Monitor.Types;
     using System;
     using System.ServiceModel;
     using System.CodeDom.Compiler;
@@ -41,7 +43,7 @@ namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://computermonitor.milavia.example/MobileClient")]
-    public class AzureVirtualMachineInstanceDetails : ELLEDEX.Monitor.RemoteControl.MobileClientWS.State
+    public class AzureVirtualMachineInstanceDetails : ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient.State
     {
         private System.String subscriptionIdField;
         private System.String nameField;
@@ -206,7 +208,7 @@ namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS
     }
 }
 
-namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS
+namespace ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient
 {
     using System;
     using System.ServiceModel;
@@ -217,7 +219,7 @@ namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://computermonitor.milavia.example/MobileClient")]
-    public class AzureVirtualMachineInstances : ELLEDEX.Monitor.RemoteControl.MobileClientWS.State
+    public class AzureVirtualMachineInstances : ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient.State
     {
         private System.String subscriptionIdField;
         private AzureVirtualMachineInstance[] instancesField;

@@ -1,4 +1,5 @@
-namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS {
+namespace ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient {
+    using ELLEDEX.Monitor.Types;
     using System;
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]

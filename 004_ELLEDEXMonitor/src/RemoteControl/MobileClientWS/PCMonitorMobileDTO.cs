@@ -3,7 +3,8 @@ using System.CodeDom.Compiler;
 using System.Diagnostics;
 using System.Xml.Serialization;
 
-namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS {
+namespace ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient {
+    using ELLEDEX.Monitor.Types;
 
     ///<summary>
     /// Comments for class: GetTicketTypesVm
@@ -12,7 +13,7 @@ namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS {
     [Serializable]
     [DebuggerStepThrough]
     [XmlType(Namespace="http://computermonitor.milavia.ro/MobileClient")]
-    public class GetTicketTypesVm: ELLEDEX.Monitor.RemoteControl.MobileClientWS.ApiResponse {
+    public class GetTicketTypesVm: ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient.ApiResponse {
         
         private GenericObject[] itemsField;
         
@@ -38,15 +39,15 @@ namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS {
     [Serializable]
     [DebuggerStepThrough]
     [XmlType(Namespace="http://computermonitor.milavia.ro/MobileClient")]
-    public class GetTicketViewsQuery: ELLEDEX.Monitor.RemoteControl.MobileClientWS.BaseParameters {
+    public class GetTicketViewsQuery: ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient.BaseParameters {
         
-        private ELLEDEX.Monitor.RemoteControl.MobileClientWS.RequestOptions requestOptionsField;
+        private ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient.RequestOptions requestOptionsField;
         
         ///<summary>
         /// Comments for property: RequestOptions
         ///</summary>
-        [XmlElement(Order=0)]
-        public ELLEDEX.Monitor.RemoteControl.MobileClientWS.RequestOptions RequestOptions {
+        [XmlElement()]
+        public ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient.RequestOptions RequestOptions {
             get {
                 return this.requestOptionsField;
             }
@@ -64,7 +65,7 @@ namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS {
     [Serializable]
     [DebuggerStepThrough]
     [XmlType(Namespace="http://computermonitor.milavia.ro/MobileClient")]
-    public class GetTicketViewsVm: ELLEDEX.Monitor.RemoteControl.MobileClientWS.ApiResponse {
+    public class GetTicketViewsVm: ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient.ApiResponse {
         
         private GenericObject[] itemsField;
         private bool hasMoreItemsField;
@@ -105,16 +106,16 @@ namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS {
     [Serializable]
     [DebuggerStepThrough]
     [XmlType(Namespace="http://computermonitor.milavia.ro/MobileClient")]
-    public class GetTicketsQuery: ELLEDEX.Monitor.RemoteControl.MobileClientWS.BaseParameters {
+    public class GetTicketsQuery: ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient.BaseParameters {
         
         private string viewIdField;
         
-        private ELLEDEX.Monitor.RemoteControl.MobileClientWS.RequestOptions requestOptionsField;
+        private ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient.RequestOptions requestOptionsField;
         
         ///<summary>
         /// Comments for property: ViewId
         ///</summary>
-        [XmlElement(Order=0)]
+        [XmlElement()]
         public string ViewId {
             get {
                 return this.viewIdField;
@@ -128,8 +129,8 @@ namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS {
         ///<summary>
         /// Comments for property: RequestOptions
         ///</summary>
-        [XmlElement(Order=1)]
-        public ELLEDEX.Monitor.RemoteControl.MobileClientWS.RequestOptions RequestOptions {
+        [XmlElement()]
+        public ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient.RequestOptions RequestOptions {
             get {
                 return this.requestOptionsField;
             }
@@ -147,16 +148,16 @@ namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS {
     [Serializable]
     [DebuggerStepThrough]
     [XmlType(Namespace="http://computermonitor.milavia.ro/MobileClient")]
-    public class GetTicketsVm: ELLEDEX.Monitor.RemoteControl.MobileClientWS.ApiResponse {
+    public class GetTicketsVm: ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient.ApiResponse {
         
-        private ELLEDEX.Monitor.RemoteControl.MobileClientWS.TicketVm[] itemsField;
+        private ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient.TicketVm[] itemsField;
         private bool hasMoreItemsField;
         
         ///<summary>
         /// Comments for property: Items
         ///</summary>
         [XmlArray(Order=0)]
-        public ELLEDEX.Monitor.RemoteControl.MobileClientWS.TicketVm[] Items {
+        public ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient.TicketVm[] Items {
             get {
                 return this.itemsField;
             }
@@ -188,7 +189,7 @@ namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS {
     [Serializable]
     [DebuggerStepThrough]
     [XmlType(Namespace="http://computermonitor.milavia.ro/MobileClient")]
-    public class GetTimeLogRolesQuery: ELLEDEX.Monitor.RemoteControl.MobileClientWS.BaseParameters {
+    public class GetTimeLogRolesQuery: ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient.BaseParameters {
     }
     
     ///<summary>
@@ -198,7 +199,7 @@ namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS {
     [Serializable]
     [DebuggerStepThrough]
     [XmlType(Namespace="http://computermonitor.milavia.ro/MobileClient")]
-    public class GetTimeLogRolesVm: ELLEDEX.Monitor.RemoteControl.MobileClientWS.ApiResponse {
+    public class GetTimeLogRolesVm: ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient.ApiResponse {
         
         private GenericObject[] itemsField;
         
@@ -224,7 +225,7 @@ namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS {
     [Serializable]
     [DebuggerStepThrough]
     [XmlType(Namespace="http://computermonitor.milavia.ro/MobileClient")]
-    public class GetTimeLogWorkTypesQuery: ELLEDEX.Monitor.RemoteControl.MobileClientWS.BaseParameters {
+    public class GetTimeLogWorkTypesQuery: ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient.BaseParameters {
     }
     
     ///<summary>
@@ -234,7 +235,7 @@ namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS {
     [Serializable]
     [DebuggerStepThrough]
     [XmlType(Namespace="http://computermonitor.milavia.ro/MobileClient")]
-    public class GetTimeLogWorkTypesVm: ELLEDEX.Monitor.RemoteControl.MobileClientWS.ApiResponse {
+    public class GetTimeLogWorkTypesVm: ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient.ApiResponse {
         
         private GenericObject[] itemsField;
         
@@ -260,15 +261,15 @@ namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS {
     [Serializable]
     [DebuggerStepThrough]
     [XmlType(Namespace="http://computermonitor.milavia.ro/MobileClient")]
-    public class GetWorkflowExecutionList: ELLEDEX.Monitor.RemoteControl.MobileClientWS.ApiResponse {
+    public class GetWorkflowExecutionList: ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient.ApiResponse {
         
-        private ELLEDEX.Monitor.RemoteControl.MobileClientWS.WorkflowExecutionListItemVm[] workflowExecutionListField;
+        private ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient.WorkflowExecutionListItemVm[] workflowExecutionListField;
         
         ///<summary>
         /// Comments for property: WorkflowExecutionList
         ///</summary>
         [XmlArray(Order=0)]
-        public ELLEDEX.Monitor.RemoteControl.MobileClientWS.WorkflowExecutionListItemVm[] WorkflowExecutionList {
+        public ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient.WorkflowExecutionListItemVm[] WorkflowExecutionList {
             get {
                 return this.workflowExecutionListField;
             }
@@ -286,14 +287,14 @@ namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS {
     [Serializable]
     [DebuggerStepThrough]
     [XmlType(Namespace="http://computermonitor.milavia.ro/MobileClient")]
-    public class GetWorkflowExecutionListQuery: ELLEDEX.Monitor.RemoteControl.MobileClientWS.BaseParameters {
+    public class GetWorkflowExecutionListQuery: ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient.BaseParameters {
         
         private string computerIdentifierField;
         
         ///<summary>
         /// Comments for property: ComputerIdentifier
         ///</summary>
-        [XmlElement(Order=0)]
+        [XmlElement()]
         public string ComputerIdentifier {
             get {
                 return this.computerIdentifierField;
@@ -312,7 +313,7 @@ namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS {
     [Serializable]
     [DebuggerStepThrough]
     [XmlType(Namespace="http://computermonitor.milavia.ro/MobileClient")]
-    public class GetWorkflowExecutionSummary: ELLEDEX.Monitor.RemoteControl.MobileClientWS.ApiResponse {
+    public class GetWorkflowExecutionSummary: ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient.ApiResponse {
         
         private string nameField;
         
@@ -326,7 +327,7 @@ namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS {
         
         private System.DateTime? completedDateField;
         
-        private ELLEDEX.Monitor.RemoteControl.MobileClientWS.WorkflowExecutionSummaryItemVm[] executionStepsField;
+        private ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient.WorkflowExecutionSummaryItemVm[] executionStepsField;
         
         ///<summary>
         /// Comments for property: Name
@@ -416,7 +417,7 @@ namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS {
         /// Comments for property: ExecutionSteps
         ///</summary>
         [XmlArray(Order=6)]
-        public ELLEDEX.Monitor.RemoteControl.MobileClientWS.WorkflowExecutionSummaryItemVm[] ExecutionSteps {
+        public ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient.WorkflowExecutionSummaryItemVm[] ExecutionSteps {
             get {
                 return this.executionStepsField;
             }
@@ -434,14 +435,14 @@ namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS {
     [Serializable]
     [DebuggerStepThrough]
     [XmlType(Namespace="http://computermonitor.milavia.ro/MobileClient")]
-    public class GetWorkflowExecutionSummaryQuery: ELLEDEX.Monitor.RemoteControl.MobileClientWS.BaseParameters {
+    public class GetWorkflowExecutionSummaryQuery: ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient.BaseParameters {
         
         private long idField;
         
         ///<summary>
         /// Comments for property: Id
         ///</summary>
-        [XmlElement(Order=0)]
+        [XmlElement()]
         public long Id {
             get {
                 return this.idField;
@@ -460,9 +461,9 @@ namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS {
     [Serializable]
     [DebuggerStepThrough]
     [XmlType(Namespace="http://computermonitor.milavia.ro/MobileClient")]
-    public class GroupsForScope: ELLEDEX.Monitor.RemoteControl.MobileClientWS.State {
+    public class GroupsForScope: ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient.State {
         
-        private ELLEDEX.Monitor.RemoteControl.MobileClientWS.RegisteredSystemGroups groupsField;
+        private ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient.RegisteredSystemGroups groupsField;
         
         private bool invalidScopeField;
         
@@ -470,7 +471,7 @@ namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS {
         /// Comments for property: Groups
         ///</summary>
         [XmlElement(Order=0)]
-        public ELLEDEX.Monitor.RemoteControl.MobileClientWS.RegisteredSystemGroups Groups {
+        public ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient.RegisteredSystemGroups Groups {
             get {
                 return this.groupsField;
             }
@@ -502,13 +503,13 @@ namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS {
     [Serializable]
     [DebuggerStepThrough]
     [XmlType(Namespace="http://computermonitor.milavia.ro/MobileClient")]
-    public class HardDrives: ELLEDEX.Monitor.RemoteControl.MobileClientWS.State {
+    public class HardDrives: ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient.State {
         
         private bool fileBrowsingEnabledField;
         
         private bool emailEnabledField;
         
-        private ELLEDEX.Monitor.RemoteControl.MobileClientWS.HardDrive[] drivesField;
+        private HardDrive[] drivesField;
         
         ///<summary>
         /// Comments for property: FileBrowsingEnabled
@@ -542,7 +543,7 @@ namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS {
         /// Comments for property: Drives
         ///</summary>
         [XmlArray(Order=2)]
-        public ELLEDEX.Monitor.RemoteControl.MobileClientWS.HardDrive[] Drives {
+        public HardDrive[] Drives {
             get {
                 return this.drivesField;
             }
@@ -560,7 +561,7 @@ namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS {
     [Serializable]
     [DebuggerStepThrough]
     [XmlType(Namespace="http://computermonitor.milavia.ro/MobileClient")]
-    public class HardwareHistory: ELLEDEX.Monitor.RemoteControl.MobileClientWS.State {
+    public class HardwareHistory: ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient.State {
         
         private string identifierField;
         
@@ -618,15 +619,15 @@ namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS {
     [Serializable]
     [DebuggerStepThrough]
     [XmlType(Namespace="http://computermonitor.milavia.ro/MobileClient")]
-    public class HardwareInfo: ELLEDEX.Monitor.RemoteControl.MobileClientWS.State {
+    public class HardwareInfo: ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient.State {
         
-        private ELLEDEX.Monitor.RemoteControl.MobileClientWS.HardwareDevice[] hardwareDevicesField;
+        private HardwareDevice[] hardwareDevicesField;
         
         ///<summary>
         /// Comments for property: HardwareDevices
         ///</summary>
         [XmlArray(Order=0)]
-        public ELLEDEX.Monitor.RemoteControl.MobileClientWS.HardwareDevice[] HardwareDevices {
+        public HardwareDevice[] HardwareDevices {
             get {
                 return this.hardwareDevicesField;
             }
@@ -644,15 +645,15 @@ namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS {
     [Serializable]
     [DebuggerStepThrough]
     [XmlType(Namespace="http://computermonitor.milavia.ro/MobileClient")]
-    public class IISApplicationPools: ELLEDEX.Monitor.RemoteControl.MobileClientWS.State {
+    public class IISApplicationPools: ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient.State {
         
-        private ELLEDEX.Monitor.RemoteControl.MobileClientWS.IISApplicationPool[] poolsField;
+        private IISApplicationPool[] poolsField;
         
         ///<summary>
         /// Comments for property: Pools
         ///</summary>
         [XmlArray(Order=0)]
-        public ELLEDEX.Monitor.RemoteControl.MobileClientWS.IISApplicationPool[] Pools {
+        public IISApplicationPool[] Pools {
             get {
                 return this.poolsField;
             }

@@ -1,4 +1,4 @@
-namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS {
+namespace ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient {
     /// <summary>
     /// XmlSerializer writes and reads members in the order given by each Order value. Once one
     /// member has an Order, every serialized member must have one. Renumbering or inserting a

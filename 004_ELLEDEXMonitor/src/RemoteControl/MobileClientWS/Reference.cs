@@ -1,4 +1,6 @@
-namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS {
+namespace ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient {
+    using ELLEDEX.Monitor.Types;
+    using ELLEDEX.Monitor.Types.Integrations.ITGlue.Data;
     using System.Diagnostics;
     using System.Xml.Serialization;
     using System;
@@ -13,7 +15,7 @@ namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://computermonitor.example/MobileClient")]
-    public class RDAgents : State {
+    public partial class RDAgents : State {
         
         private string requestDeviceIdentifierField;
         
@@ -221,7 +223,7 @@ namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS {
         
         private bool newStatusField;
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string SystemIdentifier {
             get {
                 return this.systemIdentifierField;
@@ -232,7 +234,7 @@ namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public bool NewStatus {
             get {
                 return this.newStatusField;

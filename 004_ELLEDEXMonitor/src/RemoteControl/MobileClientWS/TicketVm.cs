@@ -1,4 +1,4 @@
-namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS
+namespace ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient
 {
     using System.Xml.Serialization;
 

@@ -1,5 +1,6 @@
-namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS
+namespace ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient
 {
+    using ELLEDEX.Monitor.Types;
     using System.Xml.Serialization;
 
     [System.Serializable]

@@ -1,4 +1,5 @@
-namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS {
+namespace ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient {
+    using ELLEDEX.Monitor.Types;
     /// <summary>
     /// Approval settings: a preset, a status filter, a target approval state and per-group
     /// approvals. Elements are written in Order sequence, so renumbering an Order changes the wire

@@ -1,4 +1,4 @@
-namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS {
+namespace ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient {
     /// <summary>
     /// Windows Update state as two flags. Both are value types, so they are always serialized, and
     /// an absent element reads back as false. The receiver cannot tell a missing flag from false.

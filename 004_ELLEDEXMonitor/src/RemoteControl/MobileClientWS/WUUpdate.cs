@@ -1,4 +1,5 @@
-namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS {
+namespace ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient {
+    using ELLEDEX.Monitor.Types;
     /// <summary>
     /// One Windows Update entry with eighteen elements in fixed Order 0 to 17. A new member needs
     /// its own Order value too, because XmlSerializer throws InvalidOperationException for a type

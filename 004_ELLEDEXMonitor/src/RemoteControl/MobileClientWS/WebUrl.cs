@@ -1,4 +1,5 @@
-namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS {
+namespace ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient {
+    using ELLEDEX.Monitor.Types;
     /// <summary>
     /// A monitored address with the result of its last check. Status and StatusString are set
     /// independently, and nothing here derives the text from the status value.

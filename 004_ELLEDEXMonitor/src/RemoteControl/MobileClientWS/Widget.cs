@@ -1,4 +1,4 @@
-namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS {
+namespace ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient {
     /// <summary>
     /// Abstract base for dashboard widgets. XmlInclude lists the concrete subtypes that the
     /// serializer may write and read, tagged with xsi:type. Serializing a subclass missing from

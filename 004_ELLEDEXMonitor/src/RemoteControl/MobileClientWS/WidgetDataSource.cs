@@ -1,4 +1,4 @@
-namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS {
+namespace ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient {
     /// <summary>
     /// The data source a widget reads from, identified by a long Id and a Type. Its IsValid is
     /// separate from Widget.IsValid, and neither is computed from the other.

@@ -1,4 +1,4 @@
-namespace ELLEDEX.Monitor.RemoteControl.MobileClientWS {
+namespace ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient {
     /// <summary>
     /// Result of one Windows backup job. JobType, JobState and CurrentOperation are free text
     /// rather than fixed values, so any string the sender writes is accepted on read. A null string

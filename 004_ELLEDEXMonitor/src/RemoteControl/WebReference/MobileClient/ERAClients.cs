@@ -1,5 +1,6 @@
 namespace ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient
 {
+    using ELLEDEX.Monitor.Types;
     /// <summary>
     /// A page of console clients; StartIndex, Limit and Filter travel with the list so a request
     /// can be echoed back.

@@ -1,5 +1,6 @@
 namespace ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient
 {
+    using ELLEDEX.Monitor.Types;
     /// <summary>
     /// Records which EULA revision was accepted and through which medium.
     /// </summary>

@@ -1,5 +1,6 @@
 namespace ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient
 {
+    using ELLEDEX.Monitor.Types;
     /// <summary>
     /// One event log entry; its details live in EventLogItemDetails.
     /// </summary>

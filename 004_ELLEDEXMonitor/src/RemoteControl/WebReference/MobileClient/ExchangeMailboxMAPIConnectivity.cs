@@ -1,5 +1,6 @@
 namespace ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient
 {
+    using ELLEDEX.Monitor.Types;
     /// <summary>
     /// Result of a MAPI connectivity test for one mailbox.
     /// </summary>

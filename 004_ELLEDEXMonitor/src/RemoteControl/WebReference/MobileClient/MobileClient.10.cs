@@ -1,6 +1,7 @@
 #pragma warning disable 1591
 
 namespace ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient {
+    using ELLEDEX.Monitor.Types;
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;

@@ -1,6 +1,7 @@
 using System.Net.Sockets;
 
 namespace ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient {
+    using ELLEDEX.Monitor.Types;
 	public partial class MobileClient {
         /// <summary>
         /// Synchronous call. On the UI thread the form freezes until the service answers or the

@@ -2,6 +2,7 @@ using ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient;
 using System.Net.Sockets;
 
 namespace ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient {
+    using ELLEDEX.Monitor.Types;
 	public partial class MobileClient {
         /// <summary>
         /// The two similarly named identifiers occupy different positions: deviceIdentifier is the

@@ -1,6 +1,7 @@
 #pragma warning disable 1591
 
 namespace ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient {
+    using ELLEDEX.Monitor.Types;
     public partial class MobileClient : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public void GetAllTagsAsync(string username, string password, string applicationIdentifier, string deviceIdentifier, object userState) {

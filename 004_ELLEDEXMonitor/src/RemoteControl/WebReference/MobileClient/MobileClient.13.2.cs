@@ -1,6 +1,7 @@
 using System.Net.Sockets;
 
 namespace ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient {
+    using ELLEDEX.Monitor.Types;
 	public partial class MobileClient {
         /// <summary>
         /// deviceId and deviceIdentifier are separate parameters, each sent under its own element

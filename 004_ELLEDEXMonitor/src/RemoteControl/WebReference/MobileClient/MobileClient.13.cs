@@ -1,4 +1,5 @@
 namespace ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient {
+    using ELLEDEX.Monitor.Types;
     using System.Web.Services;
     using System.Diagnostics;
     using System.Web.Services.Protocols;
@@ -6,20 +7,6 @@ namespace ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Web.Services.WebServiceBindingAttribute(Name="MobileClientSoap", Namespace="http://monitoring.example/MobileClient")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AutomationTaskLite))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AddonCommandErrors))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BaseParameters))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TriggerParameters))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(State))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AddonBase))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TriggerLite))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AutomationScript))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AutomationAdHocScript[]))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AutomationAdHocScriptExecution[]))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AutomationScriptVariableOutput[]))]
     public partial class MobileClient : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         public void GetWSUSSearchUpdatesResultAsync(string username, string password, string applicationIdentifier, string deviceIdentifier, string computerIdentifier, WSUSSearchUpdatesParameters parameters) {

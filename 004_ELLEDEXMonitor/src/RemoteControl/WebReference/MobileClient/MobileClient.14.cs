@@ -1,4 +1,5 @@
 namespace ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient {
+    using ELLEDEX.Monitor.Types;
     using System;
     using System.Diagnostics.CodeAnalysis;
     using System.Web.Services;

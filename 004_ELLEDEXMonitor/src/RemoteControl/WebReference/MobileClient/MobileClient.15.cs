@@ -1,5 +1,6 @@
 namespace ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient
 {
+    using ELLEDEX.Monitor.Types;
     using System.Xml.Serialization;
     using System.Web.Services.Protocols;
     using System.Web.Services;

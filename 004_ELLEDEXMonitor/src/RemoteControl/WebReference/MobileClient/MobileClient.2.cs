@@ -4,24 +4,9 @@ namespace ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient {
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AutomationTaskLite))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AddonCommandErrors))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BaseParameters))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TriggerParameters))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(State))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AddonBase))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TriggerLite))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AutomationScript))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AutomationAdHocScript[]))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AutomationAdHocScriptExecution[]))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AutomationScriptVariableOutput[]))]
-    [System.Web.Services.WebServiceBindingAttribute(Name="MobileClientSoap", Namespace="http://mobileservice.example/MobileClient")]
     public partial class MobileClient : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private bool useDefaultCredentialsSetExplicitly;
-        
+
         public MobileClient() {
             this.Url = global::ELLEDEX.Monitor.RemoteControl.Properties.Settings.Default.RemoteControl_WebReference_MobileClient_MobileClient;
             if ((this.IsLocalFileSystemWebService(this.Url) == true)) {

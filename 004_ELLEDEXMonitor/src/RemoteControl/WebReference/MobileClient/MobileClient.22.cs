@@ -1,4 +1,5 @@
 namespace ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient {
+    using ELLEDEX.Monitor.Types;
     public partial class MobileClient : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <summary>

@@ -1,4 +1,5 @@
 namespace ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient {
+    using ELLEDEX.Monitor.Types;
     using System.Web.Services;
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;

@@ -1,6 +1,7 @@
 using System.Xml.Serialization;
 
 namespace ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient {
+    using ELLEDEX.Monitor.Types;
 
 public partial class MobileClient : System.Web.Services.Protocols.SoapHttpClientProtocol {
     /// <summary>

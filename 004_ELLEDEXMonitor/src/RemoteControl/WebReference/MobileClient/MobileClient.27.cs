@@ -1,4 +1,6 @@
 namespace ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient {
+    using ELLEDEX.Monitor.Types;
+    using ELLEDEX.Monitor.Types.Addons.OSPatch;
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -680,6 +682,6 @@ namespace ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(TerminalStatus))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(NetworkDeviceDetails))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(OSPatchPolicies))]
-    public abstract class State {
+    public abstract partial class State {
     }
 }

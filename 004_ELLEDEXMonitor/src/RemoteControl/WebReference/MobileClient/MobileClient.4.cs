@@ -1,4 +1,6 @@
 namespace ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient {
+    using ELLEDEX.Monitor.Types;
+    using ELLEDEX.Monitor.Types.Addons.OSPatch;
     using System.Web.Services;
     using System.ComponentModel;
     using System.Web.Services.Protocols;

@@ -1,6 +1,10 @@
 #pragma warning disable 1591
 
 namespace ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient {
+    using ELLEDEX.Monitor.Types;
+    using ELLEDEX.Monitor.Types.Addons.OSPatch;
+    using ELLEDEX.Monitor.Types.CloudBackup;
+    using ELLEDEX.Monitor.Types.CloudBackup.Requests;
     
     public partial class MobileClient : System.Web.Services.Protocols.SoapHttpClientProtocol {
         

@@ -1,52 +1,13 @@
 namespace ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient {
+    using ELLEDEX.Monitor.Types;
     using System.Web.Services;
     using System.Diagnostics;
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Web.Services.WebServiceBindingAttribute(Name="MobileClientSoap", Namespace="http://computermonitor.milavia.ro/MobileClient")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AutomationTaskLite))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AddonCommandErrors))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BaseParameters))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TriggerParameters))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(State))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AddonBase))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TriggerLite))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AutomationScript))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AutomationAdHocScript[]))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AutomationAdHocScriptExecution[]))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AutomationScriptVariableOutput[]))]
     public partial class MobileClient : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private System.Threading.SendOrPostCallback GetAmazonRegionsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetAmazonOverviewOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetAmazonVirtualMachineInstancesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetAmazonVirtualMachineInstanceDetailsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ExecuteAmazonVirtualMachineInstanceCommandOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetAmazonAlarmsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetAmazonAlarmDetailsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetSNMPAgentsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetSNMPAgentVariablesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetSecurityOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ChangeWindowsFirewallStatusOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetWindowsBackupOverviewOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetWindowsBackupJobsOperationCompleted;
-
         private void OnExecuteAzureVirtualMachineInstanceCommandOperationCompleted(object arg) {
             if ((this.ExecuteAzureVirtualMachineInstanceCommandCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));

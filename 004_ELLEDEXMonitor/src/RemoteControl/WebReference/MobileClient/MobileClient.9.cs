@@ -1,6 +1,7 @@
 #pragma warning disable 1591
 
 namespace ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient {
+    using ELLEDEX.Monitor.Types;
     using System;
     using System.Web.Services;
     using System.Diagnostics;
@@ -9,50 +10,8 @@ namespace ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Web.Services.WebServiceBindingAttribute(Name="MobileClientSoap", Namespace="http://service.example/MobileClient")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AutomationTaskLite))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AddonCommandErrors))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BaseParameters))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TriggerParameters))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(State))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AddonBase))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TriggerLite))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AutomationScript))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AutomationAdHocScript[]))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AutomationAdHocScriptExecution[]))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(AutomationScriptVariableOutput[]))]
     public partial class MobileClient : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
-        private System.Threading.SendOrPostCallback StartWindowsBackupOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback HideWindowsUpdateOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetAssetsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetSCOMOverviewOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetSCOMAlertsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetSCOMAlertsByIdentifierOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback CloseSCOMAlertOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SearchSCOMOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetSCOMMonitoredObjectDetailsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetSCOMFavoritesOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ExecuteSCOMMonitoredObjectActionOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback ScheduleSCOMMonitoredObjectMaintenanceModeOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback GetSCOMMonitoredObjectTasksOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback SearchSCOMMonitoredObjectTasksOperationCompleted;
-        
         /// <remarks/>
         public void StartWindowsBackupAsync(string username, string password, string applicationIdentifier, string deviceIdentifier, string computerIdentifier) {
             this.StartWindowsBackupAsync(username, password, applicationIdentifier, deviceIdentifier, computerIdentifier, null);

@@ -1,4 +1,6 @@
 namespace ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient {
+    using ELLEDEX.Monitor.Types.CloudBackup.Requests;
+    using ELLEDEX.Monitor.Types.CloudBackup.Responses;
     using System.Web.Services;
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;

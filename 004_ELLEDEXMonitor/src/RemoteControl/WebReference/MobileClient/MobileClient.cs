@@ -1,4 +1,5 @@
 namespace ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient {
+    using ELLEDEX.Monitor.Types;
     using System.Diagnostics;
     using System.Xml.Serialization;
     using System.Web.Services.Protocols;

@@ -1,4 +1,8 @@
 namespace ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient {
+    using ELLEDEX.Monitor.Types;
+    using ELLEDEX.Monitor.Types.CloudBackup;
+    using ELLEDEX.Monitor.Types.Emm;
+    using ELLEDEX.Monitor.Types.Licensing;
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
     [System.SerializableAttribute()]
@@ -93,7 +97,7 @@ namespace ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(GetSystemAdHocProductsListQuery))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(InstallProductToSystemCommand))]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://service.example/MobileClient")]
-    public abstract class BaseParameters {
+    public abstract partial class BaseParameters {
         
         private AuthorizationParameters authorizationField;
         
