@@ -42,7 +42,9 @@ internal static class EncodedStrings
 
 internal static class ResourceStringLookup
 {
-    internal static string eu(int id) { return HiddenText.Placeholder(id); }
+    // The dashboard settings dialog sets a FileDialog filter from one of these, which must hold a
+    // '|': every placeholder here has the filter's shape, still made of the id alone.
+    internal static string eu(int id) { return HiddenText.Placeholder(id) + "|*"; }
 }
 
 internal static class Icons

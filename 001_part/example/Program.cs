@@ -21,10 +21,12 @@ namespace ELLEDEX.Monitor.Dashboard.Example
             Application.EnableVisualStyles();
 
             RuntimeSettings settings = RuntimeSettings.Instance;
+            // With a server given, the dashboard signs in there, and notifications may be removed.
             if (args.Length > 1)
             {
                 settings.UseCustomServer = true;
                 settings.CustomServer = args[1];
+                settings.AllowDeletingNotifications = true;
             }
 
             string dialog = args.Length > 0 ? args[0] : string.Empty;
@@ -58,8 +60,8 @@ namespace ELLEDEX.Monitor.Dashboard.Example
         }
 
         /// <summary>
-        /// One refresh as the server would send it: three computers and their notifications, one
-        /// of them for a computer that is not in the list.
+        /// One refresh as the server would send it: three computers and their notifications, oldest
+        /// first, one of them for a computer that is not in the list.
         /// </summary>
         private static DashboardInfo MakeDashboardInfo()
         {
@@ -74,10 +76,10 @@ namespace ELLEDEX.Monitor.Dashboard.Example
                 },
                 Notifications = new[]
                 {
-                    new Notification { Id = 101, ComputerIdentifier = "pc-2", DateTime = now.AddMinutes(-3), Priority = NotificationPriority.Error, Message = "Service MSSQLSERVER stopped." },
-                    new Notification { Id = 102, ComputerIdentifier = "pc-1", DateTime = now.AddMinutes(-20), Priority = NotificationPriority.Warn, Message = "Drive C: has 4% free space." },
-                    new Notification { Id = 103, ComputerIdentifier = "pc-3", DateTime = now.AddHours(-2), Priority = NotificationPriority.Info, Message = "Computer came online." },
-                    new Notification { Id = 104, ComputerIdentifier = "pc-9", DateTime = now.AddDays(-1), Priority = NotificationPriority.Debug, Message = "Agent updated." }
+                    new Notification { Id = 4, ComputerIdentifier = "pc-9", DateTime = now.AddDays(-1), Priority = NotificationPriority.Debug, Message = "Agent updated." },
+                    new Notification { Id = 3, ComputerIdentifier = "pc-3", DateTime = now.AddHours(-2), Priority = NotificationPriority.Info, Message = "Computer came online." },
+                    new Notification { Id = 2, ComputerIdentifier = "pc-1", DateTime = now.AddMinutes(-20), Priority = NotificationPriority.Warn, Message = "Drive C: has 4% free space." },
+                    new Notification { Id = 1, ComputerIdentifier = "pc-2", DateTime = now.AddMinutes(-3), Priority = NotificationPriority.Error, Message = "Service MSSQLSERVER stopped." }
                 }
             };
         }

@@ -34,15 +34,37 @@ public sealed class ComputerTreeControl : UserControl
             // Logical ordering treats runs of digits as numbers, so "PC2" sorts before "PC10". It
             // also ignores case, which matches the case-insensitive group comparison in
             // LoadListData.
-            // The native call is absent off Windows (Mono); names are then ordered ignoring case.
+            // The native call is absent off Windows (Mono); the same ordering is then done here.
             try
             {
                 return StrCmpLogicalW( x, y );
             }
             catch( Exception e ) when( e is DllNotFoundException || e is EntryPointNotFoundException )
             {
-                return string.Compare( x, y, StringComparison.OrdinalIgnoreCase );
+                return CompareLogical( x ?? string.Empty, y ?? string.Empty );
             }
+        }
+
+        private static int CompareLogical( string x, string y )
+        {
+            int i = 0, j = 0;
+            while( i < x.Length && j < y.Length )
+            {
+                int result;
+                if( char.IsDigit( x[i] ) && char.IsDigit( y[j] ) )
+                {
+                    int startX = i, startY = j;
+                    while( i < x.Length && char.IsDigit( x[i] ) ) i++;
+                    while( j < y.Length && char.IsDigit( y[j] ) ) j++;
+                    string numberX = x.Substring( startX, i - startX ).TrimStart( '0' ), numberY = y.Substring( startY, j - startY ).TrimStart( '0' );
+                    result = numberX.Length != numberY.Length ? numberX.Length.CompareTo( numberY.Length ) : string.CompareOrdinal( numberX, numberY );
+                }
+                else
+                    result = char.ToUpperInvariant( x[i++] ).CompareTo( char.ToUpperInvariant( y[j++] ) );
+                if( result != 0 )
+                    return result;
+            }
+            return ( x.Length - i ).CompareTo( y.Length - j );
         }
     }
 

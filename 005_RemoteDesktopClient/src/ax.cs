@@ -169,7 +169,8 @@ public sealed class ax : Form
     /// <summary>
     /// Shows (or with show false, closes) the session feedback prompt, when manual feedback
     /// prompts are on. It runs on a thread of its own, so it can be called from any thread, with
-    /// or without a main window; the answer is sent with the session's or the account's settings.
+    /// or without a main window (then the call returns once the prompt is answered or closed);
+    /// the answer is sent with the session's or the account's settings.
     /// </summary>
     public static void ti(bool onTop, bool show, Dictionary<string, string> values)
     {
@@ -203,6 +204,11 @@ public sealed class ax : Form
         thread.SetApartmentState(ApartmentState.STA);
         thread.IsBackground = true;
         thread.Start();
+
+        // Without a main window (token mode) the process ends when the session does, so the
+        // prompt is waited for and its answer is sent first.
+        if (!Application.OpenForms.OfType<ax>().Any())
+            thread.Join();
     }
 
     private static void SendFeedback(int type, Dictionary<string, string> values)
@@ -210,13 +216,14 @@ public sealed class ax : Form
         try
         {
             RuntimeSettings runtimeSettings = RuntimeSettings.Instance;
-            using (RemoteControlClient client = new RemoteControlClient(RemoteModuleInstaller.CreateAuthenticationClient(runtimeSettings.TokenServerName != null)))
+            AuthenticationClient connectionSettings = RemoteModuleInstaller.CreateAuthenticationClient(runtimeSettings.TokenServerName != null);
+            using (RemoteControlClient client = new RemoteControlClient(connectionSettings))
             {
                 client.SendFeedback(new Feedback
                 {
-                    ApplicationIdentifier = runtimeSettings.ApplicationIdentifier,
+                    ApplicationIdentifier = connectionSettings.GetApplicationIdentifier(),
                     Type = type,
-                    Metadata = (values ?? new Dictionary<string, string>()).Select(pair => new ObjectKeyValuePair { Key = pair.Key, Value = pair.Value }).ToArray()
+                    Metadata = (values ?? new Dictionary<string, string>()).Select(value => new ObjectKeyValuePair { Key = value.Key, Value = value.Value }).ToArray()
                 });
             }
         }

@@ -154,6 +154,8 @@ namespace StandIn.Server
         private static void Reply(HttpListenerContext context, int status, string type, string text)
         {
             byte[] data = Encoding.UTF8.GetBytes(text);
+            // One request a connection: a client never reuses a connection to a stopped stand-in.
+            context.Response.KeepAlive = false;
             context.Response.StatusCode = status;
             context.Response.ContentType = type;
             context.Response.ContentLength64 = data.Length;
@@ -169,6 +171,7 @@ namespace StandIn.Server
                 return;
             }
             byte[] data = File.ReadAllBytes(path);
+            context.Response.KeepAlive = false;
             context.Response.ContentType = "application/octet-stream";
             context.Response.ContentLength64 = data.Length;
             context.Response.OutputStream.Write(data, 0, data.Length);

@@ -1,5 +1,6 @@
 using System.Linq;
 using System.Windows.Forms;
+using ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient;
 using ELLEDEX.Monitor.RemoteDesktopClient;
 using Xunit;
 
@@ -38,6 +39,28 @@ namespace RemoteDesktopClient.Tests.Client
         {
             string version = RuntimeSettings.Instance.CurrentVersionText;
             Assert.True(UiThread.RunForm(() => new AboutForm(), about => about.Controls.OfType<Label>().Any(label => label.Text.Contains(version))));
+        }
+    
+        [Fact]
+        public void ComputerTreeGroupsAndOrdersNamesAndFiltersRemoteDesktopSystems()
+        {
+            using (ComputerTreeControl tree = new ComputerTreeControl(() => null))
+            {
+                ComputerInformation agent(string group, string name) => new ComputerInformation { Identifier = name, Name = name, Group = group, IsOnline = true, ClientVersion = "1" };
+                ComputerInformation noAgent = agent("b", "pc3");
+                noAgent.ClientVersion = null;
+                tree.ApplyClientInfo(new RemoteDesktopClientInfo { Computers = new[] { agent("b", "pc10"), noAgent, agent("", "x"), agent("B", "PC2") } }, null);
+                TreeView view = Find<TreeView>(tree);
+                Assert.Equal(new[] { "Miscellaneous: x", "B: PC2 pc3 pc10" }, view.Nodes.Cast<TreeNode>().Select(group => group.Text + ":" + string.Concat(group.Nodes.Cast<TreeNode>().Select(node => " " + node.Text))));
+
+                tree.ApplyFilter(new ToggleState { IsEnabled = true });
+                Assert.Equal(new[] { "PC2", "pc10" }, view.Nodes[1].Nodes.Cast<TreeNode>().Select(node => node.Text));
+            }
+        }
+
+        private static T Find<T>(Control parent) where T : Control
+        {
+            return parent.Controls.OfType<T>().FirstOrDefault() ?? parent.Controls.Cast<Control>().Select(Find<T>).FirstOrDefault(found => found != null);
         }
     }
 }

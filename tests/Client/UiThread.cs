@@ -3,6 +3,10 @@ using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
+// Windows and text measuring under Mono (libgdiplus) are not safe from parallel test threads: the
+// test host crashed when form tests of two collections ran at once.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace RemoteDesktopClient.Tests.Client
 {
     internal static class UiThread

@@ -9,6 +9,7 @@ using Xunit;
 
 namespace RemoteDesktopClient.Tests.Monitor
 {
+    [Collection("Client")]
     public class CredentialsScreenTests
     {
         [Fact]

@@ -23,6 +23,8 @@ namespace RemoteDesktopClient.Tests.Sessions
             RuntimeSettings settings = RuntimeSettings.Instance;
             settings.TokenServerName = tokenServer;
             settings.UseOldAPI = false;
+            settings.UseProxyServer = false;
+            settings.UseDefaultProxyServer = false;
             return settings;
         }
 

@@ -42,7 +42,12 @@ namespace RemoteDesktopClient.Tests.Sessions
             process = Process.Start(start);
             string line = process.StandardOutput.ReadLine();
             if (line == null || !line.StartsWith("Listening"))
+            {
+                Dispose();
                 throw new InvalidOperationException("The server stand-in did not start: " + line);
+            }
+            // Its output is read on so that it never blocks on a full pipe.
+            new System.Threading.Thread(() => process.StandardOutput.ReadToEnd()) { IsBackground = true }.Start();
         }
 
         public string Address { get; }

@@ -16,6 +16,8 @@ namespace ELLEDEX.Monitor.RemoteControl.Adapters
             return new Notification
             {
                 Id = value.Id,
+                Identifier = value.Identifier,
+                Read = value.Read,
                 Message = value.Message,
                 Priority = Convert(value.Priority),
                 DateTime = value.DateTime,

@@ -42,12 +42,20 @@ namespace ELLEDEX.Monitor.RemoteControl
             return false;
         }
 
-        protected IRemoteControl Connect()
+        /// <summary>
+        /// One call on a new connection to the settings' server.
+        /// </summary>
+        protected T Call<T>(Func<IRemoteControl, T> call)
         {
-            IRemoteControl connection = new WSConnectionUtil(settings).GetRemoteControlConnection();
-            if (connection == null)
-                throw new InvalidOperationException("No server is set to connect to.");
-            return connection;
+            return WSConnectionUtil.WithoutSynchronizationContext(() =>
+            {
+                using (IRemoteControl connection = new WSConnectionUtil(settings).GetRemoteControlConnection())
+                {
+                    if (connection == null)
+                        throw new InvalidOperationException("No server is set to connect to.");
+                    return call(connection);
+                }
+            });
         }
 
         /// <summary>

@@ -61,10 +61,7 @@ namespace ELLEDEX.Monitor.RemoteControl
         {
             try
             {
-                RDSubscriptionResult result;
-                using (IRemoteControl connection = Connect())
-                    result = connection.SubscribeClientWithToken(token.Jwt, computerIdentifier, settings.ApplicationIdentifier, settings.DeviceIdentifier, NewSubscriptionRequest());
-                clientId = Subscribed(result);
+                clientId = Subscribed(Call(connection => connection.SubscribeClientWithToken(token.Jwt, computerIdentifier, settings.ApplicationIdentifier, settings.DeviceIdentifier, NewSubscriptionRequest())));
             }
             catch (Exception ex)
             {
@@ -97,10 +94,7 @@ namespace ELLEDEX.Monitor.RemoteControl
         {
             try
             {
-                RDSession session;
-                using (IRemoteControl connection = Connect())
-                    session = startSession(connection);
-                StartClient(session, userName, values => OnSubscriptionClosed?.Invoke(values));
+                StartClient(Call(startSession), userName, values => OnSubscriptionClosed?.Invoke(values));
             }
             catch (Exception ex)
             {

@@ -3,7 +3,6 @@ using ELLEDEX.Monitor.Common.Types;
 using ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS;
 using ELLEDEX.Monitor.Types.RD;
 using ELLEDEX.Monitor.Types.RD.OnDemand;
-using ELLEDEX.Monitor.WebService;
 using RemoteControl.Common.Native;
 
 namespace ELLEDEX.Monitor.RemoteControl
@@ -28,9 +27,7 @@ namespace ELLEDEX.Monitor.RemoteControl
         {
             try
             {
-                RDSession session;
-                using (IRemoteControl connection = Connect())
-                    session = connection.GetSessionWithToken(token.Jwt, token.AgentComputerId, settings.ApplicationIdentifier, settings.DeviceIdentifier, new SessionRequest { AgentId = token.AgentId, ClientId = settings.ClientId });
+                RDSession session = Call(connection => connection.GetSessionWithToken(token.Jwt, token.AgentComputerId, settings.ApplicationIdentifier, settings.DeviceIdentifier, new SessionRequest { AgentId = token.AgentId, ClientId = settings.ClientId }));
 
                 RcodSessionStatus status = GetStatus(session);
                 if (status.State != RcodSessionState.AgentReady && status.State != RcodSessionState.Started)

@@ -2,6 +2,7 @@ using System;
 using System.Net;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
+using System.Threading;
 using ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS;
 using ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient;
 using ELLEDEX.Monitor.WebService;
@@ -97,6 +98,25 @@ namespace ELLEDEX.Monitor.RemoteControl
         }
 
         /// <summary>
+        /// Mono's WCF client can post the reply of a blocking call to the calling thread's
+        /// synchronization context (a form's), which that blocked thread never runs: the calls are
+        /// made without it.
+        /// </summary>
+        internal static T WithoutSynchronizationContext<T>(Func<T> call)
+        {
+            SynchronizationContext context = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(null);
+            try
+            {
+                return call();
+            }
+            finally
+            {
+                SynchronizationContext.SetSynchronizationContext(context);
+            }
+        }
+
+        /// <summary>
         /// The RemoteDesktop proxy seen as IRemoteControl; the update information is handed on in
         /// the shared type.
         /// </summary>
@@ -108,7 +128,7 @@ namespace ELLEDEX.Monitor.RemoteControl
 
             ELLEDEX.Monitor.Types.RemoteDesktopClientUpdateInfo IRemoteControl.GetRemoteDesktopClientUpdateInfo(string jwt, int applicationVersion, string applicationIdentifier, string deviceIdentifier)
             {
-                var info = GetRemoteDesktopClientUpdateInfo(jwt, applicationVersion, applicationIdentifier, deviceIdentifier);
+                var info = WithoutSynchronizationContext(() => GetRemoteDesktopClientUpdateInfo(jwt, applicationVersion, applicationIdentifier, deviceIdentifier));
                 return info == null ? null : new ELLEDEX.Monitor.Types.RemoteDesktopClientUpdateInfo { IsError = info.IsError, ErrorMessage = info.ErrorMessage, UpdateUrl = info.UpdateUrl, UpdateMD5 = info.UpdateMD5 };
             }
         }

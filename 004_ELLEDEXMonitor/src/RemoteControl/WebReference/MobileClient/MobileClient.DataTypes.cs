@@ -130,6 +130,10 @@ namespace ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient {
         
         public int Id { get; set; }
         
+        public string Identifier { get; set; }
+        
+        public bool Read { get; set; }
+        
         public string ComputerIdentifier { get; set; }
         
         public System.DateTime DateTime { get; set; }
@@ -749,5 +753,25 @@ namespace ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient {
     
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://computermonitor.example/MobileClient")]
     public class Feedback {
+        
+        public string ApplicationIdentifier { get; set; }
+        
+        public string CustomerIdentifier { get; set; }
+        
+        public string IPAddress { get; set; }
+        
+        public ObjectKeyValuePair[] Metadata { get; set; }
+        
+        public long SourceType { get; set; }
+        
+        public long Type { get; set; }
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://computermonitor.example/MobileClient")]
+    public class ObjectKeyValuePair {
+        
+        public string Key { get; set; }
+        
+        public object Value { get; set; }
     }
 }

@@ -1,0 +1,66 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Text;
+using System.Windows.Forms;
+using ELLEDEX.Monitor.Dashboard;
+using ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient;
+using Xunit;
+
+namespace RemoteDesktopClient.Tests.Dashboard
+{
+    [Collection("Dashboard RuntimeSettings")]
+    public class NotificationsFormTests
+    {
+        // Job 20: the list from UpdateData, then Remove Selected through ConfigurationStore and the
+        // MobileClient proxy to a listener on this machine; the row goes once the server says yes.
+        [Fact]
+        public void RemoveSelectedAsksTheServerAndDropsTheRow()
+        {
+            using (var listener = new HttpListener())
+            {
+                int port = new Random().Next(20000, 60000);
+                listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+                listener.Start();
+                string request = null;
+                listener.BeginGetContext(result =>
+                {
+                    var context = listener.EndGetContext(result);
+                    request = new StreamReader(context.Request.InputStream).ReadToEnd();
+                    byte[] reply = Encoding.UTF8.GetBytes("<?xml version=\"1.0\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>"
+                        + "<RemoveNotificationResponse xmlns=\"http://mobile.example/MobileClient\"><RemoveNotificationResult>true</RemoveNotificationResult></RemoveNotificationResponse></soap:Body></soap:Envelope>");
+                    context.Response.ContentType = "text/xml; charset=utf-8";
+                    context.Response.OutputStream.Write(reply, 0, reply.Length);
+                    context.Response.Close();
+                }, null);
+
+                RuntimeSettings.Instance.AllowDeletingNotifications = true;
+                RuntimeSettings.Instance.UseCustomServer = true;
+                RuntimeSettings.Instance.CustomServer = "http://127.0.0.1:" + port;
+
+                using (var form = new NotificationsForm())
+                {
+                    form.Show();
+                    form.UpdateData(new DashboardInfo
+                    {
+                        Computers = new[] { new ComputerInformation { Identifier = "pc-1", Name = "PC-1", Group = "Office" } },
+                        Notifications = new[]
+                        {
+                            new Notification { Id = 7, ComputerIdentifier = "pc-1", Message = "Disk full", Priority = NotificationPriority.Warn },
+                            new Notification { Id = 8, ComputerIdentifier = "gone", Message = "Offline", Priority = NotificationPriority.Error }
+                        }
+                    });
+                    var list = form.Controls.OfType<ListView>().Single();
+                    Assert.Equal(new[] { "PC-1", "*" }, list.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
+
+                    list.Items[0].Selected = true;
+                    form.Controls.OfType<Button>().Single(b => b.Name == "_buttonRemove").PerformClick();
+
+                    Assert.Contains("<id>7</id>", request);
+                    Assert.Equal("Offline", list.Items.Cast<ListViewItem>().Single().SubItems[3].Text);
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,82 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Windows.Forms;
+using ELLEDEX.Monitor.RemoteControl;
+using ELLEDEX.Monitor.RemoteControl.Forms;
+using ELLEDEX.Monitor.RemoteDesktopClient;
+using ELLEDEX.Monitor.Types.RD;
+using ELLEDEX.Monitor.Types.RD.Interop;
+using RemoteDesktopClient.Tests.Client;
+using Xunit;
+
+namespace RemoteDesktopClient.Tests.Monitor
+{
+    [Collection("Client")]
+    public class SessionPickerTests
+    {
+        // The engine stand-in goes where the client modules install the engine.
+        private static void InstallEngine()
+        {
+            var engine = Path.Combine(BaseRuntimeSettings.StartPath, ClientDllService.EngineFile);
+            Directory.CreateDirectory(Path.GetDirectoryName(engine));
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory.Replace(Path.Combine("tests", "bin"), Path.Combine("stubs", "Engine", "bin")), "RcClient.dll"), engine, true);
+        }
+
+        /// <summary>
+        /// The agents operation's name is a hidden string, so the picker stops at that call: it shows the outcome in place of
+        /// the list. Mono posts the call's completion to the first UI thread of the process, so after another test's window
+        /// the picker is seen still waiting on the service with its progress dialog, and no error dialog.
+        /// </summary>
+        [Fact]
+        public void PickerAsksTheServiceForTheComputersAgentsAndShowsTheOutcome()
+        {
+            InstallEngine();
+            var settings = RuntimeSettings.Instance;
+            settings.TokenServerName = "http://127.0.0.1:" + ((IPEndPoint)new TcpListener(IPAddress.Loopback, 0).LocalEndpoint).Port;
+            try
+            {
+                var polls = 0;
+                Assert.True(UiThread.RunForm(() => new RDSessions("computer-1", "Office PC", false, settings), picker =>
+                {
+                    var forms = Application.OpenForms.Cast<Form>().ToList();
+                    var waiting = forms.OfType<Progress>().Any(p => p.Visible && p.Controls.Find("_lblInfo", true).Single().Text == "Getting available remote sessions...");
+                    var answered = picker.Controls.Find("labelMessage", true).Single().Visible
+                        && ((ListView)picker.Controls.Find("listViewRemoteSessions", true).Single()).Items.Count == 0;
+                    return forms.All(f => f is RDSessions || f is Progress) && (answered || (waiting && ++polls > 20));
+                }));
+            }
+            finally
+            {
+                settings.TokenServerName = null;
+            }
+        }
+
+        [Fact]
+        public void RelaysAreMeasuredThroughTheEngineAndTheScoresKept()
+        {
+            InstallEngine();
+            var relay = new TcpListener(IPAddress.Loopback, 0);
+            relay.Start();
+            var uris = "http://127.0.0.1:" + ((IPEndPoint)relay.LocalEndpoint).Port + "/relay;not an address";
+            var settings = RuntimeSettings.Instance;
+            Measuring.Instance.RuntimeSettings = settings;
+            try
+            {
+                Measuring.Instance.Update(uris, 5, 2, 3600, new RDProxy());
+                RDScore[] scores = null;
+                Measuring.Instance.OnMeasurementAvailable(s => scores = s);
+                Assert.Equal(uris.Split(';')[0], scores.Single().Uri);
+                Assert.True(Measuring.Instance.IsAutoServerSelection);
+                Assert.Equal(uris.Split(';')[0], settings.RDScores.Scores.Single().Uri);
+            }
+            finally
+            {
+                relay.Stop();
+                Measuring.Instance.Reset();
+            }
+        }
+    }
+}
