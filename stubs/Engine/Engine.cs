@@ -2,8 +2,9 @@
 // RemoteControlClient V2 (id 24) install (Bin/RcClient/RcClient.dll under the program's folder).
 // It does what the engine's interface in 003 (RD/Interop/V2) says in its plainest form: it takes the
 // session settings, connects to the relay end it is given, exchanges a greeting with the agent,
-// and when the relay ends the session calls back session feedback and session finished. It shows
-// no remote screen. Relay measurement times a TCP connect to each server.
+// asks the client for one-click credentials when the agent asks for a login, and when the relay
+// ends the session calls back session feedback and session finished. It shows no remote screen.
+// Relay measurement times a TCP connect to each server.
 using System;
 using System.Diagnostics;
 using System.Net.Sockets;
@@ -93,11 +94,16 @@ namespace RcClient
                 byte[] hello = Encoding.UTF8.GetBytes("CLIENT " + info.Identifier);
                 stream.Write(hello, 0, hello.Length);
 
-                // The session lasts while the relay keeps the connection open.
+                // The session lasts while the relay keeps the connection open; an agent that asks for
+                // one-click login (its logon screen) makes the engine ask the client for credentials.
                 byte[] buffer = new byte[4096];
-                while (stream.Read(buffer, 0, buffer.Length) > 0)
-                {
-                }
+                int read;
+                while ((read = stream.Read(buffer, 0, buffer.Length)) > 0)
+                    if (Encoding.UTF8.GetString(buffer, 0, read).Contains("ONECLICK"))
+                    {
+                        string[] request = { "SessionId", info.Identifier ?? string.Empty, "AgentId", info.AgentId ?? string.Empty };
+                        callbacks.OnOneClick?.Invoke(request, request.Length);
+                    }
             }
             catch (Exception ex)
             {

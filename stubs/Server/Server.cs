@@ -4,7 +4,8 @@
 // environment), and answers from its own
 // state: the sessions it issued (each token names one), the module folders it serves as zip
 // files, the feedback and notifications it keeps. The relay pairs nothing: a stand-in agent
-// greets the client on the relay and ends the session after SessionSeconds.
+// greets the client on the relay (asking for one-click login when the server keeps credentials)
+// and ends the session after SessionSeconds.
 //   mono Server.exe [port relayPort]  serve until stopped (ports from the config when not given)
 //   GET /token?type=rd|rcod         issue a session and its signed token (the web page's part)
 //   GET /state                      the sessions, feedback and notifications, as JSON
@@ -353,10 +354,21 @@ namespace StandIn.Server
                     return SessionOf(FromAccount((string)arg("username"), (string)arg("password"), (string)arg("computerIdentifier"), ((SessionRequest)arg("request"))?.AgentId));
                 case "GetAvailableCredentials":
                     FromToken((string)arg("jwt"));
-                    return new List<PasswordInfoBase>();
+                    return Credentials().Select(c => new PasswordInfoBase { PasswordId = c[0], PasswordName = c[1], UserName = c[2] }).ToList();
+                case "GetCredentialPassword":
+                    FromToken((string)arg("jwt"));
+                    return Credentials().FirstOrDefault(c => c[0] == (string)arg("passwordIdentifier"))?[3] ?? throw new ServerError("No such credentials.");
                 default:
                     throw new NotSupportedException("The stand-in does not answer " + operation + ".");
             }
+        }
+
+        /// <summary>
+        /// The stored credentials (setting Credentials: id|name|login|password entries, ';' between).
+        /// </summary>
+        private static List<string[]> Credentials()
+        {
+            return (Setting("Credentials") ?? string.Empty).Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries).Select(c => c.Split('|')).Where(c => c.Length == 4).ToList();
         }
 
         private static RDSubscriptionResult Subscription(Session session)
@@ -468,7 +480,8 @@ namespace StandIn.Server
                     {
                         // The stand-in agent answers the client's greeting and ends the session later.
                         greeted = true;
-                        SendFrame(stream, 2, Encoding.UTF8.GetBytes("AGENT " + session.AgentId + " READY"));
+                        // An agent with stored credentials for its computer asks for one-click login.
+                        SendFrame(stream, 2, Encoding.UTF8.GetBytes("AGENT " + session.AgentId + " READY" + (Credentials().Count > 0 ? " ONECLICK" : string.Empty)));
                         Task.Delay(TimeSpan.FromSeconds(double.Parse(Setting("SessionSeconds")))).ContinueWith(t =>
                         {
                             lock (sync)

@@ -2,9 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
+using System.Windows.Forms;
 using ELLEDEX.Monitor.Common.Types;
 using ELLEDEX.Monitor.RemoteControl;
+using ELLEDEX.Monitor.RemoteControl.Forms;
+using ELLEDEX.Monitor.Types.Integrations.ITGlue.Data;
 using ELLEDEX.Monitor.RemoteDesktopClient;
 using Xunit;
 
@@ -101,12 +105,7 @@ namespace RemoteDesktopClient.Tests.Sessions
         {
             using (StandInServer server = new StandInServer())
             {
-                RuntimeSettings settings = Settings(null);
-                settings.UseCustomServer = true;
-                settings.CustomServer = server.Address;
-                settings.Username = "user@example.test";
-                settings.Password = "password";
-
+                RuntimeSettings settings = AccountSettings(server);
                 bool started = false;
                 ManualResetEventSlim done = new ManualResetEventSlim();
                 RDService service = new RDService("computer-1", "Computer 1", "agent-1", settings, false, null, null);
@@ -122,6 +121,46 @@ namespace RemoteDesktopClient.Tests.Sessions
                 Assert.True(done.Wait(Wait));
                 settings.UseCustomServer = false;
                 Assert.Equal("Completed", (string)server.State()["sessions"].Single()["State"]);
+            }
+        }
+
+        private static RuntimeSettings AccountSettings(StandInServer server)
+        {
+            RuntimeSettings settings = Settings(null);
+            settings.UseCustomServer = true;
+            settings.CustomServer = server.Address;
+            settings.Username = "user@example.test";
+            settings.Password = "password";
+            return settings;
+        }
+
+        [Fact]
+        public void OneClickInThePickersSessionPastesTheChosenLogin()
+        {
+            using (StandInServer server = new StandInServer(new Dictionary<string, string> { ["Credentials"] = "p1|Computer 1|admin|secret" }))
+            {
+                RuntimeSettings settings = AccountSettings(server);
+                ManualResetEventSlim done = new ManualResetEventSlim();
+                List<PasswordInfoBase> credentials = new List<PasswordInfoBase> { new PasswordInfoBase { PasswordId = "p1", PasswordName = "Computer 1", UserName = "admin" } };
+                RDService service = new RDService("computer-1", "Computer 1", "agent-1", settings, false, credentials, true);
+                service.OnSubscriptionClosed += values => done.Set();
+                service.FireStartRcSession(null, null);
+
+                // The agent asks for a login, the engine for one-click credentials: the paste screen opens.
+                OneClickCredentials screen = null;
+                for (int i = 0; i < 50 && (screen = Application.OpenForms.OfType<OneClickCredentials>().FirstOrDefault()) == null; i++)
+                    Thread.Sleep(100);
+                Assert.NotNull(screen);
+                // The user clicks the row's Login button.
+                screen.Invoke(new Action(() =>
+                {
+                    typeof(OneClickCredentials).GetMethod("OnDataGridViewCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(screen, new object[] { screen.Controls.OfType<DataGridView>().Single(), new DataGridViewCellEventArgs(1, 0) });
+                    screen.Close();
+                }));
+                Assert.Equal("admin", Clipboard.GetText());
+                Assert.True(done.Wait(Wait));
+                settings.UseCustomServer = false;
             }
         }
 

@@ -60,16 +60,16 @@ namespace ELLEDEX.Monitor.RemoteControl
 
         /// <summary>
         /// Starts the engine with a session the server answered; a session with an error throws
-        /// the server's message.
+        /// the server's message. The engine's one-click requests go to <paramref name="oneClick"/>.
         /// </summary>
-        protected void StartClient(RDSession session, string userName, ClosedHandler closed)
+        protected void StartClient(RDSession session, string userName, ClosedHandler closed, Func<Dictionary<string, string>, bool> oneClick = null)
         {
             if (session == null)
                 throw new InvalidOperationException("The server started no session.");
             if (session.ErrorCode != 0)
                 throw new InvalidOperationException(string.IsNullOrWhiteSpace(session.ErrorMessage) ? "The server refused the session (" + session.ErrorCode + ")." : session.ErrorMessage);
 
-            ClientDllService.StartSession(session.Details, userName, settings, values => closed?.Invoke(values));
+            ClientDllService.StartSession(session.Details, userName, settings, values => closed?.Invoke(values), oneClick);
         }
 
         public virtual void Dispose()

@@ -27,9 +27,10 @@ namespace ELLEDEX.Monitor.RemoteControl
 
         /// <summary>
         /// Opens the relay connection of the session, hands the engine a local end of it and starts
-        /// the session; <paramref name="finished"/> gets the engine's closing values.
+        /// the session; <paramref name="finished"/> gets the engine's closing values, <paramref name="oneClick"/>
+        /// the engine's one-click credentials requests (no handler answers false).
         /// </summary>
-        internal static void StartSession(RDSessionDetails details, string userName, BaseRuntimeSettings settings, Action<Dictionary<string, string>> finished)
+        internal static void StartSession(RDSessionDetails details, string userName, BaseRuntimeSettings settings, Action<Dictionary<string, string>> finished, Func<Dictionary<string, string>, bool> oneClick = null)
         {
             if (details == null)
                 throw new InvalidOperationException("The server sent no session details.");
@@ -49,7 +50,7 @@ namespace ELLEDEX.Monitor.RemoteControl
                     finished?.Invoke(ToDictionary(values, size));
                     return true;
                 },
-                OnOneClick = (values, size) => false
+                OnOneClick = (values, size) => oneClick != null && oneClick(ToDictionary(values, size))
             };
             client.Size = (uint)Marshal.SizeOf(typeof(Ver.RCClientSettings));
 

@@ -24,5 +24,7 @@ namespace ELLEDEX.Monitor.WebService
         RDSession GetSessionWithToken(string jwt, string computerIdentifier, string applicationIdentifier, string deviceIdentifier, SessionRequest request);
 
         List<PasswordInfoBase> GetAvailableCredentials(string jwt, string applicationIdentifier, string deviceIdentifier, string computerIdentifier);
+
+        string GetCredentialPassword(string jwt, string applicationIdentifier, string deviceIdentifier, string computerIdentifier, string passwordIdentifier);
     }
 }

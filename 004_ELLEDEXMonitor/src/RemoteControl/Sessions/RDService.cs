@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using ELLEDEX.Monitor.Common.Types;
+using ELLEDEX.Monitor.RemoteControl.Forms;
 using ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS;
 using RDErrorType = ELLEDEX.Monitor.Types.RDErrorType;
 using ELLEDEX.Monitor.Types.Integrations.ITGlue.Data;
@@ -94,7 +96,10 @@ namespace ELLEDEX.Monitor.RemoteControl
         {
             try
             {
-                StartClient(Call(startSession), userName, values => OnSubscriptionClosed?.Invoke(values));
+                StartClient(Call(startSession), userName, values => OnSubscriptionClosed?.Invoke(values), OneClick);
+                // "Paste credentials" asks for the paste screen as soon as the session runs.
+                if (pasteCredentials)
+                    OneClick(null);
             }
             catch (Exception ex)
             {
@@ -103,6 +108,61 @@ namespace ELLEDEX.Monitor.RemoteControl
             }
 
             OnSubscriptionSuccessful?.Invoke();
+        }
+
+        /// <summary>
+        /// The engine asks for one-click credentials: the session's stored credentials (from the picker,
+        /// or from the service with the token) are listed on the paste screen, and the login or the
+        /// password (fetched from the service) the user picks goes to the clipboard, which the engine
+        /// carries into the session: the engine's callback answers only whether the request is taken.
+        /// </summary>
+        private bool OneClick(Dictionary<string, string> request)
+        {
+            // An agent that takes no pasted credentials, or no credentials to list, leaves the request unanswered.
+            List<PasswordInfoBase> credentials = null;
+            try
+            {
+                if (supportsOneClickPaste != false)
+                    credentials = availableCredentials ?? (token == null ? null : Call(connection => connection.GetAvailableCredentials(token.Jwt, settings.ApplicationIdentifier, settings.DeviceIdentifier, computerIdentifier)));
+            }
+            catch (Exception)
+            {
+            }
+            if (credentials == null || credentials.Count == 0)
+                return false;
+
+            Thread thread = new Thread(() =>
+            {
+                using (OneClickCredentials screen = new OneClickCredentials(credentials))
+                {
+                    screen.OnLoginSelected += Paste;
+                    screen.OnPasswordSelected += passwordId =>
+                    {
+                        try
+                        {
+                            Paste(Call(connection => connection.GetCredentialPassword(token?.Jwt, settings.ApplicationIdentifier, settings.DeviceIdentifier, computerIdentifier, passwordId)));
+                        }
+                        catch (Exception ex)
+                        {
+                            MessageBox.Show(screen, ex.Message, settings.AppName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        }
+                    };
+                    Application.Run(screen);
+                }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+            return true;
+        }
+
+        /// <summary>
+        /// Clipboard.SetText rejects null or empty text.
+        /// </summary>
+        private static void Paste(string value)
+        {
+            if (!string.IsNullOrEmpty(value))
+                Clipboard.SetText(value);
         }
 
         /// <summary>
