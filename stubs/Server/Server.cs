@@ -27,6 +27,7 @@ using System.Threading.Tasks;
 using Task = System.Threading.Tasks.Task;
 using System.Xml;
 using System.Xml.Linq;
+using ELLEDEX.Framework.Utils;
 using ELLEDEX.Monitor.Common.Types;
 using ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS;
 using ELLEDEX.Monitor.Types;
@@ -177,13 +178,6 @@ namespace StandIn.Server
             context.Response.ContentLength64 = data.Length;
             context.Response.OutputStream.Write(data, 0, data.Length);
             context.Response.Close();
-        }
-
-        private static string MD5Of(string path)
-        {
-            using (MD5 md5 = MD5.Create())
-            using (FileStream stream = File.OpenRead(path))
-                return BitConverter.ToString(md5.ComputeHash(stream)).Replace("-", string.Empty).ToLowerInvariant();
         }
 
         // ---- Session tokens (the web page's part)
@@ -339,7 +333,7 @@ namespace StandIn.Server
                         if ((int)arg("applicationVersion") < int.Parse(Setting("LatestClientVersion")) && File.Exists(update))
                         {
                             info.UpdateUrl = baseAddress + "/updates/" + Path.GetFileName(update);
-                            info.UpdateMD5 = MD5Of(update);
+                            info.UpdateMD5 = IOOperations.CalculateMD5(update);
                         }
                         return info;
                     }
@@ -426,7 +420,7 @@ namespace StandIn.Server
                             resultElement = new XElement(ns + (operation + "Result"),
                                 new XElement(ns + "Id", id), new XElement(ns + "Name", "Module" + id), new XElement(ns + "Version", 1),
                                 new XElement(ns + "Filename", "Module" + id + "-1.zip"), new XElement(ns + "Path", baseAddress + "/modules/" + id + ".zip"),
-                                new XElement(ns + "Checksum", MD5Of(zip)), new XElement(ns + "ContentSize", new FileInfo(zip).Length));
+                                new XElement(ns + "Checksum", IOOperations.CalculateMD5(zip)), new XElement(ns + "ContentSize", new FileInfo(zip).Length));
                             break;
                         }
                     default:

@@ -10,6 +10,7 @@ using ELLEDEX.Monitor.RemoteDesktopClient;
 using ELLEDEX.Monitor.Types.RD;
 using ELLEDEX.Monitor.Types.RD.Interop;
 using RemoteDesktopClient.Tests.Client;
+using RemoteDesktopClient.Tests.Sessions;
 using Xunit;
 
 namespace RemoteDesktopClient.Tests.Monitor
@@ -17,14 +18,6 @@ namespace RemoteDesktopClient.Tests.Monitor
     [Collection("Client")]
     public class SessionPickerTests
     {
-        // The engine stand-in goes where the client modules install the engine.
-        private static void InstallEngine()
-        {
-            var engine = Path.Combine(BaseRuntimeSettings.StartPath, ClientDllService.EngineFile);
-            Directory.CreateDirectory(Path.GetDirectoryName(engine));
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory.Replace(Path.Combine("tests", "bin"), Path.Combine("stubs", "Engine", "bin")), "RcClient.dll"), engine, true);
-        }
-
         /// <summary>
         /// The agents operation's name is a hidden string, so the picker stops at that call: it shows the outcome in place of
         /// the list. Mono posts the call's completion to the first UI thread of the process, so after another test's window
@@ -33,7 +26,7 @@ namespace RemoteDesktopClient.Tests.Monitor
         [Fact]
         public void PickerAsksTheServiceForTheComputersAgentsAndShowsTheOutcome()
         {
-            InstallEngine();
+            StandInServer.InstallEngine();
             var settings = RuntimeSettings.Instance;
             settings.TokenServerName = "http://127.0.0.1:" + ((IPEndPoint)new TcpListener(IPAddress.Loopback, 0).LocalEndpoint).Port;
             try
@@ -57,7 +50,7 @@ namespace RemoteDesktopClient.Tests.Monitor
         [Fact]
         public void RelaysAreMeasuredThroughTheEngineAndTheScoresKept()
         {
-            InstallEngine();
+            StandInServer.InstallEngine();
             var relay = new TcpListener(IPAddress.Loopback, 0);
             relay.Start();
             var uris = "http://127.0.0.1:" + ((IPEndPoint)relay.LocalEndpoint).Port + "/relay;not an address";

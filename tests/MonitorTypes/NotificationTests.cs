@@ -31,13 +31,13 @@ namespace RemoteDesktopClient.Tests.MonitorTypes
         }
 
         [Fact]
-        public void CsvExportWritesKnownTypesOnOneLineEachAndSkipsTheRest()
+        public void CsvExportWritesKnownTypesOnOneQuotedLineEachAndSkipsTheRest()
         {
             string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".csv");
             var unknown = new Notification { Identifier = "NO_SUCH_TYPE", Message = "x" };
             var rows = new List<NotificationExportType>
             {
-                new NotificationExportType(Offline("pc1"), "Server 1", "Group A"),
+                new NotificationExportType(Offline("pc1"), "Server 1", "Group \"A\", east"),
                 new NotificationExportType(unknown, "Server 2", "Group A"),
                 new NotificationExportType(Offline("pc3"), "", "Group A")
             };
@@ -48,7 +48,7 @@ namespace RemoteDesktopClient.Tests.MonitorTypes
                 string[] lines = File.ReadAllLines(file);
                 Assert.Equal(2, lines.Length);
                 Assert.Equal("Type,System,Group,Message,Priority,DateTime,Read", lines[0]);
-                Assert.StartsWith("Computer offline,Server 1,Group A,went offline,CRITICAL,", lines[1]);
+                Assert.StartsWith("Computer offline,Server 1,\"Group \"\"A\"\", east\",went offline,CRITICAL,", lines[1]);
                 Assert.EndsWith(",No", lines[1]);
             }
             finally

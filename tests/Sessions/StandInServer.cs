@@ -24,11 +24,7 @@ namespace RemoteDesktopClient.Tests.Sessions
 
         public StandInServer(IDictionary<string, string> settings = null)
         {
-            string testFolder = AppDomain.CurrentDomain.BaseDirectory;
-            string stubs = testFolder.Replace(Path.Combine("tests", "bin"), Path.Combine("stubs", "{0}", "bin"));
-            string engine = Path.Combine(BaseRuntimeSettings.StartPath, ClientDllService.EngineFile);
-            Directory.CreateDirectory(Path.GetDirectoryName(engine));
-            File.Copy(Path.Combine(string.Format(stubs, "Engine"), "RcClient.dll"), engine, true);
+            InstallEngine();
 
             int port = FreePort(), relayPort = FreePort();
             Address = "http://127.0.0.1:" + port;
@@ -48,6 +44,18 @@ namespace RemoteDesktopClient.Tests.Sessions
             }
             // Its output is read on so that it never blocks on a full pipe.
             new System.Threading.Thread(() => process.StandardOutput.ReadToEnd()) { IsBackground = true }.Start();
+        }
+
+        private static readonly string stubs = AppDomain.CurrentDomain.BaseDirectory.Replace(Path.Combine("tests", "bin"), Path.Combine("stubs", "{0}", "bin"));
+
+        /// <summary>
+        /// The engine stand-in goes where the client modules install the engine.
+        /// </summary>
+        public static void InstallEngine()
+        {
+            string engine = Path.Combine(BaseRuntimeSettings.StartPath, ClientDllService.EngineFile);
+            Directory.CreateDirectory(Path.GetDirectoryName(engine));
+            File.Copy(Path.Combine(string.Format(stubs, "Engine"), "RcClient.dll"), engine, true);
         }
 
         public string Address { get; }

@@ -281,12 +281,6 @@ namespace ELLEDEX.Monitor.Dashboard
             return ReadRegistry(name)?.ToString() ?? string.Empty;
         }
 
-        private bool ReadBool(string name, bool defaultValue)
-        {
-            bool value;
-            return bool.TryParse(ReadRegistry(name)?.ToString(), out value) ? value : defaultValue;
-        }
-
         private void WriteBool(string name, bool value)
         {
             WriteRegistry(name, value.ToString());

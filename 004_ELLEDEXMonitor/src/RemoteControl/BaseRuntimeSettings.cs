@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using ELLEDEX.Framework.Utils;
 using Newtonsoft.Json;
 
@@ -15,14 +14,7 @@ namespace ELLEDEX.Monitor.RemoteControl
         /// <summary>
         /// The program's folder, absolute and ending with a separator.
         /// </summary>
-        public static string StartPath
-        {
-            get
-            {
-                string path = Path.GetFullPath(AppDomain.CurrentDomain.BaseDirectory);
-                return path.EndsWith(Path.DirectorySeparatorChar.ToString()) ? path : path + Path.DirectorySeparatorChar;
-            }
-        }
+        public static string StartPath => Service.Configuration.Management.Tools.StartPath;
 
         public abstract int AgentAppVersion { get; set; }
         public abstract int AgentLibsVersion { get; set; }
@@ -164,7 +156,7 @@ namespace ELLEDEX.Monitor.RemoteControl
             WriteRegistry(name, value == null ? string.Empty : Encryption.Encrypt(value, PrivateKey + GetSecureRegistrySalt(name)));
         }
 
-        private bool ReadBool(string name, bool defaultValue)
+        protected bool ReadBool(string name, bool defaultValue)
         {
             bool value;
             return bool.TryParse(ReadRegistry(name)?.ToString(), out value) ? value : defaultValue;

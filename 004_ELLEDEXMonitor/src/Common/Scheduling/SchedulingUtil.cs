@@ -28,11 +28,11 @@ namespace ELLEDEX.Monitor.Common.Scheduling
             var minDate = ConvertToZonedTime(schedule.StartDate, minTz).LocalDateTime;
             var minDate2 = ConvertToZonedTime(min, minTz).LocalDateTime;
 
-            var frequencyInterval = (ScheduleFrequencyInterval)schedule.FrequencyInterval;
+            var frequencyInterval = ScheduleFrequencyIntervalType.Parse(schedule.FrequencyInterval);
 
             var newDate = minDate;
 
-            if (ScheduleFrequencyInterval.DAILY == frequencyInterval)
+            if (ScheduleFrequencyIntervalType.DAILY == frequencyInterval)
             {
                 if (minDate <= minDate2)
                 {
@@ -41,7 +41,7 @@ namespace ELLEDEX.Monitor.Common.Scheduling
                     newDate = minDate.Plus(Period.FromDays(adjust));
                 }
             }
-            else if (ScheduleFrequencyInterval.WEEKLY == frequencyInterval)
+            else if (ScheduleFrequencyIntervalType.WEEKLY == frequencyInterval)
             {
                 while (!DoesContainDay(newDate.DayOfWeek, schedule.FrequencySubinterval))
                 {
@@ -67,7 +67,7 @@ namespace ELLEDEX.Monitor.Common.Scheduling
                     }
                 }
             }
-            else if (ScheduleFrequencyInterval.MONTHLY == frequencyInterval)
+            else if (ScheduleFrequencyIntervalType.MONTHLY == frequencyInterval)
             {
                 var subInterval = (ScheduleFrequencySubIntervalType) schedule.FrequencySubinterval;
 
@@ -121,7 +121,7 @@ namespace ELLEDEX.Monitor.Common.Scheduling
                     newDate += Period.FromMonths(schedule.Frequency);
                 }
             }
-            else if (ScheduleFrequencyInterval.MONTHLY_DAY_OF_WEEK == frequencyInterval)
+            else if (ScheduleFrequencyIntervalType.MONTHLY_DAY_OF_WEEK == frequencyInterval)
             {
                 if (minDate <= minDate2)
                 {

@@ -2052,6 +2052,15 @@ namespace ELLEDEX.Monitor.Service.Configuration
         /// </summary>
         private void FireServiceModuleInstallFailedEvent(ServerModuleType type, Exception exception)
         {
+            // call post install before firing event in case the event relies on a post-install function to be done
+            try
+            {
+                var moduleConfiguration = this.GetServerModuleConfiguration(type);
+                moduleConfiguration.PostInstall();
+            }
+            catch
+            {
+            }
             if (this.OnInstallFail != null && null != exception)
             {
                 this.OnInstallFail(type, exception);
