@@ -76,10 +76,10 @@ namespace ELLEDEX.Monitor.Dashboard.Example
                 },
                 Notifications = new[]
                 {
-                    new Notification { Id = 4, ComputerIdentifier = "pc-9", DateTime = now.AddDays(-1), Priority = NotificationPriority.Debug, Message = "Agent updated." },
-                    new Notification { Id = 3, ComputerIdentifier = "pc-3", DateTime = now.AddHours(-2), Priority = NotificationPriority.Info, Message = "Computer came online." },
-                    new Notification { Id = 2, ComputerIdentifier = "pc-1", DateTime = now.AddMinutes(-20), Priority = NotificationPriority.Warn, Message = "Drive C: has 4% free space." },
-                    new Notification { Id = 1, ComputerIdentifier = "pc-2", DateTime = now.AddMinutes(-3), Priority = NotificationPriority.Error, Message = "Service MSSQLSERVER stopped." }
+                    new Notification { Id = 4, Identifier = "INTERNAL", ComputerIdentifier = "pc-9", DateTime = now.AddDays(-1), Priority = NotificationPriority.Debug, Message = "Agent updated." },
+                    new Notification { Id = 3, Identifier = "COMPUTER_BACK_ONLINE", ComputerIdentifier = "pc-3", DateTime = now.AddHours(-2), Priority = NotificationPriority.Info, Message = "Computer came online." },
+                    new Notification { Id = 2, Identifier = "LOW_HDD_FREE_SPACE_C", ComputerIdentifier = "pc-1", DateTime = now.AddMinutes(-20), Priority = NotificationPriority.Warn, Message = "Drive C: has 4% free space." },
+                    new Notification { Id = 1, Identifier = "SERVICE_STOP_MSSQLSERVER", ComputerIdentifier = "pc-2", DateTime = now.AddMinutes(-3), Priority = NotificationPriority.Error, Message = "Service MSSQLSERVER stopped." }
                 }
             };
         }

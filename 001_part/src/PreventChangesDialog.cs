@@ -35,7 +35,6 @@ public sealed class PreventChangesDialog : Form
         int buttonTop = ClientSize.Height - 35;
         m_okButton.SetBounds(152, buttonTop, 75, 23);
         m_okButton.Text = "OK";
-        m_okButton.DialogResult = DialogResult.OK;
         m_okButton.Click += OkButtonClick;
         m_cancelButton.SetBounds(233, buttonTop, 75, 23);
         m_cancelButton.Text = "Cancel";
@@ -60,16 +59,19 @@ public sealed class PreventChangesDialog : Form
     private void OkButtonClick(object sender, EventArgs e)
     {
         if (m_locked)
+        {
+            DialogResult = DialogResult.OK;
             return;
+        }
 
         if (m_passwordTextBox.Text.Length == 0 || m_passwordTextBox.Text != m_confirmTextBox.Text)
         {
             MessageBox.Show(this, "Type the same password in both boxes.", Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-            DialogResult = DialogResult.None;
             return;
         }
 
         RuntimeSettings.Instance.PreventChangesPassword = m_passwordTextBox.Text;
+        DialogResult = DialogResult.OK;
     }
 
     /// <summary>

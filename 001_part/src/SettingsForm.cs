@@ -518,9 +518,7 @@ public sealed class SettingsForm : System.Windows.Forms.Form
             else
                 ELLEDEX.Monitor.Dashboard.RuntimeSettings.Instance.PreventChanges = true;
 
-            // The state from before the dialog is passed, not the current one, so a form that was
-            // locked comes back with its tabs enabled.
-            ApplyPreventChanges(preventChanges);
+            RefreshPreventChanges();
         }
     }
 

@@ -60,7 +60,7 @@ namespace StandIn.Server
         private static readonly object sync = new object();
         private static readonly Dictionary<string, Session> sessions = new Dictionary<string, Session>();
         private static readonly List<string> feedback = new List<string>();
-        private static readonly List<int> notifications = new List<int> { 1, 2, 3 };
+        private static readonly List<int> notifications = new List<int> { 1, 2, 3, 4 };
         private static readonly Dictionary<int, string> modules = new Dictionary<int, string>();
         private static readonly Dictionary<string, MethodInfo> operations = typeof(RemoteDesktopSoap).GetMethods()
             .ToDictionary(m => m.GetCustomAttribute<OperationContractAttribute>().Action);

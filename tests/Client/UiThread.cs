@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -46,6 +47,23 @@ namespace RemoteDesktopClient.Tests.Client
             Assert.True(thread.Join(30000));
             Assert.Null(error);
             return met;
+        }
+
+        /// <summary>
+        /// Answers the first visible window that matches, once a modal loop on this thread shows it.
+        /// </summary>
+        internal static void WhenOpen(Func<Form, bool> match, Action<Form> answer)
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (sender, e) =>
+            {
+                Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && match(f));
+                if (form == null)
+                    return;
+                timer.Dispose();
+                answer(form);
+            };
+            timer.Start();
         }
     }
 }

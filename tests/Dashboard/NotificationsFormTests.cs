@@ -5,6 +5,7 @@ using System.Net;
 using System.Text;
 using System.Windows.Forms;
 using ELLEDEX.Monitor.Dashboard;
+using RemoteDesktopClient.Tests.Client;
 using ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient;
 using Xunit;
 
@@ -14,7 +15,8 @@ namespace RemoteDesktopClient.Tests.Dashboard
     public class NotificationsFormTests
     {
         // Job 20: the list from UpdateData, then Remove Selected through ConfigurationStore and the
-        // MobileClient proxy to a listener on this machine; the row goes once the server says yes.
+        // MobileClient proxy to a listener on this machine; the row goes once the server says yes;
+        // Export writes the rest to CSV.
         [Fact]
         public void RemoveSelectedAsksTheServerAndDropsTheRow()
         {
@@ -48,7 +50,7 @@ namespace RemoteDesktopClient.Tests.Dashboard
                         Notifications = new[]
                         {
                             new Notification { Id = 7, ComputerIdentifier = "pc-1", Message = "Disk full", Priority = NotificationPriority.Warn },
-                            new Notification { Id = 8, ComputerIdentifier = "gone", Message = "Offline", Priority = NotificationPriority.Error }
+                            new Notification { Id = 8, Identifier = "COMPUTER_OFFLINE", ComputerIdentifier = "gone", Message = "Offline", Priority = NotificationPriority.Error }
                         }
                     });
                     var list = form.Controls.OfType<ListView>().Single();
@@ -59,6 +61,18 @@ namespace RemoteDesktopClient.Tests.Dashboard
 
                     Assert.Contains("<id>7</id>", request);
                     Assert.Equal("Offline", list.Items.Cast<ListViewItem>().Single().SubItems[3].Text);
+
+                    string file = Path.Combine(Path.GetTempPath(), "notifications-" + port + ".csv");
+                    // Export: the save dialog takes the file, the message box is closed; a header and the row.
+                    UiThread.WhenOpen(f => f.GetType().Name == "DialogForm", dialog =>
+                    {
+                        UiThread.WhenOpen(f => f.GetType().Name == "MessageBoxForm", message => message.Close());
+                        dialog.Controls.OfType<ComboBox>().First(c => c.Text.Length == 0).Text = file;
+                        dialog.Controls.OfType<Button>().Single(b => b.Text == "Save").PerformClick();
+                    });
+                    form.Controls.OfType<Button>().Single(b => b.Name == "_buttonExportCsv").PerformClick();
+                    Assert.Contains("Offline", File.ReadAllLines(file).Skip(1).Single());
+                    File.Delete(file);
                 }
             }
         }

@@ -1,6 +1,8 @@
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using ELLEDEX.Monitor.Dashboard;
+using RemoteDesktopClient.Tests.Client;
 using Xunit;
 
 namespace RemoteDesktopClient.Tests.Dashboard
@@ -14,7 +16,7 @@ namespace RemoteDesktopClient.Tests.Dashboard
         }
 
         // Job 19: the dialog loads the stored settings, OK validates and saves an edit to the
-        // store, and with a lock password set the lock link locks at once.
+        // store, with a lock password set the lock link locks at once, and only that password unlocks.
         [Fact]
         public void LoadsEditsSavesAndLocks()
         {
@@ -42,6 +44,19 @@ namespace RemoteDesktopClient.Tests.Dashboard
                 typeof(SettingsForm).GetMethod("PreventChangesLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, null });
                 Assert.True(settings.PreventChanges);
                 Assert.False(Field<TabPage>(form, "accountTabPage").Enabled);
+
+                // Unlocking: a wrong password leaves the form locked, the right one unlocks it.
+                foreach (string password in new[] { "wrong", "lock-pw" })
+                {
+                    UiThread.WhenOpen(f => f is PreventChangesDialog, dialog =>
+                    {
+                        dialog.Controls.OfType<TextBox>().First().Text = password;
+                        dialog.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
+                    });
+                    typeof(SettingsForm).GetMethod("PreventChangesLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, null });
+                    Assert.Equal(password == "wrong", settings.PreventChanges);
+                    Assert.Equal(password != "wrong", Field<TabPage>(form, "accountTabPage").Enabled);
+                }
             }
             settings.PreventChanges = false;
         }
