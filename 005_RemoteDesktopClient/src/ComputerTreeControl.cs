@@ -442,8 +442,8 @@ public sealed class ComputerTreeControl : UserControl
         //
         // pnlListRegion
         //
-        this.pnlListRegion.Controls.Add(this.trvMachines);
         this.pnlListRegion.Controls.Add(this.lblMachineList);
+        this.pnlListRegion.Controls.Add(this.trvMachines);
         this.pnlListRegion.Dock = System.Windows.Forms.DockStyle.Fill;
         this.pnlListRegion.Location = new System.Drawing.Point(0, 20);
         this.pnlListRegion.Name = "pnlListRegion";

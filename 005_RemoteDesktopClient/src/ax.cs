@@ -154,10 +154,11 @@ public sealed class ax : Form
         using (Form dialog = new Form { Text = "Settings", ClientSize = new Size(660, 340), StartPosition = FormStartPosition.CenterParent })
         {
             Button btnOk = new Button { Text = "OK", Dock = DockStyle.Bottom };
-            // Every page checks and saves itself; the dialog stays open while one is not ready.
+            // Every page checks and saves itself; the dialog stays open while one is not ready. The
+            // proxy page, the one that can refuse, goes first, so no page is saved while it refuses.
             btnOk.Click += (sender, e) =>
             {
-                if (pages.All(page => page.IsReady()))
+                if (pages.Reverse().All(page => page.IsReady()))
                     dialog.DialogResult = DialogResult.OK;
             };
             dialog.Controls.AddRange(new Control[] { tabs, btnOk });

@@ -1,9 +1,11 @@
 using System;
 using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using ELLEDEX.Monitor.RemoteControl;
+using ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient;
 using ELLEDEX.Monitor.RemoteDesktopClient;
 using Microsoft.Win32;
 using Xunit;
@@ -29,7 +31,17 @@ namespace RemoteDesktopClient.Tests.Client
         public void SignInListsComputersUpToTheHiddenServiceAddress()
         {
             SignIn();
-            Assert.True(UiThread.RunForm(() => new ax(), main => main.Controls.OfType<StatusStrip>().Single().Items[0].Text == ListError));
+            Assert.True(UiThread.RunForm(() => new ax(), main =>
+            {
+                // The refresh's error covers the tree; a load with no message shows the tree again.
+                ComputerTreeControl list = main.Controls.OfType<ComputerTreeControl>().Single();
+                Control region = list.Controls.Cast<Control>().Single(control => control.Controls.OfType<TreeView>().Any());
+                Func<Control> top = () => region.GetChildAtPoint(new Point(region.Width / 2, region.Height / 2), GetChildAtPointSkip.Invisible);
+                if (main.Controls.OfType<StatusStrip>().Single().Items[0].Text != ListError || string.IsNullOrEmpty((top() as Label)?.Text))
+                    return false;
+                list.ApplyClientInfo(new RemoteDesktopClientInfo { Computers = new ComputerInformation[0] }, null);
+                return top() is TreeView;
+            }));
         }
 
         [Fact]

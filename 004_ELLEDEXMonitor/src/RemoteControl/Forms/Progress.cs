@@ -95,9 +95,9 @@ namespace ELLEDEX.Monitor.RemoteControl.Forms
         }
 
         /// <summary>
-        ///     Sets the info text (the status callers show).
+        ///     Shows the dialog with the given status text.
         /// </summary>
-        public void SetStatus(string text) => SetInfoText(text);
+        public void SetStatus(string text) => SetVisible(true, text);
 
         /// <summary>
         ///     Shows or hides the dialog with the given info text.
