@@ -32,7 +32,7 @@ public sealed class RemoteControlClient:IDisposable
             if (!settings.UseUsernameForServerSelection() && !string.IsNullOrWhiteSpace(settings.GetServerSelectionKey()))
                 serverKey = settings.GetServerSelectionKey();
 
-            this.client.Url = RemoteControlClient.GetServiceUrl(serverKey);
+            this.client.Url = ELLEDEX.Monitor.RemoteControl.WSConnectionUtil.GetServiceUrl(serverKey);
         }
 
         if (settings.UseDefaultProxy())
@@ -115,22 +115,6 @@ public sealed class RemoteControlClient:IDisposable
     public bool VerifyTwoStepCode(string first, string second, string third)
     {
         return this.client.ValidateTwoStepAuthentication(this.settings.GetUsername(), this.settings.GetPassword(), this.settings.GetApplicationIdentifier(), this.settings.GetDeviceIdentifier(), first, second, third);
-    }
-
-    private static string GetServiceUrl(string key)
-    {
-        if (key == null || key.Trim().Length == 0)
-            return StringResources.GetString(305547859);
-
-        int serverIndex = 0;
-        key = key.ToLower();
-        for (int i = 0; i < key.Length; i++)
-        {
-            int unicode = (int)key[i];
-            serverIndex += unicode;
-        }
-        serverIndex %= 20;
-        return StringResources.GetString(305547851) + serverIndex.ToString() + StringResources.GetString(305547900);
     }
 
     private static IWebProxy CreateProxy(out ICredentials credentials)

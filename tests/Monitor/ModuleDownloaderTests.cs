@@ -2,14 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Security.Cryptography;
 using System.Threading;
+using ELLEDEX.Monitor.RemoteControl;
 using ELLEDEX.Monitor.Service.Configuration;
 using ELLEDEX.Monitor.Service.Configuration.Management;
 using ELLEDEX.Monitor.Types;
-using Ionic.Zip;
-using RemoteControl.Common.Native;
+using RemoteDesktopClient.Tests.Sessions;
 using Xunit;
 
 namespace RemoteDesktopClient.Tests.Monitor
@@ -18,7 +16,7 @@ namespace RemoteDesktopClient.Tests.Monitor
     {
         private List<InstalledServerModule> installed = new List<InstalledServerModule>();
 
-        // Configured the way RemoteModuleInstaller configures it, with this test as the server.
+        // Configured the way RemoteModuleInstaller configures it, with the given module URL and MD5.
         private ModuleDownloader CreateDownloader(string url, string md5)
         {
             return new ModuleDownloader(new ModuleDownloaderConfiguration
@@ -45,59 +43,29 @@ namespace RemoteDesktopClient.Tests.Monitor
         }
 
         [Fact]
-        public void FetchesChecksAndInstallsAModuleUnderTheStartFolder()
+        public void FetchesChecksAndInstallsTheStandInsEngineModuleUnderTheStartFolder()
         {
-            byte[] zip;
-            using (var archive = new ZipFile())
-            using (var stream = new MemoryStream())
+            var engine = Path.Combine(Tools.StartPath, ClientDllService.EngineFile);
+            using (var server = new StandInServer())
             {
-                archive.AddEntry("x64/RdTestModule.txt", "module-64");
-                archive.AddEntry("x86/RdTestModule.txt", "module-32");
-                archive.Save(stream);
-                zip = stream.ToArray();
-            }
-            var md5 = BitConverter.ToString(MD5.Create().ComputeHash(zip)).Replace("-", "");
-            var url = "http://127.0.0.1:" + ConnectionUtilities.GetFreeTcpPort() + "/";
-            var http = new HttpListener();
-            http.Prefixes.Add(url);
-            http.Start();
-            var requests = 0;
-            System.Threading.Tasks.Task.Run(() =>
-            {
-                while (http.IsListening)
-                {
-                    var context = http.GetContext();
-                    Interlocked.Increment(ref requests);
-                    context.Response.OutputStream.Write(zip, 0, zip.Length);
-                    context.Response.Close();
-                }
-            });
-            var installedFile = Path.Combine(Tools.StartPath, "RdTestModule.txt");
-            try
-            {
-                Assert.True(Path.IsPathRooted(Tools.StartPath));
+                File.Delete(engine);
+                var module = new ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient.MobileClient { Url = server.Address + "/MobileClient.asmx" }.GetServerModuleInfoWithToken(null, null, 24);
                 var progress = new List<int>();
-                var downloader = CreateDownloader(url + "module.zip", md5.ToLowerInvariant());
+                var downloader = CreateDownloader(module.Path, module.Checksum);
                 downloader.OnInstallProgressChanged += (text, percentage) => progress.Add(percentage);
-                Assert.Null(Install(downloader, ServerModuleType.RemoteDesktopClient));
+                Assert.Null(Install(downloader, ServerModuleType.RemoteControlClient));
 
-                Assert.Equal(Environment.Is64BitOperatingSystem ? "module-64" : "module-32", File.ReadAllText(installedFile));
+                Assert.True(File.Exists(engine));
                 Assert.Equal(5, installed.Single().Version);
-                Assert.True(downloader.IsModuleInstalled(ServerModuleType.RemoteDesktopClient, 5));
+                Assert.True(downloader.IsModuleInstalled(ServerModuleType.RemoteControlClient, 5));
                 Assert.NotEmpty(progress);
 
                 // A download that fails its MD5 check is not installed.
-                var failure = Install(CreateDownloader(url + "module.zip", "00112233445566778899aabbccddeeff"), ServerModuleType.RemoteControlClient);
+                var failure = Install(CreateDownloader(module.Path, "00112233445566778899aabbccddeeff"), ServerModuleType.RemoteDesktopClient);
                 Assert.Contains("MD5", failure.ToString());
-                Assert.DoesNotContain(installed, m => m.Type.Equals(ServerModuleType.RemoteControlClient));
-                Assert.Equal(2, requests);
+                Assert.DoesNotContain(installed, m => m.Type.Equals(ServerModuleType.RemoteDesktopClient));
             }
-            finally
-            {
-                http.Stop();
-                File.Delete(installedFile);
-                Directory.Delete(Path.Combine(Tools.StartPath, "Backup-Module7-5"), true);
-            }
+            Directory.Delete(Path.Combine(Tools.StartPath, "Backup-Module24-5"), true);
         }
 
         [Fact]

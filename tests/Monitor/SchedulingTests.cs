@@ -23,6 +23,12 @@ namespace RemoteDesktopClient.Tests.Monitor
                 FrequencySubinterval = (int)ScheduleFrequencySubIntervalType.LastDayOfTheMonth };
             Assert.Equal(new DateTime(2024, 2, 29, 9, 0, 0), SchedulingUtil.ComputeNextExecution(lastDay, new DateTime(2024, 2, 3, 0, 0, 0, DateTimeKind.Utc)));
             Assert.Contains("last day of the month", SchedulingUtil.GetScheduleSummary(lastDay));
+
+            // Every month on the 2nd Tuesday: the run of the month asked in, else the next month's.
+            var secondTuesday = new ScheduleObject { StartDate = new DateTime(2024, 1, 9, 9, 0, 0, DateTimeKind.Utc), Timezone = "UTC", Frequency = 1,
+                FrequencyInterval = (int)ScheduleFrequencyInterval.MONTHLY_DAY_OF_WEEK };
+            Assert.Equal(new DateTime(2024, 2, 13, 9, 0, 0), SchedulingUtil.ComputeNextExecution(secondTuesday, new DateTime(2024, 2, 10, 0, 0, 0, DateTimeKind.Utc)));
+            Assert.Equal(new DateTime(2024, 3, 12, 9, 0, 0), SchedulingUtil.ComputeNextExecution(secondTuesday, new DateTime(2024, 2, 14, 0, 0, 0, DateTimeKind.Utc)));
         }
     }
 }

@@ -136,7 +136,7 @@ namespace ELLEDEX.Monitor.Common.Scheduling
 
                     if (months >= 0)
                     {
-                        newDate = newDate.Plus(Period.FromMonths(((months/schedule.Frequency) + 1)*schedule.Frequency));
+                        newDate = newDate.Plus(Period.FromMonths((months/schedule.Frequency)*schedule.Frequency));
                     }
 
                     LocalDateTime newDateFinal;

@@ -185,6 +185,8 @@ namespace ELLEDEX.Monitor.RemoteControl
         private StartSessionRequest NewStartSessionRequest(string passwordId)
         {
             var version = ClientDllService.GetClientVersionAndFeatures();
+            RDScore[] scores = null;
+            Measuring.Instance.OnMeasurementAvailable(measured => scores = measured);
             return new StartSessionRequest
             {
                 AgentId = agentIdentifier,
@@ -194,7 +196,7 @@ namespace ELLEDEX.Monitor.RemoteControl
                 ClientLibsV2VersionCode = (int)version.Release,
                 ClientLibsV2Features = version.Features,
                 PasswordId = passwordId,
-                Scores = settings.RDScores?.Scores?.ToList()
+                Scores = scores?.ToList()
             };
         }
     }

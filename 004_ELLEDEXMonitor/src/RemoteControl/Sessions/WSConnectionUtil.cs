@@ -11,7 +11,8 @@ namespace ELLEDEX.Monitor.RemoteControl
 {
     /// <summary>
     /// Builds the web-service connections from the settings: the server of the session token, or
-    /// else the custom server. A server is a host name (https) or a full base address.
+    /// else the custom server, else (for the MobileClient service) the account's server. A server
+    /// is a host name (https) or a full base address.
     /// </summary>
     public class WSConnectionUtil
     {
@@ -67,18 +68,24 @@ namespace ELLEDEX.Monitor.RemoteControl
             return new RemoteControlConnection(binding, new EndpointAddress(address));
         }
 
+        /// <summary>
+        /// Without a token or custom server, the account's server: picked by the account name, or
+        /// by the username in the legacy sign-in or when there is no account name.
+        /// </summary>
         public MobileClient GetConnection()
         {
-            return ServerName == null ? null : GetConnectionForServerName(ServerName);
+            return ServerName == null ? GetConnectionByUserName(settings.LegacyAuthMode || string.IsNullOrWhiteSpace(settings.AccountName) ? settings.Username : settings.AccountName) : GetConnectionForServerName(ServerName);
         }
 
         public MobileClient GetConnectionForServerName(string serverName)
         {
-            if (string.IsNullOrWhiteSpace(serverName))
-                return null;
+            return string.IsNullOrWhiteSpace(serverName) ? null : GetConnectionForUrl(GetBaseAddress(serverName) + MobileClientServicePath);
+        }
 
+        private MobileClient GetConnectionForUrl(string url)
+        {
             MobileClient client = new MobileClient();
-            client.Url = GetBaseAddress(serverName) + MobileClientServicePath;
+            client.Url = url;
             client.Timeout = TimeoutMs;
             if (settings.UseDefaultProxyServer)
                 client.Proxy = WebRequest.DefaultWebProxy;
@@ -90,11 +97,27 @@ namespace ELLEDEX.Monitor.RemoteControl
         }
 
         /// <summary>
-        /// The account's server is the one the settings name (token or custom server).
+        /// The server that the key (a username or an account name) picks.
         /// </summary>
         public MobileClient GetConnectionByUserName(string userName)
         {
-            return GetConnection();
+            return GetConnectionForUrl(GetServiceUrl(userName));
+        }
+
+        public static string GetServiceUrl(string key)
+        {
+            if (key == null || key.Trim().Length == 0)
+                return StringResources.GetString(305547859);
+
+            int serverIndex = 0;
+            key = key.ToLower();
+            for (int i = 0; i < key.Length; i++)
+            {
+                int unicode = (int)key[i];
+                serverIndex += unicode;
+            }
+            serverIndex %= 20;
+            return StringResources.GetString(305547851) + serverIndex.ToString() + StringResources.GetString(305547900);
         }
 
         /// <summary>
