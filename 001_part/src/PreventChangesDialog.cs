@@ -35,6 +35,7 @@ public sealed class PreventChangesDialog : Form
         int buttonTop = ClientSize.Height - 35;
         m_okButton.SetBounds(152, buttonTop, 75, 23);
         m_okButton.Text = "OK";
+        m_okButton.DialogResult = m_locked ? DialogResult.OK : DialogResult.None;
         m_okButton.Click += OkButtonClick;
         m_cancelButton.SetBounds(233, buttonTop, 75, 23);
         m_cancelButton.Text = "Cancel";
@@ -59,10 +60,7 @@ public sealed class PreventChangesDialog : Form
     private void OkButtonClick(object sender, EventArgs e)
     {
         if (m_locked)
-        {
-            DialogResult = DialogResult.OK;
             return;
-        }
 
         if (m_passwordTextBox.Text.Length == 0 || m_passwordTextBox.Text != m_confirmTextBox.Text)
         {

@@ -28,11 +28,7 @@ public sealed class RemoteControlClient:IDisposable
         }
         else
         {            
-            string serverKey = settings.GetUsername();
-            if (!settings.UseUsernameForServerSelection() && !string.IsNullOrWhiteSpace(settings.GetServerSelectionKey()))
-                serverKey = settings.GetServerSelectionKey();
-
-            this.client.Url = ELLEDEX.Monitor.RemoteControl.WSConnectionUtil.GetServiceUrl(serverKey);
+            this.client.Url = ELLEDEX.Monitor.RemoteControl.WSConnectionUtil.GetServiceUrl(settings.GetUsername(), settings.UseUsernameForServerSelection(), settings.GetServerSelectionKey());
         }
 
         if (settings.UseDefaultProxy())

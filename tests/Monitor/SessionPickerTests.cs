@@ -22,6 +22,35 @@ namespace RemoteDesktopClient.Tests.Monitor
     public class SessionPickerTests
     {
         /// <summary>
+        /// The agents operation's name is a hidden string, so the picker stops at that call: it shows the outcome in place of
+        /// the list. Mono posts the call's completion to the first UI thread of the process, so after another test's window
+        /// the picker is seen still waiting on the service with its progress dialog, and no error dialog.
+        /// </summary>
+        [Fact]
+        public void PickerAsksTheServiceForTheComputersAgentsAndShowsTheOutcome()
+        {
+            StandInServer.InstallEngine();
+            var settings = RuntimeSettings.Instance;
+            settings.TokenServerName = "http://127.0.0.1:" + ((IPEndPoint)new TcpListener(IPAddress.Loopback, 0).LocalEndpoint).Port;
+            try
+            {
+                var polls = 0;
+                Assert.True(UiThread.RunForm(() => new RDSessions("computer-1", "Office PC", false, settings), picker =>
+                {
+                    var forms = Application.OpenForms.Cast<Form>().ToList();
+                    var waiting = forms.OfType<Progress>().Any(p => p.Visible && p.Controls.Find("_lblInfo", true).Single().Text == "Getting available remote sessions...");
+                    var answered = picker.Controls.Find("labelMessage", true).Single().Visible
+                        && ((ListView)picker.Controls.Find("listViewRemoteSessions", true).Single()).Items.Count == 0;
+                    return forms.All(f => f is RDSessions || f is Progress) && (answered || (waiting && ++polls > 20));
+                }));
+            }
+            finally
+            {
+                settings.TokenServerName = null;
+            }
+        }
+
+        /// <summary>
         /// With an account and no custom server, the picker asks the account's server, picked by the username as the main
         /// window's list picks it, where it once said "Unable to connect". That address is a hidden string, so the picker
         /// stops as the service's address is set.
@@ -30,6 +59,7 @@ namespace RemoteDesktopClient.Tests.Monitor
         public void PickerAsksTheAccountsServerForTheComputersAgents()
         {
             var settings = RuntimeSettings.Instance;
+            settings.TokenServerName = null;
             settings.UseCustomServer = false;
             settings.Username = "user@example.test";
             try
@@ -77,6 +107,7 @@ namespace RemoteDesktopClient.Tests.Monitor
             {
                 relay.Stop();
                 Measuring.Instance.Reset();
+                settings.RDScores = null;
             }
         }
     }

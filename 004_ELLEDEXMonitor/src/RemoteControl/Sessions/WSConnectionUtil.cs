@@ -74,7 +74,7 @@ namespace ELLEDEX.Monitor.RemoteControl
         /// </summary>
         public MobileClient GetConnection()
         {
-            return ServerName == null ? GetConnectionByUserName(settings.LegacyAuthMode || string.IsNullOrWhiteSpace(settings.AccountName) ? settings.Username : settings.AccountName) : GetConnectionForServerName(ServerName);
+            return ServerName == null ? GetConnectionForUrl(GetServiceUrl(settings.Username, settings.LegacyAuthMode, settings.AccountName)) : GetConnectionForServerName(ServerName);
         }
 
         public MobileClient GetConnectionForServerName(string serverName)
@@ -97,15 +97,23 @@ namespace ELLEDEX.Monitor.RemoteControl
         }
 
         /// <summary>
-        /// The server that the key (a username or an account name) picks.
+        /// The server that the username picks.
         /// </summary>
         public MobileClient GetConnectionByUserName(string userName)
         {
-            return GetConnectionForUrl(GetServiceUrl(userName));
+            return GetConnectionForUrl(GetServiceUrl(userName, true, null));
         }
 
-        public static string GetServiceUrl(string key)
+        /// <summary>
+        /// The account's service address: picked by the account name (the selection key), or by
+        /// the username when useUsername is set or there is no selection key.
+        /// </summary>
+        public static string GetServiceUrl(string username, bool useUsername, string selectionKey)
         {
+            string key = username;
+            if (!useUsername && !string.IsNullOrWhiteSpace(selectionKey))
+                key = selectionKey;
+
             if (key == null || key.Trim().Length == 0)
                 return StringResources.GetString(305547859);
 
