@@ -1,7 +1,5 @@
 using System;
 
-// In the namespace its caller sees (TLS12RegistryHack in ELLEDEX.Monitor.Common.Registry imports
-// nothing).
 namespace ELLEDEX.Monitor.Common
 {
     public static class WinUtils

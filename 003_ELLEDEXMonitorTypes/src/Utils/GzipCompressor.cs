@@ -1,7 +1,6 @@
 using System.IO;
 using System.IO.Compression;
 
-// In the namespace its callers see (the 003 profile helpers import ELLEDEX.Monitor.Types.Utils).
 namespace ELLEDEX.Monitor.Types.Utils
 {
     public static class GzipCompressor
