@@ -34,16 +34,23 @@ public sealed class ComputerTreeControl : UserControl
             // Logical ordering treats runs of digits as numbers, so "PC2" sorts before "PC10". It
             // also ignores case, which matches the case-insensitive group comparison in
             // LoadListData.
-            // The native call is absent off Windows (Mono); the same ordering is then done here.
-            try
+            // The native call is absent off Windows (Mono); the same ordering is then done here,
+            // and the native call is not tried again.
+            if( !s_NoNativeCall )
             {
-                return StrCmpLogicalW( x, y );
+                try
+                {
+                    return StrCmpLogicalW( x, y );
+                }
+                catch( Exception e ) when( e is DllNotFoundException || e is EntryPointNotFoundException )
+                {
+                    s_NoNativeCall = true;
+                }
             }
-            catch( Exception e ) when( e is DllNotFoundException || e is EntryPointNotFoundException )
-            {
-                return CompareLogical( x ?? string.Empty, y ?? string.Empty );
-            }
+            return CompareLogical( x ?? string.Empty, y ?? string.Empty );
         }
+
+        private static bool s_NoNativeCall;
 
         private static int CompareLogical( string x, string y )
         {

@@ -1,6 +1,7 @@
-using System.Net;
 using System.Security;
 using System.Windows.Forms;
+
+using ELLEDEX.Monitor.RemoteDesktopClient;
 
 /// <summary>
 /// A text box whose password is set and read as a SecureString.
@@ -9,11 +10,11 @@ public sealed class PasswordTextBox : TextBox
 {
     public void SetPassword(SecureString password)
     {
-        Text = password == null ? string.Empty : new NetworkCredential(string.Empty, password).Password;
+        Text = SecureStrings.ToPlainText(password) ?? string.Empty;
     }
 
     public SecureString GetPassword()
     {
-        return new NetworkCredential(string.Empty, Text).SecurePassword;
+        return SecureStrings.ToSecureString(Text);
     }
 }

@@ -312,8 +312,9 @@ internal static class Program
 
     private static string GetStartDirectory()
     {
-        // The local path of the CodeBase URI, with a trailing separator.
-        string with = Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath);
+        // Substring(6) removes a six-character URI prefix from CodeBase, and the path gets a
+        // trailing separator.
+        string with = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase).Substring(6);
         if (!with.EndsWith(StringResources.fb(305553338)))
             with += StringResources.fb(305553338);
         return with;

@@ -104,6 +104,7 @@ public sealed class UpdateChecker
     {
         ControlExtensions.InvokeSafe(UpdateChecker.progressForm, delegate
         {
+            UpdateChecker.progressForm.CanClose = true;
             UpdateChecker.progressForm.Close();
         });
     }

@@ -1,3 +1,5 @@
+using System;
+
 using ELLEDEX.Monitor.RemoteControl;
 using ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient;
 
@@ -12,25 +14,21 @@ namespace ELLEDEX.Monitor.Dashboard
     {
         public static bool RemoveNotification(int id)
         {
-            RuntimeSettings settings = RuntimeSettings.Instance;
-            try
-            {
-                using (MobileClient client = new WSConnectionUtil(settings).GetConnection())
-                    return client.RemoveNotification(settings.Username, settings.Password, settings.ApplicationIdentifier, settings.DeviceIdentifier, id);
-            }
-            catch
-            {
-                return false;
-            }
+            return Call((client, settings) => client.RemoveNotification(settings.Username, settings.Password, settings.ApplicationIdentifier, settings.DeviceIdentifier, id));
         }
 
         public static bool RemoveAllNotifications()
+        {
+            return Call((client, settings) => client.RemoveAllNotifications(settings.Username, settings.Password, settings.ApplicationIdentifier, settings.DeviceIdentifier));
+        }
+
+        private static bool Call(Func<MobileClient, RuntimeSettings, bool> call)
         {
             RuntimeSettings settings = RuntimeSettings.Instance;
             try
             {
                 using (MobileClient client = new WSConnectionUtil(settings).GetConnection())
-                    return client.RemoveAllNotifications(settings.Username, settings.Password, settings.ApplicationIdentifier, settings.DeviceIdentifier);
+                    return call(client, settings);
             }
             catch
             {

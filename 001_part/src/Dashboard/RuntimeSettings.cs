@@ -275,21 +275,5 @@ namespace ELLEDEX.Monitor.Dashboard
         /// The settings lock: when set, the settings dialog opens with its pages disabled.
         /// </summary>
         public bool PreventChanges { get { return ReadBool(nameof(PreventChanges), false); } set { WriteBool(nameof(PreventChanges), value); } }
-
-        private string ReadString(string name)
-        {
-            return ReadRegistry(name)?.ToString() ?? string.Empty;
-        }
-
-        private void WriteBool(string name, bool value)
-        {
-            WriteRegistry(name, value.ToString());
-        }
-
-        private int ReadInt(string name, int defaultValue)
-        {
-            int value;
-            return int.TryParse(ReadRegistry(name)?.ToString(), out value) ? value : defaultValue;
-        }
     }
 }

@@ -49,28 +49,24 @@ namespace ELLEDEX.Monitor.RemoteControl
         public bool UseProxyServer
         {
             get { return ReadBool(nameof(UseProxyServer), false); }
-            set { WriteRegistry(nameof(UseProxyServer), value.ToString()); }
+            set { WriteBool(nameof(UseProxyServer), value); }
         }
 
         public bool UseDefaultProxyServer
         {
             get { return ReadBool(nameof(UseDefaultProxyServer), false); }
-            set { WriteRegistry(nameof(UseDefaultProxyServer), value.ToString()); }
+            set { WriteBool(nameof(UseDefaultProxyServer), value); }
         }
 
         public string ProxyServerName
         {
-            get { return ReadRegistry(nameof(ProxyServerName))?.ToString() ?? string.Empty; }
+            get { return ReadString(nameof(ProxyServerName)); }
             set { WriteRegistry(nameof(ProxyServerName), value ?? string.Empty); }
         }
 
         public int ProxyServerPort
         {
-            get
-            {
-                int port;
-                return int.TryParse(ReadRegistry(nameof(ProxyServerPort))?.ToString(), out port) ? port : 3128;
-            }
+            get { return ReadInt(nameof(ProxyServerPort), 3128); }
             set { WriteRegistry(nameof(ProxyServerPort), value.ToString()); }
         }
 
@@ -89,12 +85,12 @@ namespace ELLEDEX.Monitor.RemoteControl
         public bool UseCustomServer
         {
             get { return ReadBool(nameof(UseCustomServer), false); }
-            set { WriteRegistry(nameof(UseCustomServer), value.ToString()); }
+            set { WriteBool(nameof(UseCustomServer), value); }
         }
 
         public string CustomServer
         {
-            get { return ReadRegistry(nameof(CustomServer))?.ToString() ?? string.Empty; }
+            get { return ReadString(nameof(CustomServer)); }
             set { WriteRegistry(nameof(CustomServer), value ?? string.Empty); }
         }
 
@@ -160,6 +156,22 @@ namespace ELLEDEX.Monitor.RemoteControl
         {
             bool value;
             return bool.TryParse(ReadRegistry(name)?.ToString(), out value) ? value : defaultValue;
+        }
+
+        protected string ReadString(string name)
+        {
+            return ReadRegistry(name)?.ToString() ?? string.Empty;
+        }
+
+        protected void WriteBool(string name, bool value)
+        {
+            WriteRegistry(name, value.ToString());
+        }
+
+        protected int ReadInt(string name, int defaultValue)
+        {
+            int value;
+            return int.TryParse(ReadRegistry(name)?.ToString(), out value) ? value : defaultValue;
         }
     }
 }

@@ -108,15 +108,6 @@ namespace ELLEDEX.Monitor.RemoteControl.Forms
             SetVisible(value);
         }
 
-        /// <summary>
-        ///     Closes the dialog from code, which CanClose would otherwise block.
-        /// </summary>
-        public new void Close()
-        {
-            CanClose = true;
-            base.Close();
-        }
-
         #region Event Handling
 
         /// <summary>
@@ -130,7 +121,8 @@ namespace ELLEDEX.Monitor.RemoteControl.Forms
         /// </param>
         private void OnFormClosing(object sender, FormClosingEventArgs e)
         {
-            // Closing is blocked until CanClose is set to true; Close() sets it.
+            // Closing is blocked until CanClose is set to true, and this includes Close() calls
+            // made in code. Set CanClose before closing the form.
             e.Cancel = !CanClose;
         }
         private void OnVisibleChanged(object sender, EventArgs e)
