@@ -39,11 +39,7 @@ namespace ELLEDEX.Monitor.Common.Types
             return UnixEpoch.AddSeconds(timestamp);
         }
 
-        protected virtual IJwtDecoder GetJwtDecoder()
-        {
-            IJsonSerializer serializer = new JsonNetSerializer();
-            return new JwtDecoder(serializer, new JwtValidator(serializer, new UtcDateTimeProvider()), new JwtBase64UrlEncoder());
-        }
+        protected abstract IJwtDecoder GetJwtDecoder();
 
         protected static string GetJWT(IDictionary<string, object> payload, string secretKey)
         {

@@ -23,7 +23,6 @@ namespace ELLEDEX.Monitor.RemoteControl
 
         // The engine calls back through these delegates while the session runs: kept referenced.
         private static Ver.RCClientSettings activeClient;
-        private static RelayBridge activeBridge;
 
         /// <summary>
         /// Opens the relay connection of the session, hands the engine a local end of it and starts
@@ -42,7 +41,7 @@ namespace ELLEDEX.Monitor.RemoteControl
             Ver.RCClientSettings client = new Ver.RCClientSettings
             {
                 Base = new RCClientSettings { WindowTitle = settings.AppName },
-                OnSessionFeedback = (onTop, show, values, size) => RaiseFeedbackRequest(onTop, show, ToDictionary(values, size)),
+                OnSessionFeedback = (onTop, show, values, size) => OnFeedbackRequest?.Invoke(onTop, show, ToDictionary(values, size)),
                 OnSessionFinished = (values, size) =>
                 {
                     bridge.Dispose();
@@ -73,7 +72,6 @@ namespace ELLEDEX.Monitor.RemoteControl
 
             RcSessionResult result = new RcSessionResult { size = Marshal.SizeOf(typeof(RcSessionResult)) };
             activeClient = client;
-            activeBridge = bridge;
             if (!start(ref client, ref session, ref result) || result.success == 0)
             {
                 bridge.Dispose();

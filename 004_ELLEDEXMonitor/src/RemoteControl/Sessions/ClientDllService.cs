@@ -156,10 +156,5 @@ namespace ELLEDEX.Monitor.RemoteControl
                 result[values[i]] = values[i + 1];
             return result;
         }
-
-        internal static void RaiseFeedbackRequest(bool onTop, bool show, Dictionary<string, string> values)
-        {
-            OnFeedbackRequest?.Invoke(onTop, show, values);
-        }
     }
 }

@@ -29,7 +29,6 @@ namespace ELLEDEX.Monitor.RemoteControl
 
         private readonly RDSessionJWT token;
         private readonly string computerIdentifier;
-        private readonly string computerName;
         private readonly string agentIdentifier;
         private readonly string userName;
         private readonly bool pasteCredentials;
@@ -48,7 +47,6 @@ namespace ELLEDEX.Monitor.RemoteControl
         public RDService(string computerIdentifier, string computerName, string agentIdentifier, BaseRuntimeSettings settings, bool pasteCredentials, List<PasswordInfoBase> availableCredentials, bool? supportsOneClickPaste) : base(settings)
         {
             this.computerIdentifier = computerIdentifier;
-            this.computerName = computerName;
             this.agentIdentifier = agentIdentifier;
             this.pasteCredentials = pasteCredentials;
             this.availableCredentials = availableCredentials;

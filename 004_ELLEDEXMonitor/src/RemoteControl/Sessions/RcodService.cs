@@ -3,7 +3,6 @@ using ELLEDEX.Monitor.Common.Types;
 using ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS;
 using ELLEDEX.Monitor.Types.RD;
 using ELLEDEX.Monitor.Types.RD.OnDemand;
-using RemoteControl.Common.Native;
 
 namespace ELLEDEX.Monitor.RemoteControl
 {
@@ -29,9 +28,11 @@ namespace ELLEDEX.Monitor.RemoteControl
             {
                 RDSession session = Call(connection => connection.GetSessionWithToken(token.Jwt, token.AgentComputerId, settings.ApplicationIdentifier, settings.DeviceIdentifier, new SessionRequest { AgentId = token.AgentId, ClientId = settings.ClientId }));
 
-                RcodSessionStatus status = GetStatus(session);
-                if (status.State != RcodSessionState.AgentReady && status.State != RcodSessionState.Started)
-                    throw new InvalidOperationException(string.IsNullOrWhiteSpace(status.Message) ? "The on-demand session is " + status.State + "." : status.Message);
+                if (session == null)
+                    throw new InvalidOperationException("The server did not answer the session request.");
+                RcodSessionState state = (RcodSessionState)session.Status;
+                if (state != RcodSessionState.AgentReady && state != RcodSessionState.Started)
+                    throw new InvalidOperationException(string.IsNullOrWhiteSpace(session.ErrorMessage) ? "The on-demand session is " + state + "." : session.ErrorMessage);
 
                 StartClient(session, token.ClientUsername, values => OnClosed?.Invoke(values));
             }
@@ -39,22 +40,6 @@ namespace ELLEDEX.Monitor.RemoteControl
             {
                 OnFail?.Invoke(ex.Message);
             }
-        }
-
-        /// <summary>
-        /// The on-demand state of a session the server answered: its relay, state and features.
-        /// </summary>
-        public static RcodSessionStatus GetStatus(RDSession session)
-        {
-            if (session == null)
-                throw new InvalidOperationException("The server did not answer the session request.");
-            return new RcodSessionStatus
-            {
-                RelayServer = session.Details == null ? null : ConnectionUtilities.GetRelayAddress(session.Details),
-                State = (RcodSessionState)session.Status,
-                Message = session.ErrorMessage,
-                AgentFeatures = session.AgentLibsFeatures
-            };
         }
     }
 }

@@ -540,7 +540,6 @@ namespace ELLEDEX.Monitor.Service.Configuration
             }
 
             this.FireOnProgress(string.Format(Resources.ServerModuleUninstallAttempt, serverModule.Name));
-            this.GetServerModuleConfiguration(serverModule)?.PreUninstall();
 
             // Delete the files
             if (null != installedModule.Files && installedModule.Files.Count > 0)
