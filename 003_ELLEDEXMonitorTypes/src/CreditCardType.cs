@@ -8,17 +8,14 @@ namespace ELLEDEX.Monitor.Types
     [Serializable]
     public class CreditCardType
     {
-        public static readonly CreditCardType VISA = new CreditCardType("VISA", "Visa");
-        public static readonly CreditCardType MASTERCARD = new CreditCardType("MASTERCARD", "MasterCard");
+        public static readonly CreditCardType VISA = new CreditCardType("VISA");
+        public static readonly CreditCardType MASTERCARD = new CreditCardType("MASTERCARD");
 
-        public CreditCardType(string code, string name)
+        public CreditCardType(string code)
         {
             Code = code;
-            Name = name;
         }
 
         public string Code { get; }
-
-        public string Name { get; }
     }
 }

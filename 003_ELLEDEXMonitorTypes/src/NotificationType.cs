@@ -11,20 +11,17 @@ namespace ELLEDEX.Monitor.Types
     public class NotificationType
     {
         public static readonly NotificationType[] All = Enum.GetNames(typeof(NotificationTypeId))
-            .Select(name => new NotificationType((NotificationTypeId)Enum.Parse(typeof(NotificationTypeId), name), name))
+            .Select(name => new NotificationType(name))
             .ToArray();
 
-        private NotificationType(NotificationTypeId id, string name)
+        private NotificationType(string name)
         {
-            Id = id;
             Name = name;
             // "LOW_HDD_FREE_SPACE" is described as "Low hdd free space".
             string words = name.Replace('_', ' ').ToLowerInvariant();
             Description = char.ToUpperInvariant(words[0]) + words.Substring(1);
             DefaultPriority = NotificationPriority.NORMAL;
         }
-
-        public NotificationTypeId Id { get; }
 
         public string Name { get; }
 

@@ -36,7 +36,7 @@ namespace ELLEDEX.Monitor.Types
             }
 
             string code = countryCode.Trim().ToUpperInvariant();
-            return CountryCodes.Contains(code) || GetAllVATCountryCodes().Contains(code);
+            return CountryCodes.Contains(code) || code == "EL";
         }
     }
 }

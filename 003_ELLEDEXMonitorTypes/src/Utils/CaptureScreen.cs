@@ -27,16 +27,11 @@ namespace ELLEDEX.Monitor.Types.Utils
         }
 
         /// <summary>
-        /// The current cursor image; x and y receive its top-left corner on the screen. Null when
-        /// there is no cursor to draw.
+        /// The current cursor image; x and y receive its top-left corner on the screen.
         /// </summary>
         public static Bitmap CaptureCursor(ref int x, ref int y)
         {
             Cursor cursor = Cursor.Current ?? Cursors.Default;
-            if (cursor == null)
-            {
-                return null;
-            }
 
             Point position = Cursor.Position;
             x = position.X - cursor.HotSpot.X;

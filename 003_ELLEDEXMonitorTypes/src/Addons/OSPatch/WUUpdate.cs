@@ -37,9 +37,7 @@ namespace ELLEDEX.Monitor.Types.Addons.OSPatch
         {
             if (Category != WUUpdateCategory.SECURITY_UPDATE)
             {
-                return Category == WUUpdateCategory.C_UNSPECIFIED
-                    ? ExtendedUpdateCategory.UNSPECIFIED
-                    : (ExtendedUpdateCategory)(int)Category;
+                return (ExtendedUpdateCategory)(int)Category;
             }
 
             switch (SeverityType)

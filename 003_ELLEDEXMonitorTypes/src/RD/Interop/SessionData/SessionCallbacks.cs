@@ -11,13 +11,7 @@ namespace ELLEDEX.Monitor.Types.RD.Interop.SessionData
     public delegate void SessionFeedback(bool onTop, bool show, [MarshalAs(UnmanagedType.LPArray, ArraySubType = UnmanagedType.LPStr, SizeParamIndex = 3)] string[] values, Int32 size);
 
     /// <summary>
-    /// Native code reports the end of the session; same marshalling as <see cref="OnSessionFinished"/>.
-    /// </summary>
-    [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
-    public delegate bool SessionFinished([MarshalAs(UnmanagedType.LPArray, ArraySubType = UnmanagedType.LPStr, SizeParamIndex = 1)] string[] values, Int32 size);
-
-    /// <summary>
-    /// Native code asks for one-click credentials; values as in <see cref="SessionFinished"/>.
+    /// Native code asks for one-click credentials; values as in <see cref="OnSessionFinished"/>.
     /// </summary>
     [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
     public delegate bool OneClick([MarshalAs(UnmanagedType.LPArray, ArraySubType = UnmanagedType.LPStr, SizeParamIndex = 1)] string[] values, Int32 size);

@@ -3,6 +3,7 @@ using System.Runtime.InteropServices;
 using Microsoft.Win32.SafeHandles;
 using ELLEDEX.Monitor.Types.RD.Interop;
 using ELLEDEX.Monitor.Types.RD.Interop.SessionData;
+using SessionFinished = ELLEDEX.Monitor.Types.OnSessionFinished;
 
 namespace ELLEDEX.Monitor.Types.RD.Interop.V2
 {
