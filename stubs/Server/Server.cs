@@ -28,6 +28,7 @@ using Task = System.Threading.Tasks.Task;
 using System.Xml;
 using System.Xml.Linq;
 using ELLEDEX.Framework.Utils;
+using ELLEDEX.Monitor.Common.Constants.JWT;
 using ELLEDEX.Monitor.Common.Types;
 using ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS;
 using ELLEDEX.Monitor.Types;
@@ -153,9 +154,10 @@ namespace StandIn.Server
             }
         }
 
-        private static void Reply(HttpListenerContext context, int status, string type, string text)
+        private static void Reply(HttpListenerContext context, int status, string type, string text) => Reply(context, status, type, Encoding.UTF8.GetBytes(text));
+
+        private static void Reply(HttpListenerContext context, int status, string type, byte[] data)
         {
-            byte[] data = Encoding.UTF8.GetBytes(text);
             // One request a connection: a client never reuses a connection to a stopped stand-in.
             context.Response.KeepAlive = false;
             context.Response.StatusCode = status;
@@ -172,12 +174,7 @@ namespace StandIn.Server
                 Reply(context, 404, "text/plain", "Not found");
                 return;
             }
-            byte[] data = File.ReadAllBytes(path);
-            context.Response.KeepAlive = false;
-            context.Response.ContentType = "application/octet-stream";
-            context.Response.ContentLength64 = data.Length;
-            context.Response.OutputStream.Write(data, 0, data.Length);
-            context.Response.Close();
+            Reply(context, 200, "application/octet-stream", File.ReadAllBytes(path));
         }
 
         // ---- Session tokens (the web page's part)
@@ -187,7 +184,7 @@ namespace StandIn.Server
             Session session = NewSession(type, "computer-" + Guid.NewGuid().ToString("N").Substring(0, 8), "agent-1", Setting("Username"));
             var claims = new Dictionary<string, object>
             {
-                ["type"] = type.ToString(),
+                [JwtConstants.Token.TYPE_CLAIM_NAME] = type.ToString(),
                 [RcSessionJwt.Claims.Username] = session.Username,
                 [RcSessionJwt.Claims.Server] = baseAddress,
                 [RcSessionJwt.Claims.SessionId] = session.Id,
@@ -196,7 +193,7 @@ namespace StandIn.Server
                 [RcSessionJwt.Claims.LatestClientLibsVersion] = 1,
                 [RcSessionJwt.Claims.LatestClientLibs2Version] = 1,
                 [RcSessionJwt.Claims.LatestWinClientAppVersion] = int.Parse(Setting("LatestClientVersion")),
-                ["exp"] = DateTimeOffset.UtcNow.AddHours(1).ToUnixTimeSeconds()
+                [BaseJWT.Names.ExpiredDateTime] = DateTimeOffset.UtcNow.AddHours(1).ToUnixTimeSeconds()
             };
             return new JwtEncoder(new HMACSHA256Algorithm(), new JsonNetSerializer(), new JwtBase64UrlEncoder()).Encode(claims, secret);
         }

@@ -50,17 +50,12 @@ namespace RemoteDesktopClient.Tests.Client
                 ComputerInformation noAgent = agent("b", "pc3");
                 noAgent.ClientVersion = null;
                 tree.ApplyClientInfo(new RemoteDesktopClientInfo { Computers = new[] { agent("b", "pc10"), noAgent, agent("", "x"), agent("B", "PC2") } }, null);
-                TreeView view = Find<TreeView>(tree);
+                TreeView view = (TreeView)tree.Controls.Find("trvMachines", true).Single();
                 Assert.Equal(new[] { "Miscellaneous: x", "B: PC2 pc3 pc10" }, view.Nodes.Cast<TreeNode>().Select(group => group.Text + ":" + string.Concat(group.Nodes.Cast<TreeNode>().Select(node => " " + node.Text))));
 
                 tree.ApplyFilter(new ToggleState { IsEnabled = true });
                 Assert.Equal(new[] { "PC2", "pc10" }, view.Nodes[1].Nodes.Cast<TreeNode>().Select(node => node.Text));
             }
-        }
-
-        private static T Find<T>(Control parent) where T : Control
-        {
-            return parent.Controls.OfType<T>().FirstOrDefault() ?? parent.Controls.Cast<Control>().Select(Find<T>).FirstOrDefault(found => found != null);
         }
     }
 }

@@ -35,7 +35,7 @@ namespace RemoteDesktopClient.Tests.Client
             {
                 // The refresh's error covers the tree; a load with no message shows the tree again.
                 ComputerTreeControl list = main.Controls.OfType<ComputerTreeControl>().Single();
-                Control region = list.Controls.Cast<Control>().Single(control => control.Controls.OfType<TreeView>().Any());
+                Control region = list.Controls.Find("pnlListRegion", true).Single();
                 Func<Control> top = () => region.GetChildAtPoint(new Point(region.Width / 2, region.Height / 2), GetChildAtPointSkip.Invisible);
                 if (main.Controls.OfType<StatusStrip>().Single().Items[0].Text != ListError || string.IsNullOrEmpty((top() as Label)?.Text))
                     return false;

@@ -1,4 +1,3 @@
-using System;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -7,6 +6,7 @@ using System.Windows.Forms;
 using ELLEDEX.Monitor.Dashboard;
 using RemoteDesktopClient.Tests.Client;
 using ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient;
+using RemoteControl.Common.Native;
 using Xunit;
 
 namespace RemoteDesktopClient.Tests.Dashboard
@@ -22,13 +22,14 @@ namespace RemoteDesktopClient.Tests.Dashboard
         {
             using (var listener = new HttpListener())
             {
-                int port = new Random().Next(20000, 60000);
+                int port = ConnectionUtilities.GetFreeTcpPort();
                 listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
                 listener.Start();
-                string request = null;
+                string request = null, action = null;
                 listener.BeginGetContext(result =>
                 {
                     var context = listener.EndGetContext(result);
+                    action = context.Request.Headers["SOAPAction"];
                     request = new StreamReader(context.Request.InputStream).ReadToEnd();
                     byte[] reply = Encoding.UTF8.GetBytes("<?xml version=\"1.0\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>"
                         + "<RemoveNotificationResponse xmlns=\"http://mobile.example/MobileClient\"><RemoveNotificationResult>true</RemoveNotificationResult></RemoveNotificationResponse></soap:Body></soap:Envelope>");
@@ -59,7 +60,9 @@ namespace RemoteDesktopClient.Tests.Dashboard
                     list.Items[0].Selected = true;
                     form.Controls.OfType<Button>().Single(b => b.Name == "_buttonRemove").PerformClick();
 
-                    Assert.Contains("<id>7</id>", request);
+                    Assert.EndsWith("/RemoveNotification\"", action);
+                    Assert.Contains("<applicationIdentifier>" + RuntimeSettings.Instance.ApplicationIdentifier + "</applicationIdentifier><deviceIdentifier>"
+                        + RuntimeSettings.Instance.DeviceIdentifier + "</deviceIdentifier><id>7</id>", request);
                     Assert.Equal("Offline", list.Items.Cast<ListViewItem>().Single().SubItems[3].Text);
 
                     string file = Path.Combine(Path.GetTempPath(), "notifications-" + port + ".csv");

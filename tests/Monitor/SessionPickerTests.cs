@@ -31,7 +31,7 @@ namespace RemoteDesktopClient.Tests.Monitor
         {
             StandInServer.InstallEngine();
             var settings = RuntimeSettings.Instance;
-            settings.TokenServerName = "http://127.0.0.1:" + ((IPEndPoint)new TcpListener(IPAddress.Loopback, 0).LocalEndpoint).Port;
+            settings.TokenServerName = "http://127.0.0.1:0";
             try
             {
                 var polls = 0;

@@ -178,8 +178,9 @@ namespace RemoteDesktopClient.Tests.Sessions
             using (StandInServer server = new StandInServer(new Dictionary<string, string> { ["UpdateFile"] = update, ["LatestClientVersion"] = int.MaxValue.ToString() }))
             {
                 string argument = server.IssueArgument("rd");
-                Settings(new ArgumentsParser(argument).SessionToken.Server);
-                UpdateChecker checker = new UpdateChecker(new ArgumentsParser(argument));
+                ArgumentsParser parsed = new ArgumentsParser(argument);
+                Settings(parsed.SessionToken.Server);
+                UpdateChecker checker = new UpdateChecker(parsed);
                 checker.CheckForUpdates();
 
                 Assert.True(checker.UpdateStarted);

@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
-using System.Net.Sockets;
 using ELLEDEX.Monitor.RemoteControl;
 using Newtonsoft.Json.Linq;
+using RemoteControl.Common.Native;
 
 namespace RemoteDesktopClient.Tests.Sessions
 {
@@ -26,7 +26,7 @@ namespace RemoteDesktopClient.Tests.Sessions
         {
             InstallEngine();
 
-            int port = FreePort(), relayPort = FreePort();
+            int port = ConnectionUtilities.GetFreeTcpPort(), relayPort = ConnectionUtilities.GetFreeTcpPort();
             Address = "http://127.0.0.1:" + port;
             ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + Path.Combine(string.Format(stubs, "Server"), "Server.exe") + "\" " + port + " " + relayPort)
             {
@@ -73,15 +73,6 @@ namespace RemoteDesktopClient.Tests.Sessions
         {
             using (WebClient client = new WebClient())
                 return JObject.Parse(client.DownloadString(Address + "/state"));
-        }
-
-        private static int FreePort()
-        {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
         }
 
         public void Dispose()
