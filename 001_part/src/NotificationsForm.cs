@@ -53,7 +53,8 @@ public sealed partial class NotificationsForm : Form, IDashboardView {
             foreach (var notification in notifications) {
                 // The returned count includes every entry in the array, even null ones.
                 added += 1;
-                UpdateDlg(notification, computers);
+                if (notification != null)
+                    UpdateDlg(notification, computers);
             }
         }
         _listView.EndUpdate();
