@@ -869,8 +869,16 @@ public sealed class SettingsForm : System.Windows.Forms.Form
     private void AuthenticationRequestTimerTick(object sender, System.EventArgs e)
     {
         ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient.GetMobileClientInternalRequestStatusResponse response;
-        using (var mobileClient = UsesCustomServer() ? new ELLEDEX.Monitor.RemoteControl.WSConnectionUtil(ELLEDEX.Monitor.Dashboard.RuntimeSettings.Instance).GetConnectionForServerName(customServerTextBox.Text) : new ELLEDEX.Monitor.RemoteControl.WSConnectionUtil(ELLEDEX.Monitor.Dashboard.RuntimeSettings.Instance).GetConnectionByUserName(usernameTextBox.Text))
-            response = mobileClient.GetInternalRequestStatus(GetRequestId());
+        try
+        {
+            using (var mobileClient = UsesCustomServer() ? new ELLEDEX.Monitor.RemoteControl.WSConnectionUtil(ELLEDEX.Monitor.Dashboard.RuntimeSettings.Instance).GetConnectionForServerName(customServerTextBox.Text) : new ELLEDEX.Monitor.RemoteControl.WSConnectionUtil(ELLEDEX.Monitor.Dashboard.RuntimeSettings.Instance).GetConnectionByUserName(usernameTextBox.Text))
+                response = mobileClient.GetInternalRequestStatus(GetRequestId());
+        }
+        catch
+        {
+            // A failed poll is skipped; the timer keeps running and the next tick tries again.
+            return;
+        }
 
         switch (response.Status)
         {
