@@ -96,7 +96,7 @@ namespace ELLEDEX.Framework.Utils
                 // three-letter code, so a culture-provided entry takes precedence.
                 Country[] forceIncludeCountries = new Country[]
                 {
-                    new Country("Africa", "AFR", "ZA"),
+                    new Country("South Africa", "ZAF", "ZA"),
                     new Country("Antarctica", "ATA", "AQ"),
                     new Country("Armenia", "ARM", "AM"),
                     new Country("Bahrain", "BHR", "BH"),
