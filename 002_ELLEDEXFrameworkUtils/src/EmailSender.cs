@@ -71,12 +71,23 @@ namespace ELLEDEX.Framework.Utils
             // Attachments opened from file names are passed on but not disposed here, so their
             // files stay open after sending.
             List<Attachment> attachments = new List<Attachment>();
-            if (attachementFileNames != null)
+            try
             {
-                foreach (string attachementFileName in attachementFileNames)
+                if (attachementFileNames != null)
                 {
-                    attachments.Add(new Attachment(attachementFileName));
+                    foreach (string attachementFileName in attachementFileNames)
+                    {
+                        attachments.Add(new Attachment(attachementFileName));
+                    }
                 }
+            }
+            catch (Exception ex)
+            {
+                foreach (Attachment created in attachments)
+                {
+                    created.Dispose();
+                }
+                return ex;
             }
             return Send(toAddress, toName, subject, body, isBodyHtml, attachments.ToArray());
         }
@@ -193,12 +204,23 @@ namespace ELLEDEX.Framework.Utils
         public Exception Send(string toAddress, string toName, string subject, string plainBody, string htmlBody, string[] attachementFileNames)
         {
             List<Attachment> attachments = new List<Attachment>();
-            if (attachementFileNames != null)
+            try
             {
-                foreach (string attachementFileName in attachementFileNames)
+                if (attachementFileNames != null)
                 {
-                    attachments.Add(new Attachment(attachementFileName));
+                    foreach (string attachementFileName in attachementFileNames)
+                    {
+                        attachments.Add(new Attachment(attachementFileName));
+                    }
                 }
+            }
+            catch (Exception ex)
+            {
+                foreach (Attachment created in attachments)
+                {
+                    created.Dispose();
+                }
+                return ex;
             }
             return Send(toAddress, toName, subject, plainBody, htmlBody, attachments.ToArray());
         }
