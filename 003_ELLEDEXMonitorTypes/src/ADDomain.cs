@@ -37,9 +37,9 @@ namespace ELLEDEX.Monitor.Types
 
         public override int GetHashCode()
         {
-            // This hash code is based on the object, not on Path. Equal domains can therefore hash
-            // differently, so hashed collections may not treat them as equal.
-            return base.GetHashCode();
+            // This hash code is based on Path, matching Equals, so equal domains hash alike
+            // and hashed collections treat them as equal.
+            return Path == null ? 0 : Path.GetHashCode();
         }
 
         /// <summary>
