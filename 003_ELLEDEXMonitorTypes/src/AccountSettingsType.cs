@@ -278,7 +278,7 @@ namespace ELLEDEX.Monitor.Types
             = new AccountSettingsType(142, "KaseyaOne account last login timestamp", 0);
         /// <summary>
         /// SELECTED_TEAM_ID (143) comes after K1_ACCOUNT_TOKEN_REVOCATION_TIMESTAMP (147) in ALL.
-        /// That puts the last entry of ALL out of step with key order.
+        /// That puts SELECTED_TEAM_ID out of step with key order in ALL.
         /// </summary>
         public static readonly AccountSettingsType SELECTED_TEAM_ID
             = new AccountSettingsType(143, "Selected Team Id");
@@ -424,7 +424,8 @@ namespace ELLEDEX.Monitor.Types
             K1_ACCOUNT_ACCESS_GROUP_TIMESTAMP,
             K1_ACCOUNT_LAST_LOGIN_TIMESTAMP,
             K1_ACCOUNT_TOKEN_REVOCATION_TIMESTAMP,
-            SELECTED_TEAM_ID
+            SELECTED_TEAM_ID,
+            CUSTOM_FIELDS_CONTEXT_VERSION
             // NEVER ADD ANY NEW SETTING HERE! NEW SETTINGS MUST GO AT THE END.
             //
             // VERY OLD CODE LIKE PRO_ACC_MIGRATION_DATE_OBSOLETE, PRO_ACC_MIGRATION_INSTANCE_OBSOLETE and PRO_ACC_MIGRATION_DATA_OBSOLETE
