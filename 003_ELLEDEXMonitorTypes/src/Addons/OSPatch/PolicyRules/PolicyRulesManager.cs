@@ -23,12 +23,14 @@ namespace ELLEDEX.Monitor.Types.Addons.OSPatch.PolicyRules
             // global rules.
             sortedGlobalRulesEvaluators = globalPolicy?.Rules
                 .Select(r => GetOSPatchRuleEvaluator(r))
+                .Where(e => e != null)
                 .ToList();
 
             // Rule order is kept, and evaluation returns the first match, so list order decides
             // priority.
             sortedRulesEvaluators = policy.Rules
                 .Select(r => GetOSPatchRuleEvaluator(r))
+                .Where(e => e != null)
                 .ToList();
         }
 
@@ -97,7 +99,7 @@ namespace ELLEDEX.Monitor.Types.Addons.OSPatch.PolicyRules
                 case Rule.Types.Field.CVSS_SCORE:
                     return new CVSSScoreBasedOSPatchRuleEvaluator(policyRule);
                 default:
-                    // Unknown fields produce a null entry in the list.
+                    // Unknown fields have no evaluator; the constructor leaves them out of the list.
                     return null;
             }
         }
