@@ -28,7 +28,7 @@ namespace ELLEDEX.Monitor.Types
 
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return Text != null ? Text.GetHashCode() : 0;
 		}
 	}
 }
