@@ -501,7 +501,7 @@ namespace ELLEDEX.Monitor.Types
         }
 
         /// <summary>
-        /// GetHashCode below is not based on Identifier, so equal instances can hash differently in
+        /// GetHashCode below is based on Identifier, so equal instances hash the same in
         /// hash-based collections.
         /// </summary>
         public override bool Equals(object obj)
@@ -539,7 +539,7 @@ namespace ELLEDEX.Monitor.Types
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return Identifier?.GetHashCode() ?? 0;
         }
 
         public ComputerInformation Clone()
@@ -601,8 +601,8 @@ namespace ELLEDEX.Monitor.Types
             var computerType = (Systems.ComputerType)this.ComputerType;
 
             // For Windows, a filter with ALL_WINDOWS matches any Windows computer. Otherwise a
-            // feature list is needed to tell workstation from server. WORKSTATION_WINDOWS is
-            // checked before SERVER_WINDOWS, so a filter holding both matches only workstations.
+            // feature list is needed to tell workstation from server. A filter holding both
+            // WORKSTATION_WINDOWS and SERVER_WINDOWS matches workstations and servers.
             if (computerType == Systems.ComputerType.Windows)
             {
                 if (filter.Contains(ScopeSystemType.ALL_WINDOWS))
@@ -614,11 +614,11 @@ namespace ELLEDEX.Monitor.Types
                     return false;
                 }
 
-                if (filter.Contains(ScopeSystemType.WORKSTATION_WINDOWS))
+                if (filter.Contains(ScopeSystemType.WORKSTATION_WINDOWS) && (!this.ParsedFeatures?.IsServerOperatingSystem ?? false))
                 {
-                    return !this.ParsedFeatures?.IsServerOperatingSystem ?? false;
+                    return true;
                 }
-                else if (filter.Contains(ScopeSystemType.SERVER_WINDOWS))
+                if (filter.Contains(ScopeSystemType.SERVER_WINDOWS))
                 {
                     return this.ParsedFeatures?.IsServerOperatingSystem ?? false;
                 }
