@@ -398,7 +398,7 @@ namespace ELLEDEX.Monitor.Types
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return UniqueHash().GetHashCode();
         }
     }
 }
