@@ -108,7 +108,7 @@ namespace ELLEDEX.Monitor.Types
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return GetHash().GetHashCode();
         }
     }
 }
