@@ -77,7 +77,7 @@ namespace ELLEDEX.Monitor.Types
 						return true;
 					}
 
-					// Range test is inclusive at both ends via IPToLong.
+					// Range test is inclusive at both ends via CompareTo.
 					return (IPRestriction.CompareTo(ipAddress, myIpAddress) >= 0) && (IPRestriction.CompareTo(ipAddress, myMaxIpAddress) <= 0);
 				}
 
@@ -109,6 +109,25 @@ namespace ELLEDEX.Monitor.Types
 			if (address == null || toCompareAddress == null)
 			{
 				return -1;
+			}
+
+			byte[] aBytes = address.GetAddressBytes();
+			byte[] bBytes = toCompareAddress.GetAddressBytes();
+			if (aBytes.Length != bBytes.Length)
+			{
+				// IPv4 orders before IPv6, so a range of one family never holds the other.
+				return aBytes.Length.CompareTo(bBytes.Length);
+			}
+			if (aBytes.Length == 16)
+			{
+				for (int i = 0; i < 16; i++)
+				{
+					if (aBytes[i] != bBytes[i])
+					{
+						return aBytes[i].CompareTo(bBytes[i]);
+					}
+				}
+				return 0;
 			}
 
 			long aInt = IPToLong(address);
