@@ -159,10 +159,8 @@ namespace ELLEDEX.Monitor.Types
         /// </returns>
         public override int GetHashCode()
         {
-            // Uses reference identity while Equals compares Identifier, so two equal devices can
-            // have different hash codes. Hash-based collections may then fail to treat them as
-            // duplicates.
-            return base.GetHashCode();
+            // Based on Identifier alone, matching Equals, so equal devices share a hash code.
+            return this.Identifier != null ? this.Identifier.GetHashCode() : 0;
         }
 
         /// <summary>
