@@ -219,9 +219,9 @@ namespace ELLEDEX.Monitor.Types
             }
             foreach (NotificationMessage notificationMessage in this.NotificationMessages)
             {
-                // Throws if a message has null Parameters, and throws on a null entry in
+                // Messages with null Parameters are skipped. Throws on a null entry in
                 // NotificationMessages.
-                for (int i = 0; i < notificationMessage.Parameters.Length; i++)
+                for (int i = 0; i < (notificationMessage.Parameters?.Length ?? 0); i++)
                 {
                     notificationMessage.Parameters[i] = XmlUtils.ValidateXml(notificationMessage.Parameters[i]);
                 }
