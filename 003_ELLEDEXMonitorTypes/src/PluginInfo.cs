@@ -48,9 +48,10 @@ namespace ELLEDEX.Monitor.Types
 
         public override int GetHashCode()
         {
-            // The hash comes from object identity, so equal plugins can hash differently in
-            // dictionaries and sets.
-            return base.GetHashCode();
+            // The hash uses the same fields as Equals: the file name without case and the class name with case.
+            int fileHash = FileName == null ? 0 : FileName.ToLower().GetHashCode();
+            int classHash = ClassName == null ? 0 : ClassName.GetHashCode();
+            return fileHash ^ classHash;
         }
     }
 }
