@@ -112,9 +112,9 @@ namespace ELLEDEX.Monitor.Types.Policies.Extensions
             result.Type = policy.Type;
             result.TargetType = policy.TargetType;
 
-            // A present key with a null array would throw here.
+            // A present key with a null array counts as 0 profiles.
             result.ProfilesCount = policiesProfilesDict.TryGetValue(policy.Id, out var profiles)
-                ? profiles.Length
+                ? profiles?.Length ?? 0
                 : 0;
 
             result.ParentId = policy.ParentId;
