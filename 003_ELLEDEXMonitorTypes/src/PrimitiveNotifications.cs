@@ -6,7 +6,7 @@ namespace ELLEDEX.Monitor.Types
 {
     /// <summary>
     /// Every concrete subtype must be listed as a KnownType, or DataContractSerializer rejects it
-    /// when sent as the base type. IPChangedNotification is not in this list.
+    /// when sent as the base type.
     /// </summary>
     [DataContract]
     [KnownType(typeof(PingNotification))]
@@ -28,6 +28,7 @@ namespace ELLEDEX.Monitor.Types
     [KnownType(typeof(PendingRebootNotification))]
     [KnownType(typeof(UsbDeviceNotification))]
     [KnownType(typeof(HddSmartNotification))]
+    [KnownType(typeof(IPChangedNotification))]
     public abstract class NotificationParameters : AgentTriggerParameters,
         IDynamicValue
     {
