@@ -319,11 +319,18 @@ namespace ELLEDEX.Monitor.Types
         }
 
         /// <summary>
-        /// This uses the base hash code, not the fields that Equals compares.
+        /// This combines the computer id, command and raw Arguments, which Equals always compares.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (ComputerIdentifier != null ? ComputerIdentifier.GetHashCode() : 0);
+                hash = hash * 31 + Command.GetHashCode();
+                hash = hash * 31 + (Arguments != null ? Arguments.GetHashCode() : 0);
+                return hash;
+            }
         }
 
         /// <summary>
