@@ -17,7 +17,7 @@ namespace ELLEDEX.Monitor.Types
         /// </summary>
         public NetFxVersionType ParsedNetFxVersion => new NetFxVersion(NetFxVersion).VersionType;
         /// <summary>
-        /// Every read reparses OSVersion, and this throws if OSVersion is null, for example after
+        /// Every read reparses OSVersion, and this gives Unknown if OSVersion is null, for example after
         /// the parameterless constructor.
         /// </summary>
         public OSVersionType ParsedOSVersion => ParseOSVersion(OSVersion);
@@ -58,9 +58,15 @@ namespace ELLEDEX.Monitor.Types
             }
 
             rawArgument = arguments[argumentIndex++];
-            // Version.Parse throws on a malformed string, unlike the TryParse calls on the other
-            // fields.
-            OSVersion = Version.Parse(rawArgument);
+            // A malformed OS version ends parsing, like the TryParse calls on the other fields.
+            Version osVersion;
+
+            if (!Version.TryParse(rawArgument, out osVersion))
+            {
+                return;
+            }
+
+            OSVersion = osVersion;
 
             if (arguments.Length <= argumentIndex)
             {
@@ -168,6 +174,11 @@ namespace ELLEDEX.Monitor.Types
 
             const int windowsServer2016Major = 10;
             const int windowsServer2016Build = 14393;
+
+            if (version == null)
+            {
+                return OSVersionType.Unknown;
+            }
 
             if (version.Major == windowsServer2008Major)
             {
