@@ -39,9 +39,10 @@ namespace ELLEDEX.Monitor.Types
                 copy = new SystemScopeItem();
             }
 
-            // Value is not copied. Type is read here, so a null Type throws; TypeId is taken from
+            // Type is read here, so a null Type throws; TypeId is taken from
             // Type rather than from the source TypeId.
             copy.Identifier = Identifier;
+            copy.Value = Value;
             copy.Type = Type;
             copy.TypeId = Type.Id;
             copy.AccountId = AccountId;
