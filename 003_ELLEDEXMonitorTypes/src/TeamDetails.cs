@@ -84,6 +84,7 @@ namespace ELLEDEX.Monitor.Types
 		/// <summary>
 		/// The team id that the team member is set as
 		/// </summary>
+		[DataMember]
 		public long DefaultTeamId;
 		[DataMember]
 		public string TeamName;
