@@ -204,6 +204,14 @@ namespace ELLEDEX.Monitor.Types.Utils
                     if (box != Rectangle.Empty)
                         boundingBoxList.Add(box);
                 }
+                if (xSliceRemainder > 0)
+                {
+                    Rectangle box = GetBoundingBoxForChanges(prev, next, xSlices * xSliceWidth,
+                        ySlices * ySliceHeight,
+                        xSliceRemainder, ySliceRemainder, width);
+                    if (box != Rectangle.Empty)
+                        boundingBoxList.Add(box);
+                }
 
             }
 
