@@ -82,9 +82,8 @@ namespace ELLEDEX.Monitor.Types
 
 		public override int GetHashCode()
 		{
-			// Hashes by reference, so two equal numbers can hash differently in sets and
-			// dictionaries.
-			return base.GetHashCode();
+			// Hashes the lower-cased parts, matching the case-insensitive Equals.
+			return ((Country ?? "").ToLower() + ":" + (Number ?? "").ToLower()).GetHashCode();
 		}
 	}
 }
