@@ -48,7 +48,7 @@ namespace ELLEDEX.Monitor.Types.Website
         public static LeadMetadata SKIP_RR_QUEUE = new LeadMetadata(31, "SkipRRQueue");
 
         /// <summary>
-        /// Parse walks this array in order and takes the first match, so order matters. Keep any
+        /// Parse walks this array and takes the longest match; on a tie the earlier entry wins. Keep any
         /// new field in this list, or Parse will never return it.
         /// </summary>
         public readonly static LeadMetadata[] All = new[] { UNKNOWN, FIRST_NAME, LAST_NAME, COMPANY, PHONE, EMAIL, COUNTRY, DESCRIPTION, LEAD_SOURCE, NUMBER_OF_SYSTEMS, HOSTING_OPTION, PLAN_NAME, CUSTOMER_ID, REFFERAL_ID, NOTES, REQUEST_IP_ADDRESS, INSTANCE_NAME , MESSAGE, JALNELIN_CUSTOMER, ASSIGN_TO_REP, CURRENT_OWNER, SELECT_CONTACT, ACCOUNT_TYPE, USERNAME, RMM_REQUIREMENTS, PSA_REQUIREMENTS, AV_REQUIREMENTS, CURRENT_RMM_PROVIDER, BUSINESS_TYPE, COUNTRY_CODE, PERSON_NOTES, SKIP_RR_QUEUE};
@@ -131,9 +131,8 @@ namespace ELLEDEX.Monitor.Types.Website
 
         /// <summary>
         /// Returns null for null, empty or whitespace-only input, and for text that matches no
-        /// field. The match is a case-sensitive prefix: "FirstNameX" gives FIRST_NAME. A field
-        /// whose Text is a prefix of a later one shadows it, so "CountryCode" returns COUNTRY and
-        /// COUNTRY_CODE is never reached.
+        /// field. The match is a case-sensitive prefix: "FirstNameX" gives FIRST_NAME. When several
+        /// fields match, the one with the longest Text wins, so "CountryCode" returns COUNTRY_CODE.
         /// </summary>
         public static LeadMetadata Parse(String text)
         {
@@ -142,15 +141,16 @@ namespace ELLEDEX.Monitor.Types.Website
                 return null;
             }
 
+            LeadMetadata best = null;
             foreach (LeadMetadata leadMetadata in All)
             {
-                if (text.StartsWith(leadMetadata.Text))
+                if (text.StartsWith(leadMetadata.Text) && (best == null || leadMetadata.Text.Length > best.Text.Length))
                 {
-                    return leadMetadata;
+                    best = leadMetadata;
                 }
             }
 
-            return null;
+            return best;
         }
 
     }
