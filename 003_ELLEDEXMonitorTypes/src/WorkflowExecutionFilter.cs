@@ -89,13 +89,13 @@ namespace ELLEDEX.Monitor.Types
             switch (periodType)
             {
                 case (int)ReportingDatePeriodType.Today:
-                    // PeriodStart uses local Today while PeriodEnd uses UtcNow.
-                    PeriodStart = DateTime.Today;
+                    // PeriodStart uses the UTC date and PeriodEnd uses UtcNow.
+                    PeriodStart = DateTime.UtcNow.Date;
                     PeriodEnd = DateTime.UtcNow;
                     break;
 
                 case (int)ReportingDatePeriodType.Last7Days:
-                    PeriodStart = DateTime.Today.AddDays(-7);
+                    PeriodStart = DateTime.UtcNow.Date.AddDays(-7);
                     PeriodEnd = DateTime.UtcNow;
                     break;
 
