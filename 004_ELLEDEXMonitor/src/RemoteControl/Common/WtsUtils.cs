@@ -111,7 +111,7 @@ namespace RemoteControl.Common
                 string userId = GetUserIdFromSessionId(id, server);
                 if (!string.IsNullOrWhiteSpace(userId))
                 {
-                    dictionary.Add(userId, id);
+                    dictionary[userId] = id;
                 }
             }
 
