@@ -89,9 +89,10 @@ public class Measuring
       // Setting the previous event marks any running measurement as aborted before its replacement
       // is created, so it discards its results.
       _measurementAsyncEvent?.Set();
+      ManualResetEventSlim measurementAsyncEvent;
       lock (this)
       {
-         _measurementAsyncEvent = new ManualResetEventSlim();
+         _measurementAsyncEvent = measurementAsyncEvent = new ManualResetEventSlim();
          _measurementCache = new Model.CachedRDScores
          {
             UrisHash = string.IsNullOrWhiteSpace(uris) ? null : ELLEDEX.Framework.Utils.Encryption.HashStringMD5(uris)
@@ -99,7 +100,7 @@ public class Measuring
       }
       if (string.IsNullOrWhiteSpace(uris))
          return;
-      _ = Task.Factory.StartNew(() => MeasureAsync(_measurementAsyncEvent, uris));
+      _ = Task.Factory.StartNew(() => MeasureAsync(measurementAsyncEvent, uris));
    }
 
    private void MeasureAsync(ManualResetEventSlim measurementAbortedEvent, string uris)
@@ -138,7 +139,7 @@ public class Measuring
          RDMeasureSettings settings = new()
          {
             Proxy = _proxy,
-            TimeOutMs =  (ushort)(_measurementTimeout * 1000),
+            TimeOutMs =  (ushort)Math.Min(_measurementTimeout * 1000, ushort.MaxValue),
             MaxThreads = (byte)_measurementMaxNoThreads
          };
 
