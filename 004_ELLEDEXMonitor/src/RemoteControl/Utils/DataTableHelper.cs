@@ -16,7 +16,7 @@ namespace ELLEDEX.Monitor.RemoteControl.Utils
       for (int i = 0; i < properties.Count; i++)
       {
         PropertyDescriptor prop = properties[i];
-        table.Columns.Add(prop.Name, prop.PropertyType);
+        table.Columns.Add(prop.Name, System.Nullable.GetUnderlyingType(prop.PropertyType) ?? prop.PropertyType);
       }
       object[] values = new object[properties.Count];
       // The values buffer is reused per row; Rows.Add copies it, so overwriting on the next item
