@@ -344,7 +344,7 @@ namespace ELLEDEX.Monitor.Service.Configuration
                 Type = ServerModuleType.BitdefenderRMM,
                 InstallCache = TimeSpan.Zero,
                 IsInstalledCache = isInstalledCache,
-                CustomInstallationDirectory = WithTrailingBackslash(Path.Combine(AV_INSTALLATION_DIR, @"Webroot\Installer"))
+                CustomInstallationDirectory = WithTrailingBackslash(Path.Combine(Tools.StartPath, @"Webroot\Installer"))
             });
 
             modules.Add(new ServerModuleConfiguration
