@@ -774,10 +774,14 @@ namespace ELLEDEX.Monitor.Service.Configuration
             var moduleConfiguration = this.GetServerModuleConfiguration(serverModule);
             if (null == moduleConfiguration)
             {
-                throw new Exception(Resources.ServerModuleConfigNullExceptionPrefix + serverModule?.ToString() + Resources.ServerModuleConfigNullExceptionPostfix);
+                ServerModuleDownloader removed;
+                this._ServerModuleDownloaders.TryRemove(serverModule, out removed);
+                this.FireServiceModuleInstallFailedEvent(serverModule, new Exception(Resources.ServerModuleConfigNullExceptionPrefix + serverModule?.ToString() + Resources.ServerModuleConfigNullExceptionPostfix));
+                return;
             }
 
             Exception e = null;
+            var aborted = false;
             try
             {
                 // Set thread for cancellation
@@ -795,7 +799,7 @@ namespace ELLEDEX.Monitor.Service.Configuration
 
                 if (this.IsModuleInstalled(serverModule, false, true))
                 {
-                    this.FireServiceModuleInstallCompleteEvent(serverModule);
+                    // The finally block fires the install complete event
                     return;
                 }
 
@@ -869,6 +873,8 @@ namespace ELLEDEX.Monitor.Service.Configuration
                     // Failed to clean up download
                 }
 
+                aborted = true;
+
                 // Thread aborted, return out. Do not fire install complete event since the aborter will do that.
                 return;
             }
@@ -940,7 +946,10 @@ namespace ELLEDEX.Monitor.Service.Configuration
 
                 if (null == e)
                 {
-                    this.FireServiceModuleInstallCompleteEvent(serverModule);
+                    if (!aborted)
+                    {
+                        this.FireServiceModuleInstallCompleteEvent(serverModule);
+                    }
                 }
                 else
                 {
@@ -1275,7 +1284,7 @@ namespace ELLEDEX.Monitor.Service.Configuration
                 return;
             }
 
-            var files = new DirectoryInfo(backupFolder).EnumerateFiles().ToList();
+            var files = new DirectoryInfo(backupFolder).EnumerateFiles(Resources.ServerModuleSearchPattern, SearchOption.AllDirectories).ToList();
             if (files.Count < 1)
             {
                 return;
@@ -1751,6 +1760,11 @@ namespace ELLEDEX.Monitor.Service.Configuration
             var customDirectory = moduleConfiguration?.CustomInstallationDirectory;
             var path = customDirectory ?? Tools.StartPath;
             var versionDirectory = Path.Combine(path, DownloadPath(serverModule, info.CurrentVersion));
+            if (serverModule.MultiArchitectureSupport)
+            {
+                versionDirectory = Path.Combine(versionDirectory, Environment.Is64BitOperatingSystem ? Resources.ServerModuleArchitectureSpecificFolder64bit : Resources.ServerModuleArchitectureSpecificFolder32bit);
+            }
+
             if (!versionDirectory.EndsWith(Resources.ServerModuleDownloadFileFolderSeparator))
             {
                 versionDirectory += Resources.ServerModuleDownloadFileFolderSeparator;
