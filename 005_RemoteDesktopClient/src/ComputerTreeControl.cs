@@ -512,7 +512,7 @@ public sealed class ComputerTreeControl : UserControl
         lock( _listDataLock )
         {
             this._listData = ( null != info ) ? info.Computers : null;
-            this.LoadListData( this._listData, message );
+            this.LoadListData( this._listData ?? new ComputerInformation[0], message );
         }
 
         if (null != info)
@@ -662,20 +662,18 @@ public sealed class ComputerTreeControl : UserControl
                     this.StopRefresh();
                     this.Invoke(new Action(ClearPendingListDataDisplay_RunDenied));
                     OnErrorEncountered(info.ErrorMessage ?? "Process aborted.");
-                    // Returns before the timer is re-armed. StopRefresh has already cleared
-                    // PollTimerIsEnabled, so polling stays off until StartRefresh is called again.
+                    // StopRefresh has already cleared PollTimerIsEnabled, so the timer is not
+                    // re-armed and polling stays off until StartRefresh is called again.
                     return;
                 }
 
                 if (info.IsError)
                 {
-                    this.StopRefresh();
                     this.Invoke(new Action(ClearPendingListDataDisplay_IsError));
                     MessageBox.Show(info.ErrorMessage ?? "Process aborted.", RuntimeSettings.Instance.AppName, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    // After an error the timer is started again at the same interval, without an
-                    // immediate poll. This runs after the user dismisses the message box, since
-                    // MessageBox.Show blocks this thread until then.
-                    this.StartRefresh(this.PollTimer.Interval, false);
+                    // After an error the timer is re-armed at the same interval when the poll
+                    // ends, without an immediate poll. This runs after the user dismisses the
+                    // message box, since MessageBox.Show blocks this thread until then.
                     return;
                 }
 
@@ -714,9 +712,8 @@ public sealed class ComputerTreeControl : UserControl
         finally
         {
             this.PollingNow = false;
+            this.PollTimer.Enabled = PollTimerIsEnabled;
         }
-
-        this.PollTimer.Enabled = PollTimerIsEnabled;
     }
 
     private void PollTimer_PollForChanges_Async()
@@ -731,6 +728,7 @@ public sealed class ComputerTreeControl : UserControl
         lblMachineList.Visible = (null != message);
         lblMachineList.Text = message;
 
+        Cursor savedCursor = null;
         try
         {
             // Capture the filter criteria prior to the rendering of the target list in case it is changed by the user as the data is processed.
@@ -761,7 +759,7 @@ public sealed class ComputerTreeControl : UserControl
             // matching machine and is removed from the tree.
             List<string> allCurrentNodeKeys = new List<string>();     //this is an attempt to keep track of the existing tree node groups so that we dont accidentally delete them after they have been found to have no matching machines based on the search criteria
 
-            Cursor savedCursor = this.trvMachines.Cursor;
+            savedCursor = this.trvMachines.Cursor;
             this.trvMachines.Cursor = Cursors.WaitCursor;
 
             this.trvMachines.BeginUpdate();
@@ -868,12 +866,18 @@ public sealed class ComputerTreeControl : UserControl
             {
                 this.trvMachines.Nodes.RemoveByKey(nodeKey as string);
             }
-            this.trvMachines.EndUpdate();
-            this.trvMachines.Cursor = savedCursor;
         }
-        catch
+        catch (Exception ex)
         {
-            //swallow any error
+            OnErrorEncountered(ex.Message);
+        }
+        finally
+        {
+            if (null != savedCursor)
+            {
+                this.trvMachines.EndUpdate();
+                this.trvMachines.Cursor = savedCursor;
+            }
         }
 
         // If the reload left nothing selected, selection handlers are told the target is now null.
