@@ -146,7 +146,7 @@ public sealed class RemoteModuleInstaller
                     // If only the host was updated and no add-on is available, that alone counts
                     // as done; an add-on install that failed its check overrides this through
                     // versionInvalid.
-                    if (!versionInvalid && updatedRemoteDesktopClient)
+                    if (!versionInvalid && updatedRemoteDesktopClient && IsRemoteControlInstalled(true))
                         installationDone = true;
                 }
 
@@ -272,9 +272,9 @@ public sealed class RemoteModuleInstaller
             form.ShowDialog();
         }
 
-        // Fails only when both modules are still missing; one installed module is enough to
-        // continue.
-        if (!IsDesktopClientInstalled(true) && !IsRemoteControlInstalled(true))
+        // Fails only when neither module is installed; one installed module is enough to
+        // continue. An add-on that is not offered does not count as installed here.
+        if (!IsDesktopClientInstalled(true) && !md.IsModuleInstalled(ServerModuleType.RemoteControlClient, false, true))
             return false;
 
         return true;
