@@ -102,7 +102,7 @@ namespace ELLEDEX.Framework.Utils
                     new Country("Bahrain", "BHR", "BH"),
                     new Country("Bangladesh", "BGD", "BD"),
                     new Country("Belarus", "BLR", "BY"),
-                    new Country("China", "CHN", "CH"),
+                    new Country("China", "CHN", "CN"),
                     new Country("Cyprus", "CYP", "CY"),
                     new Country("Hong Kong S.A.R. Of China", "HKG", "HK"),
                     new Country("Macao", "MAC", "MO"),
@@ -230,12 +230,11 @@ namespace ELLEDEX.Framework.Utils
         }
 
         /// <summary>
-        /// Equal countries may get different hash codes, so Country should not be used as a key in
-        /// hash-based collections.
+        /// Based on the three-letter code, matching Equals, so equal countries share a hash code.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return this.Code != null ? this.Code.GetHashCode() : 0;
         }
 
         public override string ToString()

@@ -97,11 +97,7 @@ namespace ELLEDEX.Monitor.Types
 
 		public override int GetHashCode()
 		{
-			if (!string.IsNullOrWhiteSpace(UUID))
-			{
-				return UUID.GetHashCode();
-			}
-			return base.GetHashCode();
+			return UUID != null ? UUID.GetHashCode() : 0;
 		}
 
 		/// <summary>

@@ -31,13 +31,7 @@ namespace ELLEDEX.Monitor.Types
 
 		public override int GetHashCode()
 		{
-			// Without a UUID the hash falls back to reference identity while Equals still compares
-			// UUIDs.
-			if (!string.IsNullOrWhiteSpace(UUID))
-			{
-				return UUID.GetHashCode();
-			}
-			return base.GetHashCode();
+			return UUID != null ? UUID.GetHashCode() : 0;
 		}
 	}
 }

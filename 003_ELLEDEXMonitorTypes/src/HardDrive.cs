@@ -70,12 +70,11 @@ namespace ELLEDEX.Monitor.Types
 		}
 
 		/// <summary>
-		/// Uses the reference hash, so equal drives can hash differently; hash-based collections
-		/// will not find an equal drive by value.
+		/// Hashes Id, which Equals compares, so equal drives hash alike.
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return Id != null ? Id.GetHashCode() : 0;
 		}
 
 		/// <summary>

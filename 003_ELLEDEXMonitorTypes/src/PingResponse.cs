@@ -60,9 +60,8 @@ namespace ELLEDEX.Monitor.Types
 
         public override int GetHashCode()
         {
-            // The hash is per instance, so equal rules can hash differently and hashed collections
-            // will not treat them as duplicates.
-            return base.GetHashCode();
+            // GetKey holds the fields Equals compares, so equal rules hash alike.
+            return GetKey().GetHashCode();
         }
 
         public override string ToString()

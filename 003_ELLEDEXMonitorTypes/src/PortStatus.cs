@@ -53,8 +53,8 @@ namespace ELLEDEX.Monitor.Types
 
         public override int GetHashCode()
         {
-            // The hash is per instance, so equal ports do not hash alike.
-            return base.GetHashCode();
+            // Number and Name, which Equals always compares, so equal ports hash alike.
+            return Number ^ (Name != null ? Name.GetHashCode() : 0);
         }
     }
 }

@@ -94,12 +94,11 @@ namespace ELLEDEX.Monitor.Types.Website
         }
 
         /// <summary>
-        /// The hash is per reference while equality is by Text, so equal instances from different
-        /// references can hash differently and will not match as dictionary keys.
+        /// Hashes Text, which equality compares, so equal instances hash alike.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return Text != null ? Text.GetHashCode() : 0;
         }
         public bool Equals(LeadMetadata other)
         {
