@@ -57,5 +57,16 @@ namespace RemoteDesktopClient.Tests.Client
                 Assert.Equal(new[] { "PC2", "pc10" }, view.Nodes[1].Nodes.Cast<TreeNode>().Select(node => node.Text));
             }
         }
+
+        [Fact]
+        public void ComputerTreeMessageWithoutInfoClearsTheList()
+        {
+            using (ComputerTreeControl tree = new ComputerTreeControl(() => null))
+            {
+                tree.ApplyClientInfo(new RemoteDesktopClientInfo { Computers = new[] { new ComputerInformation { Identifier = "pc1", Name = "pc1", Group = "a", IsOnline = true, ClientVersion = "1" } } }, null);
+                tree.ApplyClientInfo(null, "Signed out.");
+                Assert.Empty(((TreeView)tree.Controls.Find("trvMachines", true).Single()).Nodes);
+            }
+        }
     }
 }

@@ -79,5 +79,16 @@ namespace RemoteDesktopClient.Tests.Dashboard
                 }
             }
         }
+
+        // A null entry in the refresh is skipped; the other notifications are listed.
+        [Fact]
+        public void NullNotificationEntryIsSkipped()
+        {
+            using (var form = new NotificationsForm())
+            {
+                form.UpdateData(new DashboardInfo { Notifications = new[] { null, new Notification { Id = 1, Message = "Disk full" } } });
+                Assert.Equal("Disk full", form.Controls.OfType<ListView>().Single().Items.Cast<ListViewItem>().Single().SubItems[3].Text);
+            }
+        }
     }
 }

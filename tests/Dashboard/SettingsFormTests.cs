@@ -3,6 +3,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using ELLEDEX.Monitor.Dashboard;
 using RemoteDesktopClient.Tests.Client;
+using RemoteControl.Common.Native;
 using Xunit;
 
 namespace RemoteDesktopClient.Tests.Dashboard
@@ -59,6 +60,18 @@ namespace RemoteDesktopClient.Tests.Dashboard
                 }
             }
             settings.PreventChanges = false;
+        }
+
+        // A failed sign-in status poll is skipped, not thrown; the next tick tries again.
+        [Fact]
+        public void FailedSignInPollIsSkipped()
+        {
+            RuntimeSettings.Instance.UseCustomServer = true;
+            RuntimeSettings.Instance.CustomServer = "http://127.0.0.1:" + ConnectionUtilities.GetFreeTcpPort();
+            using (var form = new SettingsForm())
+            {
+                typeof(SettingsForm).GetMethod("AuthenticationRequestTimerTick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, null });
+            }
         }
     }
 }

@@ -12,5 +12,11 @@ namespace RemoteDesktopClient.Tests.FrameworkUtils
             Assert.Equal("XYZ", Country.Convert2LetterCodeTo3LetterCode("XYZ"));
             Assert.Equal("DE", Country.Parse("DEU").Code2Letters);
         }
+
+        [Fact]
+        public void ConvertsSouthAfricasCode()
+        {
+            Assert.Equal("ZAF", Country.Convert2LetterCodeTo3LetterCode("ZA"));
+        }
     }
 }

@@ -37,6 +37,16 @@ namespace RemoteDesktopClient.Tests.FrameworkUtils
             }
         }
 
+        // A missing attachment file is returned as the error, by both file-name overloads.
+        [Fact]
+        public void MissingAttachmentIsReturned()
+        {
+            var sender = new EmailSender("127.0.0.1", "user", "secret", "from@example.com", "From");
+            string[] files = { Path.Combine(Path.GetTempPath(), "missing-attachment.txt") };
+            Assert.IsType<FileNotFoundException>(sender.Send("to@example.com", "To", "Subject", "Hello", null, files));
+            Assert.IsType<FileNotFoundException>(sender.Send("to@example.com", "To", "Subject", "Hello", false, files));
+        }
+
         // A minimal SMTP server on loopback: accepts one mail and returns what the client sent.
         private static string ServeOneMail(TcpListener listener)
         {

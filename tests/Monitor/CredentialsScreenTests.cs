@@ -4,6 +4,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using ELLEDEX.Monitor.RemoteControl;
 using ELLEDEX.Monitor.RemoteControl.Forms;
+using ELLEDEX.Monitor.RemoteControl.Utils;
 using ELLEDEX.Monitor.Types.Integrations.ITGlue.Data;
 using Xunit;
 
@@ -38,6 +39,16 @@ namespace RemoteDesktopClient.Tests.Monitor
                 Assert.Equal("backup", login);
                 Assert.Equal("p2", passwordId);
             }
+        }
+
+        private class Row { public int? Count { get; set; } }
+
+        [Fact]
+        public void ListsWithNullableValuesBecomeTables()
+        {
+            var table = new List<Row> { new Row { Count = 3 }, new Row() }.ToDataTable();
+            Assert.Equal(3, table.Rows[0]["Count"]);
+            Assert.Equal(System.DBNull.Value, table.Rows[1]["Count"]);
         }
 
         [Fact]

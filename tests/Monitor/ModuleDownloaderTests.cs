@@ -57,6 +57,7 @@ namespace RemoteDesktopClient.Tests.Monitor
 
                 Assert.True(File.Exists(engine));
                 Assert.Equal(5, installed.Single().Version);
+                Assert.Equal("Bin/RcClient/RcClient.dll", installed.Single().Files.Single().FileName);
                 Assert.True(downloader.IsModuleInstalled(ServerModuleType.RemoteControlClient, 5));
                 Assert.NotEmpty(progress);
 
@@ -66,6 +67,44 @@ namespace RemoteDesktopClient.Tests.Monitor
                 Assert.DoesNotContain(installed, m => m.Type.Equals(ServerModuleType.RemoteDesktopClient));
             }
             Directory.Delete(Path.Combine(Tools.StartPath, "Backup-Module24-5"), true);
+        }
+
+        [Fact]
+        public void AFailedInstallPutsBackTheFilesItBackedUpInSubfolders()
+        {
+            var folder = Path.Combine(Path.GetTempPath(), "module-restore-" + Guid.NewGuid().ToString("N")) + "/";
+            var engine = folder + "Bin/RcClient/RcClient.dll";
+            using (var server = new StandInServer())
+            {
+                var module = new ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient.MobileClient { Url = server.Address + "/MobileClient.asmx" }.GetServerModuleInfoWithToken(null, null, 24);
+                var downloader = CreateDownloader(module.Path, module.Checksum);
+                downloader.Configuration.ServerModuleConfigurations = new[] { new ServerModuleConfiguration { Type = ServerModuleType.RemoteControlClient, CustomInstallationDirectory = folder } };
+                downloader.Configuration.SetInstalledServerModules = m => throw new IOException("disk full");
+                Directory.CreateDirectory(Path.GetDirectoryName(engine));
+                File.WriteAllText(engine, "version 4");
+                Assert.Contains("disk full", Install(downloader, ServerModuleType.RemoteControlClient).Message);
+                Assert.Equal("version 4", File.ReadAllText(engine));
+            }
+            Directory.Delete(folder, true);
+        }
+
+        [Fact]
+        public void InstallReportsEachOutcomeOnceAndFreesTheModule()
+        {
+            // A module without a configuration fails through the event, and may be tried again.
+            var downloader = CreateDownloader(null, null);
+            downloader.Configuration.ServerModuleConfigurations = new List<ServerModuleConfiguration>();
+            Assert.Contains("No configuration", Install(downloader, ServerModuleType.RemoteControlClient).Message);
+            Assert.Contains("No configuration", Install(downloader, ServerModuleType.RemoteControlClient).Message);
+
+            // An installed module completes once.
+            installed.Add(new InstalledServerModule { Type = ServerModuleType.RemoteControlClient, Version = 5, Files = new List<InstalledServerModuleFile>() });
+            downloader = CreateDownloader(null, null);
+            var completed = 0;
+            downloader.OnInstallComplete += t => Interlocked.Increment(ref completed);
+            Assert.Null(Install(downloader, ServerModuleType.RemoteControlClient));
+            Thread.Sleep(1000);
+            Assert.Equal(1, completed);
         }
 
         [Fact]

@@ -78,5 +78,14 @@ namespace RemoteDesktopClient.Tests.MonitorTypes
             Assert.True(mapped.Sites[0].IsReadonly);
             Assert.False(mapped.Groups[0].IsReadonly);
         }
+
+        [Fact]
+        public void IpRestrictionRangeHoldsOnlyAddressesBetweenItsEnds()
+        {
+            var v6 = new IPRestriction { StartIP = "2001:db8::10", EndIP = "2001:db8::20", IsIPv6 = true };
+            Assert.True(v6.MatchesIP("2001:db8::15"));
+            Assert.False(v6.MatchesIP("2001:db8::21"));
+            Assert.False(new IPRestriction { StartIP = "0.0.0.0", EndIP = "10.0.0.255" }.MatchesIP("2001:db8::15"));
+        }
     }
 }

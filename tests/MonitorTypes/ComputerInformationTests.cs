@@ -43,5 +43,13 @@ namespace RemoteDesktopClient.Tests.MonitorTypes
             Assert.Equal("Last updated: 1 minute ago", ComputerInformation.ToIntervalString(true, 61));
             Assert.Equal("Less than a second ago", ComputerInformation.ToIntervalString(true, 0.4));
         }
+
+        [Fact]
+        public void WindowsFilterWithWorkstationsAndServersMatchesAServer()
+        {
+            var server = new ComputerInformation { ComputerType = (int)ComputerType.Windows, Features = new ComputerSupportedFeatures { IsServerOperatingSystem = true }.ToString() };
+            Assert.True(server.IsSystemOfAnyType(new[] { ScopeSystemType.WORKSTATION_WINDOWS, ScopeSystemType.SERVER_WINDOWS }));
+            Assert.False(server.IsSystemOfAnyType(new[] { ScopeSystemType.WORKSTATION_WINDOWS }));
+        }
     }
 }

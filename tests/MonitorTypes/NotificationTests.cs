@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
+using System.Runtime.Serialization;
 using ELLEDEX.Monitor.Types;
 using Xunit;
 
@@ -28,6 +29,31 @@ namespace RemoteDesktopClient.Tests.MonitorTypes
             Assert.Null(NotificationType.Parse("NO_SUCH_TYPE"));
             Assert.Equal(first.GetHash(), Offline("pc1").GetHash());
             Assert.NotEqual(first.GetHash(), Offline("pc2").GetHash());
+        }
+
+        [Fact]
+        public void MessagesWithoutParametersPassValidation()
+        {
+            Notification notification = Offline("pc1");
+            notification.AddMessage(new NotificationMessage { NotificationTemplate = NotificationTemplate.ApplicationAddedMessage });
+
+            notification.ValidateMessagesXmlForFields();
+
+            Assert.Equal(new[] { "a", "b" }, notification.NotificationMessages[0].Parameters);
+        }
+
+        [Fact]
+        public void IpChangedParametersRoundTripThroughTheDataContract()
+        {
+            Notification notification = Offline("pc1");
+            notification.NotificationParameters = new IPChangedNotification("10.0.0.1", "10.0.0.2");
+            var serializer = new DataContractSerializer(typeof(Notification));
+            var stream = new MemoryStream();
+
+            serializer.WriteObject(stream, notification);
+            stream.Position = 0;
+
+            Assert.Equal("10.0.0.2", ((IPChangedNotification)((Notification)serializer.ReadObject(stream)).NotificationParameters).NewIP);
         }
 
         [Fact]

@@ -34,6 +34,17 @@ namespace RemoteDesktopClient.Tests.MonitorTypes
         }
 
         [Fact]
+        public void SlicedChangesIncludeTheBottomRightCorner()
+        {
+            // 18x14 leaves a 2 pixel strip on the right and a 2 pixel strip at the bottom.
+            var prev = new int[18 * 14];
+            var next = new int[18 * 14];
+            next[13 * 18 + 17] = 1;
+
+            Assert.Equal(new[] { new Rectangle(17, 13, 1, 1) }, PixelChanges.GetSlicedBoundingBoxesForChanges(prev, next, 18, 14));
+        }
+
+        [Fact]
         public void FrameBufferCapturesTheScreenThenReportsNoChange()
         {
             Rectangle screen = System.Windows.Forms.Screen.PrimaryScreen.Bounds;

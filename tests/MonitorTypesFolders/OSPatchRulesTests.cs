@@ -61,5 +61,16 @@ namespace RemoteDesktopClient.Tests.MonitorTypesFolders
             Assert.Null(manager.EvaluateUpdate(new WUUpdate { ReleaseDate = DateTime.Now.AddDays(-30) }, out _));
             Assert.Equal(Rule.Types.Field.NAME, manager.EvaluateUpdate(new WUUpdate { Title = "Cumulative preview update" }, out _).Field);
         }
+
+        [Fact]
+        public void RuleWithoutAFieldIsSkipped()
+        {
+            var policy = new Policy();
+            policy.Rules.Add(new Rule { Action = Rule.Types.Action.REJECT_AND_HIDE });
+            policy.Rules.Add(MakeRule(Rule.Types.Field.NAME, Rule.Types.Action.APPROVE_AND_INSTALL, r => r.Contains = "update"));
+            var manager = new PolicyRulesManager(null, policy);
+
+            Assert.Equal(Rule.Types.Field.NAME, manager.EvaluateUpdate(new WUUpdate { Title = "Cumulative update" }, out _).Field);
+        }
     }
 }

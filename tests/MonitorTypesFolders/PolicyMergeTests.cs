@@ -1,6 +1,8 @@
+using System.Collections.Generic;
 using System.Linq;
 using ELLEDEX.Monitor.Types.Policies;
 using ELLEDEX.Monitor.Types.Policies.Extensions;
+using ELLEDEX.Monitor.Types.Profiles;
 using ELLEDEX.Monitor.Types.Profiles.Enums;
 using Xunit;
 
@@ -25,6 +27,14 @@ namespace RemoteDesktopClient.Tests.MonitorTypesFolders
             Assert.Equal(3, targeted.AssignedPolicies.Combine(CombineStrategyEnum.Concat, targeted.HierarchyAssignedPolicies).Count());
             Assert.True(direct.IsContextAllowed());
             Assert.False(inheritedSame.IsContextAllowed());
+        }
+
+        [Fact]
+        public void ViewOfAPolicyWithANullProfileListCountsNoProfiles()
+        {
+            var profiles = new Dictionary<int, Profile[]> { { 1, null } };
+
+            Assert.Equal(0, new Policy { Id = 1 }.ToPolicyVm<PolicyVm>(profiles).ProfilesCount);
         }
     }
 }
