@@ -14,7 +14,7 @@ namespace RemoteDesktopClient.Tests.Dashboard
     [Collection("Dashboard RuntimeSettings")]
     public class NotificationsFormTests
     {
-        // Job 20: the list from UpdateData, then Remove Selected through ConfigurationStore and the
+        // The list from UpdateData, then Remove Selected through ConfigurationStore and the
         // MobileClient proxy to a listener on this machine; the row goes once the server says yes;
         // Export writes the rest to CSV.
         [Fact]

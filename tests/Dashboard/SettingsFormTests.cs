@@ -16,7 +16,7 @@ namespace RemoteDesktopClient.Tests.Dashboard
             return (T)typeof(SettingsForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
-        // Job 19: the dialog loads the stored settings, OK validates and saves an edit to the
+        // The dialog loads the stored settings, OK validates and saves an edit to the
         // store, with a lock password set the lock link locks at once, and only that password unlocks.
         [Fact]
         public void LoadsEditsSavesAndLocks()
