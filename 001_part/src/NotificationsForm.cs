@@ -66,8 +66,8 @@ public sealed partial class NotificationsForm : Form, IDashboardView {
         lock (_listView) {
             // The image index must match the key order in _listLevel (0 clean, 1 info, 2 warning,
             // 3 error).
-            var item = _listView.Items.Add(notification.DateTime.ToString(), GetLeveLIndex(notification));
-            var info = FindComputers(computers, notification.ComputerIdentifier);
+            var item = _listView.Items.Add(notification.DateTime.ToString(), GetLevelIndex(notification));
+            var info = FindComputer(computers, notification.ComputerIdentifier);
             // "*" marks an alert whose endpoint is not in the current computer list, and "-" marks
             // a known endpoint with a blank name. The group column below and the CSV export keep
             // the same distinction.
@@ -91,7 +91,7 @@ public sealed partial class NotificationsForm : Form, IDashboardView {
     /// Returns the first non-null entry whose Identifier matches. A null array or a blank
     /// identifier yields null, which is shown as "*".
     /// </summary>
-    private ComputerInformation FindComputers(ComputerInformation[] computers, string computerIdentifier) {
+    private ComputerInformation FindComputer(ComputerInformation[] computers, string computerIdentifier) {
         if (computers == null)
             return null;
         if (String.IsNullOrWhiteSpace(computerIdentifier))
@@ -101,7 +101,7 @@ public sealed partial class NotificationsForm : Form, IDashboardView {
                 return computer;
         return null;
     }
-    private Int32 GetLeveLIndex(Notification notification) {
+    private Int32 GetLevelIndex(Notification notification) {
         switch (notification.Priority) {
             case NotificationPriority.Debug:
                 return 0;
@@ -122,8 +122,8 @@ public sealed partial class NotificationsForm : Form, IDashboardView {
         // _selectedItemId, so a refresh can reselect that alert.
         if (_listView.SelectedItems.Count == 1) {
             lock (_listView.Items) {
-                NotificationTag snonNotification = (NotificationTag)_listView.SelectedItems[0].Tag;
-                _selectedItemId = snonNotification.Notification.Id;
+                NotificationTag selected = (NotificationTag)_listView.SelectedItems[0].Tag;
+                _selectedItemId = selected.Notification.Id;
             }
         }
         UpdateButtons();

@@ -7,7 +7,7 @@ using ELLEDEX.Monitor.Dashboard;
 /// <summary>
 /// Asks for the password of the settings lock. While the settings are unlocked it sets a new
 /// password (typed twice) and stores it; while they are locked it takes the password, and the
-/// settings dialog checks it with ael().
+/// settings dialog checks it with IsPasswordCorrect().
 /// </summary>
 public sealed class PreventChangesDialog : Form
 {
@@ -75,7 +75,7 @@ public sealed class PreventChangesDialog : Form
     /// <summary>
     /// Whether the typed password is the lock's password.
     /// </summary>
-    public bool ael()
+    public bool IsPasswordCorrect()
     {
         string password = RuntimeSettings.Instance.PreventChangesPassword;
         return password.Length > 0 && m_passwordTextBox.Text == password;

@@ -509,7 +509,7 @@ public sealed class SettingsForm : System.Windows.Forms.Form
         {
             if (preventChanges)
             {
-                if (form.ael())
+                if (form.IsPasswordCorrect())
                 {
                     ELLEDEX.Monitor.Dashboard.RuntimeSettings.Instance.PreventChanges = false;
                     ELLEDEX.Monitor.Dashboard.RuntimeSettings.Instance.PreventChangesPassword = string.Empty;

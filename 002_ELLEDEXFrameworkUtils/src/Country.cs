@@ -165,11 +165,11 @@ namespace ELLEDEX.Framework.Utils
                     }
                 }
             }
-            foreach (Country country2 in Country.AllCountries)
+            foreach (Country country in Country.AllCountries)
             {
-                if (country2.Code2Letters.ToLower() == code.ToLower())
+                if (country.Code2Letters.ToLower() == code.ToLower())
                 {
-                    return country2;
+                    return country;
                 }
             }
             return null;

@@ -324,7 +324,7 @@ namespace ELLEDEX.Framework.Utils
                         smtp.Credentials = nc;
                         // Each send attempt times out after this value, 15000 ms by default, so
                         // one call can take about (retries + 1) times that plus the waits.
-                        smtp.Timeout = this._smptTimeoutInMilliseconds;
+                        smtp.Timeout = this._smtpTimeoutInMilliseconds;
                         int blindRetryCount = 0;
                         while (blindRetryCount < this._retryCount + 1)
                         {
@@ -377,6 +377,6 @@ namespace ELLEDEX.Framework.Utils
         /// <summary>
         /// Fixed at 15 seconds; no constructor or property changes it.
         /// </summary>
-        private int _smptTimeoutInMilliseconds = 15000;
+        private int _smtpTimeoutInMilliseconds = 15000;
     }
 }
