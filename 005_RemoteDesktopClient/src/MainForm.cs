@@ -13,7 +13,7 @@ using ELLEDEX.Monitor.RemoteDesktopClient;
 /// About. A computer run opens the session picker.
 /// </summary>
 // ReSharper disable once CheckNamespace
-public sealed class ax : Form
+public sealed class MainForm : Form
 {
     private static Form s_FeedbackPrompt;
 
@@ -26,7 +26,7 @@ public sealed class ax : Form
     private readonly ToolStripStatusLabel lblStatus = new ToolStripStatusLabel();
     private IConnectionSettings settings;
 
-    public ax()
+    public MainForm()
     {
         RuntimeSettings runtimeSettings = RuntimeSettings.Instance;
         Text = runtimeSettings.AppName;
@@ -173,7 +173,7 @@ public sealed class ax : Form
     /// or without a main window (then the call returns once the prompt is answered or closed);
     /// the answer is sent with the session's or the account's settings.
     /// </summary>
-    public static void ti(bool onTop, bool show, Dictionary<string, string> values)
+    public static void ShowFeedbackPrompt(bool onTop, bool show, Dictionary<string, string> values)
     {
         Form previous = Interlocked.Exchange(ref s_FeedbackPrompt, null);
         if (previous != null && previous.IsHandleCreated)
@@ -208,7 +208,7 @@ public sealed class ax : Form
 
         // Without a main window (token mode) the process ends when the session does, so the
         // prompt is waited for and its answer is sent first.
-        if (!Application.OpenForms.OfType<ax>().Any())
+        if (!Application.OpenForms.OfType<MainForm>().Any())
             thread.Join();
     }
 

@@ -265,7 +265,7 @@ internal static class Program
             RemoteModuleInstaller updateController2 = new RemoteModuleInstaller(false, null);
             updateController2.InstallFromLocalCopy();
 
-            Application.Run(new ax());
+            Application.Run(new MainForm());
         }
     }
 
@@ -284,9 +284,9 @@ internal static class Program
         ClientDllService.OnFeedbackRequest -= OnFeedbackRequest;
     }
 
-    private static void OnFeedbackRequest(bool ontop, bool show, Dictionary<string, string> vivicities)
+    private static void OnFeedbackRequest(bool ontop, bool show, Dictionary<string, string> values)
     {
-        ax.ti(ontop, show, vivicities);
+        MainForm.ShowFeedbackPrompt(ontop, show, values);
     }
 
     private static void Shutdown(string message)
@@ -303,7 +303,7 @@ internal static class Program
     /// <summary>
     /// Matches the services' event signature; the dictionary is not used.
     /// </summary>
-    private static void Shutdown(Dictionary<string, string> vivicities)
+    private static void Shutdown(Dictionary<string, string> values)
     {
         activeService?.Dispose();
 

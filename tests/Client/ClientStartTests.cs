@@ -31,7 +31,7 @@ namespace RemoteDesktopClient.Tests.Client
         public void SignInListsComputersUpToTheHiddenServiceAddress()
         {
             SignIn();
-            Assert.True(UiThread.RunForm(() => new ax(), main =>
+            Assert.True(UiThread.RunForm(() => new MainForm(), main =>
             {
                 // The refresh's error covers the tree; a load with no message shows the tree again.
                 ComputerTreeControl list = main.Controls.OfType<ComputerTreeControl>().Single();
@@ -90,7 +90,7 @@ namespace RemoteDesktopClient.Tests.Client
         /// </summary>
         private static bool RunMain(string[] arguments, Func<Form, bool> until)
         {
-            return UiThread.Run(() => typeof(ax).Assembly.EntryPoint.Invoke(null, new object[] { arguments }), () => Application.OpenForms.OfType<ax>().FirstOrDefault(), until);
+            return UiThread.Run(() => typeof(MainForm).Assembly.EntryPoint.Invoke(null, new object[] { arguments }), () => Application.OpenForms.OfType<MainForm>().FirstOrDefault(), until);
         }
     }
 }
