@@ -121,8 +121,7 @@ namespace ELLEDEX.Framework.Utils
                         // A one-millisecond idle time makes the pooled connection close almost at
                         // once after sending.
                         try { smtp.ServicePoint.MaxIdleTime = 1; } catch (NotImplementedException) { } // Mono's SmtpClient has no ServicePoint
-                        NetworkCredential nc = new NetworkCredential(this.emailUsername, this.emailPassword);
-                        smtp.Credentials = nc;
+                        smtp.Credentials = new NetworkCredential(this.emailUsername, this.emailPassword);
                         int blindRetryCount = 0;
                         // One first attempt plus _retryCount retries; with retries 2 there are at
                         // most three sends.
@@ -320,8 +319,7 @@ namespace ELLEDEX.Framework.Utils
                         smtp.EnableSsl = this.useSSL;
                         smtp.UseDefaultCredentials = false;
                         try { smtp.ServicePoint.MaxIdleTime = 1; } catch (NotImplementedException) { } // Mono's SmtpClient has no ServicePoint
-                        NetworkCredential nc = new NetworkCredential(this.emailUsername, this.emailPassword);
-                        smtp.Credentials = nc;
+                        smtp.Credentials = new NetworkCredential(this.emailUsername, this.emailPassword);
                         // Each send attempt times out after this value, 15000 ms by default, so
                         // one call can take about (retries + 1) times that plus the waits.
                         smtp.Timeout = this._smtpTimeoutInMilliseconds;

@@ -151,7 +151,7 @@ namespace ELLEDEX.Monitor.Dashboard
 
                 try
                 {
-                    return new ApplicationJWTModel(Password, (string)null).Username;
+                    return new ApplicationJWTModel(Password, null).Username;
                 }
                 catch
                 {
