@@ -54,7 +54,7 @@ public sealed class AuthenticationClient : IConnectionSettings
 /// </summary>
 internal sealed class RequestHandlerFactory
 {
-    public RemoteControlClient eh(IConnectionSettings settings)
+    public RemoteControlClient CreateClient(IConnectionSettings settings)
     {
         return new RemoteControlClient(settings);
     }

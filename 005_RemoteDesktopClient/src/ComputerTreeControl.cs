@@ -18,7 +18,7 @@ public sealed class ComputerTreeControl : UserControl
 
     public delegate void StatusHandler( string error );
     public delegate void ComputerSelectedHandler( ComputerInformation selectedComputer );
-    public delegate void ComputerRunHandler( ComputerInformation selectedComputer, bool a2fa );
+    public delegate void ComputerRunHandler( ComputerInformation selectedComputer, bool trigger2FA );
     public delegate void ClientInfoHandler( RemoteDesktopClientInfo info );
     public delegate void SettingsChangedHandler( ToggleState criteria );
 
@@ -969,10 +969,10 @@ public sealed class ComputerTreeControl : UserControl
         if( null != this.OnSelect )
             this.OnSelect( ownerSelection );
     }
-    private void Connect( ComputerInformation serverName, bool a2fa )
+    private void Connect( ComputerInformation computer, bool trigger2FA )
     {
-        if( null != this.OnSpawn && null != serverName )
-            this.OnSpawn( serverName, a2fa );
+        if( null != this.OnSpawn && null != computer )
+            this.OnSpawn( computer, trigger2FA );
     }
     private void OnErrorEncountered( string message )
     {

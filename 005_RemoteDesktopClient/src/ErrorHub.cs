@@ -20,7 +20,7 @@ internal static class ErrorHub
     /// Lock-free add: retried with CompareExchange until no other thread has changed the handler
     /// list in between.
     /// </summary>
-    public static void AddErrorHandler(ErrorHandler f)
+    public static void AddErrorHandler(ErrorHandler handler)
     {
         ErrorHandler originalEventHandler = errorHandlers;
 
@@ -29,7 +29,7 @@ internal static class ErrorHub
         {
             changingEventHandler = originalEventHandler;
 
-            ErrorHandler newEventHandler = (ErrorHandler)Delegate.Combine(changingEventHandler, f);
+            ErrorHandler newEventHandler = (ErrorHandler)Delegate.Combine(changingEventHandler, handler);
             originalEventHandler = Interlocked.CompareExchange(ref errorHandlers, newEventHandler, changingEventHandler);
         } while (originalEventHandler != changingEventHandler);
     }
@@ -38,7 +38,7 @@ internal static class ErrorHub
     /// Lock-free removal mirroring AddErrorHandler; removing a handler never added leaves the list
     /// unchanged.
     /// </summary>
-    public static void RemoveErrorHandler(ErrorHandler f)
+    public static void RemoveErrorHandler(ErrorHandler handler)
     {
         ErrorHandler originalEventHandler = errorHandlers;
 
@@ -47,7 +47,7 @@ internal static class ErrorHub
         {
             changingEventHandler = originalEventHandler;
 
-            ErrorHandler newEventHandler = (ErrorHandler)Delegate.Remove(changingEventHandler, f);
+            ErrorHandler newEventHandler = (ErrorHandler)Delegate.Remove(changingEventHandler, handler);
             originalEventHandler = Interlocked.CompareExchange(ref errorHandlers, newEventHandler, changingEventHandler);
         } while (originalEventHandler != changingEventHandler);
     }
@@ -57,12 +57,12 @@ internal static class ErrorHub
     /// </summary>
     public static void FailAndExit()
     {
-        string maybe = StringResources.fb(305550504);
+        string arguments = StringResources.fb(305550504);
         if (!string.IsNullOrWhiteSpace(pendingArgument))
         {
-            maybe += StringResources.fb(305550433) + pendingArgument;
+            arguments += StringResources.fb(305550433) + pendingArgument;
         }
-        LaunchErrorReporter(maybe);
+        LaunchErrorReporter(arguments);
 
         Environment.Exit(10);
     }
@@ -125,13 +125,13 @@ internal static class ErrorHub
         task();
     }
 
-    private static void LaunchErrorReporter(string maybe)
+    private static void LaunchErrorReporter(string arguments)
     {
         // Shell execution is used, so CreateNoWindow has no effect while the window style applies.
         ProcessStartInfo startInfo = new ProcessStartInfo(BaseRuntimeSettings.StartPath + StringResources.fb(305551243));
         startInfo.CreateNoWindow = true;
         startInfo.WindowStyle = ProcessWindowStyle.Hidden;
-        startInfo.Arguments = maybe;
+        startInfo.Arguments = arguments;
         startInfo.UseShellExecute = true;
         Process.Start(startInfo);
     }

@@ -38,7 +38,7 @@ public sealed class MainForm : Form
             Program.WriteLog(message, null);
             this.InvokeSafe(() => lblStatus.Text = message);
         });
-        tree.AddComputerRunHandler((computer, a2fa) => this.InvokeSafe(() => new RDSessions(computer.Identifier, computer.Name, a2fa, RuntimeSettings.Instance).Show(this)));
+        tree.AddComputerRunHandler((computer, trigger2FA) => this.InvokeSafe(() => new RDSessions(computer.Identifier, computer.Name, trigger2FA, RuntimeSettings.Instance).Show(this)));
         tree.AddSettingsChangedHandler(criteria =>
         {
             RuntimeSettings.Instance.ShowRemoteDesktopEnabledSystemsOnly = criteria.IsEnabled;

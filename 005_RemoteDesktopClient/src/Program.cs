@@ -44,7 +44,7 @@ internal static class Program
     /// <summary>
     /// The type, when not blank, is upper-cased and prefixed to the message.
     /// </summary>
-    internal static void WriteLog(string to, string type)
+    internal static void WriteLog(string text, string type)
     {
         if (!IsLoggerReady())
             return;
@@ -54,7 +54,7 @@ internal static class Program
         if (!string.IsNullOrWhiteSpace(type))
             message += type.ToUpperInvariant() + StringResources.fb(305552418);
 
-        message += to;
+        message += text;
 
         // Writes are serialized on the logger instance because callbacks may arrive from several
         // threads.
@@ -272,11 +272,11 @@ internal static class Program
     /// <summary>
     /// Feedback is hooked before starting the session so no request raised during start is missed.
     /// </summary>
-    private static void OnAuthenticated(RDService to)
+    private static void OnAuthenticated(RDService rdService)
     {
         ClientDllService.OnFeedbackRequest += OnFeedbackRequest;
 
-        to.FireStartRcSessionWithToken();
+        rdService.FireStartRcSessionWithToken();
 
         // so SOAP + GUI guys can receive their events...
         Application.Run();
@@ -314,21 +314,21 @@ internal static class Program
     {
         // Substring(6) removes a six-character URI prefix from CodeBase, and the path gets a
         // trailing separator.
-        string with = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase).Substring(6);
-        if (!with.EndsWith(StringResources.fb(305553338)))
-            with += StringResources.fb(305553338);
-        return with;
+        string startDirectory = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase).Substring(6);
+        if (!startDirectory.EndsWith(StringResources.fb(305553338)))
+            startDirectory += StringResources.fb(305553338);
+        return startDirectory;
     }
 
 
-    private static void ExitIfSameSession(IRcSessionJwt token, BaseRcService ib)
+    private static void ExitIfSameSession(IRcSessionJwt token, BaseRcService service)
     {
         // Another process already holding this session and computer makes this instance exit with
         // a message.
-        if (ib.IsSameSessionAsCurrentProcess(token.SessionId, token.AgentComputerId))
+        if (service.IsSameSessionAsCurrentProcess(token.SessionId, token.AgentComputerId))
         {
             Shutdown(StringResources.fb(305552788));
-            ib?.Dispose();
+            service?.Dispose();
         }
     }
 

@@ -78,9 +78,9 @@ public sealed class RemoteControlClient:IDisposable
         return this.client.Login(this.settings.GetUsername(), this.settings.GetPassword(), this.settings.GetApplicationIdentifier(), this.settings.GetDeviceIdentifier(), login, credentialSettings);
     }
 
-    public bool ValidateTwoStepCode(string first, string second)
+    public bool ValidateTwoStepCode(string authenticationToken, string authenticationCode)
     {
-        return this.client.ValidateTwoStepAuthentication(this.settings.GetUsername(), this.settings.GetPassword(), this.settings.GetApplicationIdentifier(), this.settings.GetDeviceIdentifier(), this.settings.GetApplicationIdentifier(), first, second);
+        return this.client.ValidateTwoStepAuthentication(this.settings.GetUsername(), this.settings.GetPassword(), this.settings.GetApplicationIdentifier(), this.settings.GetDeviceIdentifier(), this.settings.GetApplicationIdentifier(), authenticationToken, authenticationCode);
     }
 
     public void SendFeedback(Feedback feedback)
@@ -93,9 +93,9 @@ public sealed class RemoteControlClient:IDisposable
         return this.client.RequestTwoStepAuthentication2(this.settings.GetUsername(), this.settings.GetPassword(), this.settings.GetApplicationIdentifier(), this.settings.GetDeviceIdentifier(), parameters);
     }
 
-    public string RequestTwoStepToken(string first, string second, string third, string fourth)
+    public string RequestTwoStepToken(string computerOrDeviceIdentifier, string requestingApplication, string requestedFeature, string requestingComputerOrDevice)
     {
-        return this.client.RequestTwoStepAuthentication(this.settings.GetUsername(), this.settings.GetPassword(), this.settings.GetApplicationIdentifier(), this.settings.GetDeviceIdentifier(), first, second, third, fourth);
+        return this.client.RequestTwoStepAuthentication(this.settings.GetUsername(), this.settings.GetPassword(), this.settings.GetApplicationIdentifier(), this.settings.GetDeviceIdentifier(), computerOrDeviceIdentifier, requestingApplication, requestedFeature, requestingComputerOrDevice);
     }
 
     public MFAAuthorization CheckMfaAuthorization(MFAAuthorizationCheckParameters parameters)
@@ -108,9 +108,9 @@ public sealed class RemoteControlClient:IDisposable
         return this.client.ProcessTwoStepAuthorization(this.settings.GetUsername(), this.settings.GetPassword(), this.settings.GetApplicationIdentifier(), this.settings.GetDeviceIdentifier(), parameters);
     }
 
-    public bool VerifyTwoStepCode(string first, string second, string third)
+    public bool VerifyTwoStepCode(string computerOrDeviceIdentifier, string authenticationToken, string authenticationCode)
     {
-        return this.client.ValidateTwoStepAuthentication(this.settings.GetUsername(), this.settings.GetPassword(), this.settings.GetApplicationIdentifier(), this.settings.GetDeviceIdentifier(), first, second, third);
+        return this.client.ValidateTwoStepAuthentication(this.settings.GetUsername(), this.settings.GetPassword(), this.settings.GetApplicationIdentifier(), this.settings.GetDeviceIdentifier(), computerOrDeviceIdentifier, authenticationToken, authenticationCode);
     }
 
     private static IWebProxy CreateProxy(out ICredentials credentials)

@@ -37,15 +37,15 @@ public sealed class RemoteModuleInstaller
     {
         // Lock-free subscribe: retry the combine until no other thread has replaced the delegate
         // between the read and the compare-exchange, so a concurrent add or remove is never lost.
-        var tmp0 = statusChanged;
+        var current = statusChanged;
 
         while (true)
         {
-            var tmp1 = tmp0;
-            var tmp2 = (StatusHandler)Delegate.Combine(tmp1, handler);
-            tmp0 = Interlocked.CompareExchange(ref statusChanged, tmp2, tmp1);
+            var expected = current;
+            var updated = (StatusHandler)Delegate.Combine(expected, handler);
+            current = Interlocked.CompareExchange(ref statusChanged, updated, expected);
 
-            if (Object.ReferenceEquals(tmp0, tmp1))
+            if (Object.ReferenceEquals(current, expected))
                 break;
         }
     }
@@ -54,14 +54,14 @@ public sealed class RemoteModuleInstaller
     {
         // Same compare-exchange retry as AddStatusHandler; removing a handler that was never added
         // leaves the list unchanged.
-        var tmp0 = statusChanged;
+        var current = statusChanged;
         while (true)
         {
-            var tmp1 = tmp0;
-            var tmp2 = (StatusHandler)Delegate.Remove(tmp1, handler);
-            tmp0 = Interlocked.CompareExchange(ref statusChanged, tmp2, tmp1);
+            var expected = current;
+            var updated = (StatusHandler)Delegate.Remove(expected, handler);
+            current = Interlocked.CompareExchange(ref statusChanged, updated, expected);
 
-            if (Object.ReferenceEquals(tmp0, tmp1))
+            if (Object.ReferenceEquals(current, expected))
                 break;
         }
     }
@@ -327,7 +327,7 @@ public sealed class RemoteModuleInstaller
             var adapter = new ServerModuleAdapter(() => GetRemoteControlClient(CreateAuthenticationClient(tokenMode)), tokenMode);
             c.GetServerModuleInfoFunc = (id) =>
             {
-                var sm = adapter.a(0, id);
+                var sm = adapter.GetServerModuleInfo(0, id);
                 if (sm == null)
                     return null;
 
@@ -382,7 +382,7 @@ public sealed class RemoteModuleInstaller
 
     RemoteControlClient GetRemoteControlClient(IConnectionSettings settings)
     {
-        return requestHandlerFactory.eh(settings);
+        return requestHandlerFactory.CreateClient(settings);
     }
 
     internal static AuthenticationClient CreateAuthenticationClient(bool tokenMode)

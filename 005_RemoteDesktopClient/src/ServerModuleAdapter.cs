@@ -19,7 +19,7 @@ internal sealed class ServerModuleAdapter
     /// <summary>
     /// Tries once more for each retry when a call fails; the last failure is thrown.
     /// </summary>
-    public ServerModuleInfo a(int retries, int moduleId)
+    public ServerModuleInfo GetServerModuleInfo(int retries, int moduleId)
     {
         for (int attempt = 0; ; attempt++)
         {
