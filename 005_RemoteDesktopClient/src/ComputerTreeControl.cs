@@ -864,7 +864,7 @@ public sealed class ComputerTreeControl : UserControl
 
             foreach (string nodeKey in allCurrentNodeKeys)
             {
-                this.trvMachines.Nodes.RemoveByKey(nodeKey as string);
+                this.trvMachines.Nodes.RemoveByKey(nodeKey);
             }
         }
         catch (Exception ex)
@@ -997,7 +997,7 @@ public sealed class ComputerTreeControl : UserControl
     private void ctlList_KeyPress(object sender, KeyPressEventArgs e)
     {
         // ENTER ~ CONNECT
-        if (e.KeyChar != (char)13)
+        if (e.KeyChar != (char)Keys.Enter)
             return;
 
         // Marking the key handled keeps the tree view from acting on Enter as well.

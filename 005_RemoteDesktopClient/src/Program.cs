@@ -262,8 +262,7 @@ internal static class Program
 
             // Without a token, modules are still installed from the local copy before the main
             // form opens.
-            RemoteModuleInstaller updateController2 = new RemoteModuleInstaller(false, null);
-            updateController2.InstallFromLocalCopy();
+            new RemoteModuleInstaller(false, null).InstallFromLocalCopy();
 
             Application.Run(new MainForm());
         }

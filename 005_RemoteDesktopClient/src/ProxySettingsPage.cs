@@ -120,7 +120,6 @@ public sealed class ProxySettingsPage:BaseControl
     #region InitializeComponents
     private void InitializeComponent()
     {
-        SecureString emptyPassword = new SecureString();
         this.optAutoDetectProxy = new RadioButton();
         this.optNoProxyServer = new RadioButton();
         this.grpProxySettings = new GroupBox();
@@ -186,26 +185,20 @@ public sealed class ProxySettingsPage:BaseControl
         // txtPassword
         this.txtPassword.Location = new Point(0x56, 0x53);
         this.txtPassword.Name = StringResources.GetString(305546025);
-        this.txtPassword.SetPassword(emptyPassword);
+        this.txtPassword.SetPassword(new SecureString());
         this.txtPassword.Size = new Size(0xfc, 20);
         this.txtPassword.TabIndex = 5;
         this.txtPassword.UseSystemPasswordChar = true;
 
         // numProxyPort
         this.numProxyPort.Location = new Point(0x18f, 0x1f);
-        int[] bits = new int[4];
-        bits[0] = 0x1869f;
-        this.numProxyPort.Maximum = new decimal(bits);
-        int[] numArray2 = new int[4];
-        numArray2[0] = 1;
-        this.numProxyPort.Minimum = new decimal(numArray2);
+        this.numProxyPort.Maximum = new decimal(new int[] { 0x1869f, 0, 0, 0 });
+        this.numProxyPort.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
         this.numProxyPort.Name = StringResources.GetString(305546049);
         this.numProxyPort.Size = new Size(0x54, 20);
         this.numProxyPort.TabIndex = 8;
         this.numProxyPort.TextAlign = HorizontalAlignment.Center;
-        int[] numArray3 = new int[4];
-        numArray3[0] = 0xc38;
-        this.numProxyPort.Value = new decimal(numArray3);
+        this.numProxyPort.Value = new decimal(new int[] { 0xc38, 0, 0, 0 });
 
         // lblPassword
         this.lblPassword.AutoSize = true;

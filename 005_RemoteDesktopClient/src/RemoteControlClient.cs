@@ -36,8 +36,7 @@ public sealed class RemoteControlClient:IDisposable
         else if (settings.GetProxySettings() != null)
         {
             ICredentials credentials;
-            IWebProxy proxy = RemoteControlClient.CreateProxy(out credentials);
-            this.client.Proxy = proxy;
+            this.client.Proxy = RemoteControlClient.CreateProxy(out credentials);
             this.client.Credentials = credentials;
         }
         else

@@ -75,7 +75,7 @@ public sealed class RemoteModuleInstaller
     {
         try
         {
-            ShowProgress((string)("Verifying Host Application"));
+            ShowProgress("Verifying Host Application");
 
             // Verify status modules
             if (!IsDesktopClientInstalled(false) || !IsRemoteControlInstalled(false))
@@ -301,9 +301,7 @@ public sealed class RemoteModuleInstaller
 
         // When the add-on is not offered at all it counts as installed, so its absence never
         // blocks the session.
-        var rcv = md.IsModuleAvailable(ServerModuleType.RemoteControlClient);
-
-        return !rcv || md.IsModuleInstalled(ServerModuleType.RemoteControlClient, false, true);
+        return !md.IsModuleAvailable(ServerModuleType.RemoteControlClient) || md.IsModuleInstalled(ServerModuleType.RemoteControlClient, false, true);
     }
 
     /// <summary>
@@ -362,7 +360,7 @@ public sealed class RemoteModuleInstaller
     {
         // Marshals onto the progress form's UI thread, since these methods may be called from
         // other threads.
-        ControlExtensions.InvokeSafe(progress, (Action)(() => progress.SetVisible(true, title)));
+        ControlExtensions.InvokeSafe(progress, () => progress.SetVisible(true, title));
     }
 
     void HideProgress()

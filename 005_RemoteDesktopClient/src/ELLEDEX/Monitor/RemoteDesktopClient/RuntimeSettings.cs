@@ -245,7 +245,7 @@ namespace ELLEDEX.Monitor.RemoteDesktopClient
                 ApplicationJWTModel jwtModel;
                 try
                 {
-                    jwtModel = new ApplicationJWTModel(Password, (string)null);
+                    jwtModel = new ApplicationJWTModel(Password, null);
                 }
                 catch
                 {
@@ -311,8 +311,8 @@ namespace ELLEDEX.Monitor.RemoteDesktopClient
                 {
                     m_Username = null;
                     m_Password = null;
-                    SetSecureRegistryValue(StringResources.GetString(305549320), (string)null);
-                    SetSecureRegistryValue(StringResources.GetString(305549367), (string)null);
+                    SetSecureRegistryValue(StringResources.GetString(305549320), null);
+                    SetSecureRegistryValue(StringResources.GetString(305549367), null);
                 }
             }
         }
