@@ -1,5 +1,5 @@
 namespace ELLEDEX.Monitor.RemoteControl.RemoteDesktopWS {
-    // The RemoteDesktop service contract and its message wrappers, in the generated style of Reference.3.cs.
+    // The RemoteDesktop service contract and its message wrappers, in the generated style of RemoteDesktopSoapClient.cs.
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://service.example/RemoteDesktop", ConfigurationName="RemoteDesktopWS.RemoteDesktopSoap")]
     public interface RemoteDesktopSoap {
