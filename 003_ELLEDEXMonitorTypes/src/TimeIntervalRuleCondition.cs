@@ -36,9 +36,7 @@ namespace ELLEDEX.Monitor.Types
 
 		public override string ToString()
 		{
-			// The object casts make the null check by reference, so any equality operator on Time
-			// is not used.
-			return "Time is between " + ((object)StartValue == null ? "??:??" : StartValue.ToString()) + " and " + ((object)EndValue == null ? "??:??" : EndValue.ToString());
+			return "Time is between " + (StartValue == null ? "??:??" : StartValue.ToString()) + " and " + (EndValue == null ? "??:??" : EndValue.ToString());
 		}
 
 		public override string ToConditionValuesString()

@@ -132,12 +132,12 @@ namespace ELLEDEX.Monitor.Types
                     ContextId = scopeId;
                     // Context type is kept only when its id is present, so the filter never has a
                     // type without an id.
-                    ContextType = scopeId != null ? (int?) contextType : null;
+                    ContextType = scopeId != null ? contextType : null;
                     break;
 
                 case (int) TeamsView.Contexts.Organization:
                     ContextId = organizationId;
-                    ContextType = organizationId != null ? (int?) contextType : null;
+                    ContextType = organizationId != null ? contextType : null;
                     break;
 
                 case (int) TeamsView.Contexts.Target:

@@ -36,7 +36,7 @@ namespace ELLEDEX.Monitor.Types.Extensions
             if (value == "1") return true;
             if (value == "0") return false;
 
-            return bool.TryParse(value, out var result) ? (bool?)result : null;
+            return bool.TryParse(value, out var result) ? result : null;
         }
 
         public static int AsInt(this string value, int defaultValue = 0)

@@ -1,11 +1,7 @@
 namespace ELLEDEX.Monitor.Types.GroupPolicies {
 	[System.Serializable]
 	public class GroupPolicyProtobufValue {
-		/// <summary>
-		/// The string cast picks the (string, GroupPolicy) overload, since null alone would match
-		/// both two-argument constructors only ambiguously.
-		/// </summary>
-		public GroupPolicyProtobufValue() : this((string)null, null) { }
+		public GroupPolicyProtobufValue() : this(null, null) { }
 		/// <summary>
 		/// Serial number is built as "id.version", e.g. id 42 and version 3 give "42.3".
 		/// </summary>

@@ -18,7 +18,7 @@ namespace ELLEDEX.Monitor.Types.Payments
         /// <summary>
         /// A null month count gives a null interval without calling Parse.
         /// </summary>
-        public SubscriptionInterval BillingInterval => BillingIntervalInMonths == null ? (SubscriptionInterval)null : SubscriptionInterval.Parse(BillingIntervalInMonths.Value);
+        public SubscriptionInterval BillingInterval => BillingIntervalInMonths == null ? null : SubscriptionInterval.Parse(BillingIntervalInMonths.Value);
 
         public Quote()
         {

@@ -180,7 +180,7 @@ namespace ELLEDEX.Monitor.Types.Payments
             if (string.IsNullOrWhiteSpace(stateCode))
                 return false;
 
-            if ((object)country == null)
+            if (country == null)
                 return false;
 
             // Keys are upper case and the lookups are case sensitive, so the input is normalised

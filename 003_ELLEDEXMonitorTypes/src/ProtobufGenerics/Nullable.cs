@@ -128,7 +128,7 @@ namespace ELLEDEX.Monitor.Types.ProtobufGenerics {
     }
 
     public static explicit operator bool?(NullableBoolean value) {
-      return value == null ? (bool?)null : value.Value;
+      return value == null ? null : value.Value;
     }
 
   }
@@ -233,7 +233,7 @@ namespace ELLEDEX.Monitor.Types.ProtobufGenerics {
     }
 
     public static explicit operator int?(NullableInt32 value) {
-      return value == null ? (int?)null : value.Value;
+      return value == null ? null : value.Value;
     }
 
   }

@@ -33,7 +33,7 @@ namespace ELLEDEX.Monitor.Types.RD {
             var uri = new UriBuilder() {
                 Scheme = server.Secure ? "https" : "http",
                 Host = server.Hostname,
-                Port = (int)server.Port,
+                Port = server.Port,
                 Path = server.Path,
             };
 
