@@ -41,75 +41,73 @@ namespace ELLEDEX.Monitor.Types
         public static string GetError(int errorCode, string errorMessage, string appName = null)
         {
             string error = null;
-            if (errorCode != 0)
+            if (errorCode != ERROR_NONE)
             {
                 // This guard never fires, because no code is both below 0 and above 20.
                 // Out-of-range codes fall through to the default case instead.
                 if (errorCode < 0 && errorCode > (ERRORS_COUNT + 1))
                     return "An unknown error occurred.";
 
-                // The case labels are the numeric values of the ERROR_ constants above, so
-                // renumbering a constant requires changing its case here as well.
                 switch (errorCode)
                 {
-                    case 1:
+                    case ERROR_ACCOUNT_NOT_FOUND:
                         error = "We could not find your account.";
                         break;
-                    case 2:
+                    case ERROR_CUSTOM:
                         // ERROR_CUSTOM passes the caller's message through and falls back to a
                         // generic text only when the message is null, empty or whitespace.
                         error = String.IsNullOrWhiteSpace(errorMessage) ? "An unknown error occurred(1)." : errorMessage;
                         break;
-                    case 3:
+                    case ERROR_INVALID_SERVER_LICENSE:
                         error = "Invalid server license.";
                         break;
-                    case 4:
+                    case ERROR_SERVER_GENERIC:
                         error = String.IsNullOrWhiteSpace(errorMessage) ? "An unknown error occurred on the server." : errorMessage;
                         break;
-                    case 5:
+                    case ERROR_CLIENT_OLD_LIB:
                         error = "Please update your remote control client libraries.";
                         break;
-                    case 6:
+                    case ERROR_CLIENT_OLD_APP:
                         // appName lets each client name itself. With null, the text reads "Please
                         // update your remote control client application."
                         error = "Please update your " + (appName ?? "remote control client application") + ".";
                         break;
-                    case 7:
+                    case ERROR_AGENT_OLD_LIB:
                         error = "Please update your remote control agent libraries.";
                         break;
-                    case 8:
+                    case ERROR_AGENT_OLD_APP:
                         error = "Please update your agent.";
                         break;
-                    case 9:
+                    case ERROR_INVALID_ARGUMENTS:
                         error = "Invalid arguments found in the request.";
                         break;
-                    case 10:
+                    case ERROR_TIMEOUT:
                         error = "Connection timeout while trying to start the remote control session.";
                         break;
-                    case 11:
+                    case ERROR_AGENT_LIBS_NOT_FOUND:
                         error = "Please install the remote control libraries on the agent.";
                         break;
-                    case 12:
+                    case ERROR_AGENT_UPDATING_RD:
                         error = "The service is trying to update the remote control components. Please try again in a few minutes.";
                         break;
-                    case 13:
+                    case ERROR_AGENT_101:
                         error = "Could not send the start remote control command (101).";
                         break;
-                    case 14:
+                    case ERROR_AGENT_USER_AGENT_NOT_FOUND:
                         error = "Could not start the remote control session. Please refresh the session list and try again.";
                         break;
-                    case 15:
+                    case ERROR_AGENT_102:
                         error = "Could not send the start remote control command (102).";
                         break;
-                    case 16:
+                    case ERROR_AGENT_EXCEPTION:
                         // The agent's message is prefixed rather than shown alone, so it reads as
                         // coming from the agent.
                         error = String.IsNullOrWhiteSpace(errorMessage) ? "An unknown error occurred on the agent." : "An exception occurred on the agent: " + errorMessage;
                         break;
-                    case 17:
+                    case ERROR_AGENT_START_FAILED:
                         error = "The agent failed to start the rd session.";
                         break;
-                    case 18:
+                    case ERROR_AGENT_ACCESS_DENIED:
                         error = "The user on the remote computer has denied the session request.";
                         break;
                     // Codes with no case, including negatives and values of ERRORS_COUNT or more,

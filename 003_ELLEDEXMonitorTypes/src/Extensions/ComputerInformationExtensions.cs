@@ -8,9 +8,9 @@ namespace ELLEDEX.Monitor.Types.Extensions {
             switch (device.ComputerType) {
                 // Type 1 and 2 each read their own feature flag; any other type is treated as
                 // supported.
-                case 1:
+                case (int)Systems.ComputerType.Windows:
                     return device.ParsedFeatures.TokenSupported;
-                case 2:
+                case (int)Systems.ComputerType.Linux:
                     return device.ParsedFeatures.LinuxTokenSupported;
                 default:
                     return true;

@@ -9,7 +9,7 @@ namespace ELLEDEX.Monitor.Types.Extensions {
             }
 
             // Type 7 alone means the device is managed only through EMM.
-            return computerInformation.ComputerType == 7;
+            return computerInformation.ComputerType == (int)Systems.ComputerType.Emm;
         }
         
         public static bool IsDeviceManagedViaEmm(this IComputerTypeSupportable computerInformation) {
@@ -26,8 +26,8 @@ namespace ELLEDEX.Monitor.Types.Extensions {
         /// </summary>
         public static bool IsMacWithAgentAndEmm(this IComputerTypeSupportable computer) => computer is
             {
-                ComputerType: 3,
-                SubType: 1001
+                ComputerType: (int)Systems.ComputerType.Mac,
+                SubType: EmmSubTypes.Mac
             };
 
         public static bool IsWindows(this IComputerTypeSupportable computer) {
@@ -35,7 +35,7 @@ namespace ELLEDEX.Monitor.Types.Extensions {
                 return false;
             }
 
-            return computer.ComputerType == 1;
+            return computer.ComputerType == (int)Systems.ComputerType.Windows;
         }
 
         /// <summary>
@@ -49,8 +49,8 @@ namespace ELLEDEX.Monitor.Types.Extensions {
         /// </summary>
         public static bool IsEmmMacOnly(this IComputerTypeSupportable computerInformation) => computerInformation is
             {
-                ComputerType: 7,
-                SubType: 1001
+                ComputerType: (int)Systems.ComputerType.Emm,
+                SubType: EmmSubTypes.Mac
             };
 
         public static bool HasMacAgent(this IComputerTypeSupportable computerInformation) {
@@ -58,7 +58,7 @@ namespace ELLEDEX.Monitor.Types.Extensions {
                 return false;
             }
 
-            return computerInformation.ComputerType == 3;
+            return computerInformation.ComputerType == (int)Systems.ComputerType.Mac;
         }
 
         public static bool IsEmmAppleMobileDevice(this IComputerTypeSupportable computer) {
@@ -74,8 +74,8 @@ namespace ELLEDEX.Monitor.Types.Extensions {
 
         public static bool IsEmmAndroidDevice(this IComputerTypeSupportable computer) {
             // Only EMM-only devices with subtype 1005 count; a null subtype does not match.
-            if (computer is { ComputerType: 7, SubType: { } subType }) {
-                return subType == 1005;
+            if (computer is { ComputerType: (int)Systems.ComputerType.Emm, SubType: { } subType }) {
+                return subType == EmmSubTypes.Android;
             }
 
             return false;
@@ -95,7 +95,7 @@ namespace ELLEDEX.Monitor.Types.Extensions {
         /// Null-safe because the first check returns false for null and short-circuits.
         /// </summary>
         public static bool IsEmmAppleTv(this IComputerTypeSupportable computer) => computer.IsDeviceManagedViaEmmOnly() && 
-            computer.SubType == 1004;
+            computer.SubType == EmmSubTypes.AppleTv;
 
         public static bool IsAgentTrackingSupported(this IComputerTypeSupportable computerInformation) {
             if (computerInformation == null) {
@@ -109,10 +109,10 @@ namespace ELLEDEX.Monitor.Types.Extensions {
         /// Computer types 8 to 11 all count as Datto Networking devices.
         /// </summary>
         private static readonly HashSet<int> DattoNetworkingTypes = new() {
-            8,
-            9,
-            10,
-            11
+            (int)Systems.ComputerType.DattoNetworkingAccessPoint,
+            (int)Systems.ComputerType.DattoNetworkingPower,
+            (int)Systems.ComputerType.DattoNetworkingRouter,
+            (int)Systems.ComputerType.DattoNetworkingSwitch
         };
 
         public static bool IsDattoNetworking(this IComputerTypeSupportable computerInformation) {

@@ -187,7 +187,7 @@ namespace ELLEDEX.Monitor.Types.NetworkMonitoring
         /// <summary>
         /// Defaults to 6 for every new instance unless a caller sets it.
         /// </summary>
-        public int ComputerType = 6;
+        public int ComputerType = (int)Systems.ComputerType.NetworkDevice;
 
         public string Features;
         public string Notes;
