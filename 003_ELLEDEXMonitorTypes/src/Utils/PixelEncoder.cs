@@ -22,10 +22,10 @@ namespace ELLEDEX.Monitor.Types.Utils
         {
             byte red = pixel.R;
             byte green = pixel.G;
-            byte bgreen = pixel.B;
+            byte blue = pixel.B;
             // Red is shifted left by 5, green by 2 and blue is left in place. The bits overlap
             // unless red fits in 3 bits, green in 3 bits and blue in 2 bits.
-            byte encoded = (byte)((red << 3 | green) << 2 | bgreen);
+            byte encoded = (byte)((red << 3 | green) << 2 | blue);
 
             stream.WriteByte(encoded);
         }
