@@ -202,7 +202,7 @@ public class Measuring
    /// Calls the callback with cached scores, with scores from a short wait on a running
    /// measurement, or with saved scores for the same list. It passes null when none are available.
    /// </summary>
-   public void OnMeasurementAvailable(Action<RDScore[]?> test)
+   public void OnMeasurementAvailable(Action<RDScore[]?> callback)
    {
       var cache = _measurementCache;
 
@@ -248,7 +248,7 @@ public class Measuring
          }
       }
 
-      test(result);
+      callback(result);
    }
 
    #endregion Methods

@@ -314,7 +314,7 @@ namespace ELLEDEX.Monitor.RemoteControl.Forms
         {
             // Takes a local copy of the array reference so the whole rebuild works on one agents
             // array.
-            var selection = _agents;
+            var agents = _agents;
 
             listViewRemoteSessions.BeginUpdate();
 
@@ -331,7 +331,7 @@ namespace ELLEDEX.Monitor.RemoteControl.Forms
             {
                 labelMessage.Text = text;
             }
-            else if (!_supportsConsole && !_supportsPrivate && !_supportsNative && (selection == null || selection.Length == 0))
+            else if (!_supportsConsole && !_supportsPrivate && !_supportsNative && (agents == null || agents.Length == 0))
             {
                 listViewRemoteSessions.Items.Add("None available", -1);
             }
@@ -346,9 +346,9 @@ namespace ELLEDEX.Monitor.RemoteControl.Forms
                     group = listViewRemoteSessions.Groups.Add("Console sessions", "Agents with existing console session for user");
 
                     var hasConsoles = false;
-                    if (selection?.Length > 0)
+                    if (agents?.Length > 0)
                     {
-                        foreach (var agent in selection)
+                        foreach (var agent in agents)
                         {
                             if (agent.IsConsoleSession)
                             {
@@ -416,13 +416,13 @@ namespace ELLEDEX.Monitor.RemoteControl.Forms
                 // console agents are listed in their own group when that is supported.
                 group = listViewRemoteSessions.Groups.Add("Sessions for all users", _supportsConsole ? "Agents with no console session" : "All available agents");
 
-                if (selection == null)
+                if (agents == null)
                 {
                     item = listViewRemoteSessions.Items.Add("No valid (new) sessions for agents on the computer" + (_supportsConsole ? " (agents with existing consoles not listed)" : string.Empty) + " could be established", -1);
                     item.ForeColor = SystemColors.GrayText;
                     item.Group = group;
                 }
-                else if (selection.Length == 0)
+                else if (agents.Length == 0)
                 {
                     item = listViewRemoteSessions.Items.Add("No sessions exist for any agents on the computer" + (_supportsConsole ? " (agents with existing consoles not listed)" : string.Empty) + "", -1);
                     item.Group = group;
@@ -430,7 +430,7 @@ namespace ELLEDEX.Monitor.RemoteControl.Forms
                 else
                 {
                     var hasSessions = false;
-                    foreach (var agent in selection)
+                    foreach (var agent in agents)
                     {
                         // Console agents were already listed in the console group.
                         if (_supportsConsole && agent.IsConsoleSession) continue;
