@@ -131,7 +131,7 @@ namespace ELLEDEX.Monitor.Common.Scheduling
                     if (minDate.Day > 1)
                     {
                         newDate = minDate.PlusDays(-(minDate.Day - 1));
-                        weeks = (int) Period.Between(newDate, minDate, PeriodUnits.Weeks).Weeks;
+                        weeks = Period.Between(newDate, minDate, PeriodUnits.Weeks).Weeks;
                     }
 
                     if (months >= 0)
@@ -205,11 +205,11 @@ namespace ELLEDEX.Monitor.Common.Scheduling
 
             switch (schedule.FrequencyInterval)
             {
-                case 1: //Daily
+                case (int)ScheduleFrequencyInterval.DAILY:
                     sb.Append(schedule.Frequency == 1 ? "day" : $"{schedule.Frequency} days");
                     break;
 
-                case 2: //Weekly
+                case (int)ScheduleFrequencyInterval.WEEKLY:
                     var one = schedule.Frequency == 1;
                     sb.Append(one
                         ? "each week on "
@@ -289,7 +289,7 @@ namespace ELLEDEX.Monitor.Common.Scheduling
 
                     break;
 
-                case 3: //Monthly
+                case (int)ScheduleFrequencyInterval.MONTHLY:
                     var one2 = schedule.Frequency == 1;
                     sb.Append(one2
                         ? "each month on "
@@ -314,7 +314,7 @@ namespace ELLEDEX.Monitor.Common.Scheduling
 
                     break;
 
-                case 4: //Monthly on a specific day of the week
+                case (int)ScheduleFrequencyInterval.MONTHLY_DAY_OF_WEEK:
                     sb.Append(schedule.Frequency == 1 ? "each month on " : $"every {schedule.Frequency} months on ");
                     sb.Append("the " + nth_day_of_month(zonednow));
                     break;
@@ -362,12 +362,12 @@ namespace ELLEDEX.Monitor.Common.Scheduling
         {
             var scheduledSubinterval = (ScheduleFrequencySubIntervalType) frequencySubinterval;
 
-            if (scheduledSubinterval == 0)
+            if (scheduledSubinterval == ScheduleFrequencySubIntervalType.None)
             {
                 return true;
             }
 
-            ScheduleFrequencySubIntervalType startDayInterval = 0;
+            ScheduleFrequencySubIntervalType startDayInterval = ScheduleFrequencySubIntervalType.None;
 
             switch (isoDayOfWeek)
             {
@@ -394,7 +394,7 @@ namespace ELLEDEX.Monitor.Common.Scheduling
                     break;
             }
 
-            if (startDayInterval == 0)
+            if (startDayInterval == ScheduleFrequencySubIntervalType.None)
             {
                 return true;
             }

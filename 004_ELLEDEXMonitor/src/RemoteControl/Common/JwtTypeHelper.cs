@@ -20,8 +20,7 @@ namespace RemoteControl.Common
 
             try
             {
-                var jwtObject = decoder.DecodeToObject(jwt, key, false);
-                return jwtObject;
+                return decoder.DecodeToObject(jwt, key, false);
             }
             catch (Exception ex)
             {

@@ -487,7 +487,7 @@ namespace ELLEDEX.Monitor.RemoteControl.Forms
                 // combines this process's Windows session id and the agent id, so a match is
                 // scoped to the current logon session. Any failure to open it, including access
                 // denied, counts as "not active".
-                using var m = Mutex.OpenExisting("Global\\M62E63611-8E22-455A-BF5E-E7AF740BBC5C-" + _currentSessionId + "-" + identifier);
+                using var m = Mutex.OpenExisting(ClientDllService.ActiveSessionMutexPrefix + _currentSessionId + "-" + identifier);
                 return true;
             }
             catch
@@ -888,7 +888,7 @@ namespace ELLEDEX.Monitor.RemoteControl.Forms
 
         private void SetButtonListSubItem(int index, string label)
         {
-            foreach (ListViewItem item in listViewRemoteSessions.Items.Cast<ListViewItem>())
+            foreach (ListViewItem item in listViewRemoteSessions.Items)
             {
                 if (!IsValidAgentNode(item.Tag)) continue;
 

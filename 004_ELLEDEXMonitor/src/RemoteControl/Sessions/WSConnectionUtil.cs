@@ -121,8 +121,7 @@ namespace ELLEDEX.Monitor.RemoteControl
             key = key.ToLower();
             for (int i = 0; i < key.Length; i++)
             {
-                int unicode = (int)key[i];
-                serverIndex += unicode;
+                serverIndex += key[i];
             }
             serverIndex %= 20;
             return StringResources.GetString(305547851) + serverIndex.ToString() + StringResources.GetString(305547900);

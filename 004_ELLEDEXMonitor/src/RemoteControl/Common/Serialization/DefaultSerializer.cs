@@ -8,14 +8,12 @@ namespace RemoteControl.Common.Serialization
 
         public T Deserialize(string json)
         {
-            var deserializedObject = JsonConvert.DeserializeObject<T>(json, _settings);
-            return deserializedObject;
+            return JsonConvert.DeserializeObject<T>(json, _settings);
         }
 
         public string Serialize(T source)
         {
-            var serializedObject = JsonConvert.SerializeObject(source, _settings);
-            return serializedObject;
+            return JsonConvert.SerializeObject(source, _settings);
         }
     }
 }
