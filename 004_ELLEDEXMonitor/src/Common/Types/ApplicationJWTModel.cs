@@ -27,9 +27,7 @@ namespace ELLEDEX.Monitor.Common.Types
 			IDateTimeProvider provider = new UtcDateTimeProvider();
 			IJwtValidator validator = new JwtValidator(serializer, provider);
 			var base64 = new JwtBase64UrlEncoder();
-			IJwtDecoder decoder = new JwtDecoder(serializer, validator, base64);
-
-			return decoder;
+			return new JwtDecoder(serializer, validator, base64);
 		}
     }
 }

@@ -154,7 +154,7 @@ namespace ELLEDEX.Monitor.Common.Types
                 ? FromUnixTimestamp(longValue)
                 : DateTime.MinValue;
 
-            if (payload.TryGetValue("claims", out value) && value != null)
+            if (payload.TryGetValue(Names.Claims, out value) && value != null)
             {
                 _claims = ParseToClaims(value.ToString());
             }

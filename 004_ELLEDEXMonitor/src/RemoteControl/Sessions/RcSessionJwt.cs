@@ -44,7 +44,7 @@ namespace ELLEDEX.Monitor.Common.Types
         {
             JwtType type = JwtTypeHelper.GetTokenType(jwt);
             IDictionary<string, object> values = JwtTypeHelper.DecodeJwt(jwt);
-            if (type >= 0 && type < JwtType.RcodJwt)
+            if (type >= JwtType.RDSessionJwt && type < JwtType.RcodJwt)
                 return new RDSessionJWT(jwt, values, type);
             if (type == JwtType.RcodJwt)
                 return new RcodSessionJwt(jwt, values);

@@ -39,9 +39,7 @@ namespace RemoteControl.Common.Native
         {
             path = string.IsNullOrWhiteSpace(path) ? string.Empty : $"/{path}";
             string protocol = useSsl ? "wss" : "ws";
-            var uri = $"{protocol}://{hostname}:{port}{path}";
-
-            return uri;
+            return $"{protocol}://{hostname}:{port}{path}";
         }
 
         // When agent connects to webSocket (development instance bridge to accept two types of clients agent,user)
