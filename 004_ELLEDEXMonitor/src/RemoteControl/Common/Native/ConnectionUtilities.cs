@@ -16,7 +16,7 @@ namespace RemoteControl.Common.Native
             {
                 using (RegistryKey key = Registry.LocalMachine.OpenSubKey(WindowsConstants.SYSTEM_RD_REG_KEY))
                 {
-                    object value = key?.GetValue(WindowsConstants.POST_NUMBER);
+                    object value = key?.GetValue(WindowsConstants.PORT_NUMBER);
                     if (value != null)
                     {
                         return (int)value;
