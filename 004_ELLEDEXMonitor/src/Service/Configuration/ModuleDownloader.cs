@@ -1036,7 +1036,7 @@ namespace ELLEDEX.Monitor.Service.Configuration
             var filePath = directory + DownloadPath(serverModule, info.CurrentVersion) + Resources.ServerModuleDownloadFileExtension;
 
             // Thread signaled when completed
-            var are = new ManualResetEvent(false);
+            var downloadWaiter = new ManualResetEvent(false);
             AsyncCompletedEventArgs downloadCompleteArgs = null;
             var stopWatch = new Stopwatch();
 
@@ -1045,28 +1045,28 @@ namespace ELLEDEX.Monitor.Service.Configuration
             {
                 stopWatch.Stop();
                 downloadCompleteArgs = completeArgs;
-                are.Set();
+                downloadWaiter.Set();
             };
 
             // Download Progress Callback Event
-            Action<DownloadProgressChangedEventArgs> progressChanged = converter =>
+            Action<DownloadProgressChangedEventArgs> progressChanged = progressArgs =>
             {
                 // Report the percentage in the MS progress data
                 var progressReport = string.Format(Resources.ServerModuleDownloadProgress,
                     Tools.RemoveWhiteSpace(serverModule.ToString(), true),
-                    converter.BytesReceived,
-                    converter.TotalBytesToReceive,
-                    converter.ProgressPercentage);
+                    progressArgs.BytesReceived,
+                    progressArgs.TotalBytesToReceive,
+                    progressArgs.ProgressPercentage);
 
                 this.FireOnProgress(progressReport);
-                this.FireOnInstallProgress(progressReport, converter.ProgressPercentage);
+                this.FireOnInstallProgress(progressReport, progressArgs.ProgressPercentage);
             };
 
             // Event handler for web client events (fires upon completion of download of file)
             DownloadProgressChangedEventHandler progressChangedHandler = (senderObj, args) => progressChanged(args);
             AsyncCompletedEventHandler downloadCompletedChangedHandler = (senderObj, args) => downloadCompleted(args);
 
-            using (are)
+            using (downloadWaiter)
             {
                 using (var client = new WebClient())
                 {
@@ -1079,13 +1079,13 @@ namespace ELLEDEX.Monitor.Service.Configuration
                     lock (downloader._WebClientSync)
                     {
                         downloader.WebDownload = client;
-                        downloader.DownloadWaiter = are;
+                        downloader.DownloadWaiter = downloadWaiter;
                     }
 
                     this.FireOnProgress(string.Format(Resources.ServerModuleDownloadAttempt, serverModule.Name, info.UpdateUrl, filePath));
                     stopWatch.Start();
                     client.DownloadFileAsync(new Uri(info.UpdateUrl), filePath);
-                    are.WaitOne();
+                    downloadWaiter.WaitOne();
                     stopWatch.Stop();
                 }
             }
@@ -1248,10 +1248,10 @@ namespace ELLEDEX.Monitor.Service.Configuration
                 }
 
                 var backupFilePath = backupFolder + Resources.ServerModuleDownloadFileFolderSeparator + localName;
-                var backupFile = Path.GetDirectoryName(backupFilePath);
-                if (!IOOperations.FolderExist(backupFile))
+                var backupFileDirectory = Path.GetDirectoryName(backupFilePath);
+                if (!IOOperations.FolderExist(backupFileDirectory))
                 {
-                    Directory.CreateDirectory(backupFile);
+                    Directory.CreateDirectory(backupFileDirectory);
                 }
                 installedFile.CopyTo(backupFilePath, true);
                 File.SetAttributes(backupFilePath, FileAttributes.Normal);
@@ -1301,10 +1301,10 @@ namespace ELLEDEX.Monitor.Service.Configuration
 
                 var localName = DownloadPathForFile(backupDirectory, file);
                 var installedFile = installationDirectory + localName;
-                var localInstalledFile = Path.GetDirectoryName(installedFile);
-                if (!IOOperations.FolderExist(localInstalledFile))
+                var installedFileDirectory = Path.GetDirectoryName(installedFile);
+                if (!IOOperations.FolderExist(installedFileDirectory))
                 {
-                    Directory.CreateDirectory(localInstalledFile);
+                    Directory.CreateDirectory(installedFileDirectory);
                 }
 
                 file.CopyTo(installedFile, true);
@@ -1361,11 +1361,11 @@ namespace ELLEDEX.Monitor.Service.Configuration
 
                 var localName = DownloadPathForFile(downloadDirectory, file);
                 var installedFile = installationDirectory + localName;
-                var localInstalledFile = Path.GetDirectoryName(installedFile);
+                var installedFileDirectory = Path.GetDirectoryName(installedFile);
 
-                if (!IOOperations.FolderExist(localInstalledFile))
+                if (!IOOperations.FolderExist(installedFileDirectory))
                 {
-                    Directory.CreateDirectory(localInstalledFile);
+                    Directory.CreateDirectory(installedFileDirectory);
                 }
 
                 // Never overwrite an existing audit database
