@@ -1851,14 +1851,13 @@ namespace ELLEDEX.Monitor.Service.Configuration
         /// <returns></returns>
         private static bool ModuleFileListIsInDirectory(string customDirectory, IEnumerable<InstalledServerModuleFile> fileList)
         {
-            var list = fileList;
-            if (null == list)
+            if (null == fileList)
             {
                 return true;
             }
 
             var path = customDirectory ?? Tools.StartPath;
-            foreach (var moduleFile in list)
+            foreach (var moduleFile in fileList)
             {
                 // Ignore incomplete entries and the left alone files
                 if (null == moduleFile || string.IsNullOrWhiteSpace(moduleFile.FileName) || string.IsNullOrWhiteSpace(moduleFile.Hash) || _FilesLeftAlone.Contains(moduleFile.FileName))
