@@ -1191,9 +1191,9 @@ namespace ELLEDEX.Monitor.Service.Configuration
                 }
 
                 // Write the read me file last, marking completion
-                var completeMessage = directory + Resources.ServerModuleDownloadCompletedFile;
-                IOOperations.Write(completeMessage, string.Empty, false);
-                File.SetAttributes(completeMessage, FileAttributes.Normal);
+                var completedFilePath = directory + Resources.ServerModuleDownloadCompletedFile;
+                IOOperations.Write(completedFilePath, string.Empty, false);
+                File.SetAttributes(completedFilePath, FileAttributes.Normal);
             }
             catch (Exception e)
             {
