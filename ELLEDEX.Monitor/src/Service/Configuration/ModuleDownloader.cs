@@ -1220,7 +1220,7 @@ namespace ELLEDEX.Monitor.Service.Configuration
             }
 
             var directory = DownloadPath(serverModule, moduleConfiguration, serverModuleInfo.CurrentVersion);
-            var updateDirectory = serverModule.MultiArchitectureSupport ? Path.Combine(directory, Environment.Is64BitOperatingSystem ? Resources.ServerModuleArchitectureSpecificFolder64bit : Resources.ServerModuleArchitectureSpecificFolder32bit) : directory;
+            var updateDirectory = ArchitectureDirectory(serverModule, directory);
             var files = new DirectoryInfo(updateDirectory).EnumerateFiles(Resources.ServerModuleSearchPattern, SearchOption.AllDirectories).ToList();
             if (files.Count < 1)
             {
@@ -1331,7 +1331,7 @@ namespace ELLEDEX.Monitor.Service.Configuration
             }
 
             var directory = DownloadPath(serverModule, moduleConfiguration, serverModuleInfo.CurrentVersion);
-            var updateDirectory = serverModule.MultiArchitectureSupport ? Path.Combine(directory, Environment.Is64BitOperatingSystem ? Resources.ServerModuleArchitectureSpecificFolder64bit : Resources.ServerModuleArchitectureSpecificFolder32bit) : directory;
+            var updateDirectory = ArchitectureDirectory(serverModule, directory);
             var files = new DirectoryInfo(updateDirectory).EnumerateFiles(Resources.ServerModuleSearchPattern, SearchOption.AllDirectories).ToList();
             if (files.Count < 1)
             {
@@ -1759,12 +1759,7 @@ namespace ELLEDEX.Monitor.Service.Configuration
         {
             var customDirectory = moduleConfiguration?.CustomInstallationDirectory;
             var path = customDirectory ?? Tools.StartPath;
-            var versionDirectory = Path.Combine(path, DownloadPath(serverModule, info.CurrentVersion));
-            if (serverModule.MultiArchitectureSupport)
-            {
-                versionDirectory = Path.Combine(versionDirectory, Environment.Is64BitOperatingSystem ? Resources.ServerModuleArchitectureSpecificFolder64bit : Resources.ServerModuleArchitectureSpecificFolder32bit);
-            }
-
+            var versionDirectory = ArchitectureDirectory(serverModule, Path.Combine(path, DownloadPath(serverModule, info.CurrentVersion)));
             if (!versionDirectory.EndsWith(Resources.ServerModuleDownloadFileFolderSeparator))
             {
                 versionDirectory += Resources.ServerModuleDownloadFileFolderSeparator;
@@ -1931,6 +1926,15 @@ namespace ELLEDEX.Monitor.Service.Configuration
         /// <param name="serverModule"></param>
         /// <param name="version"></param>
         /// <returns></returns>
+        /// <summary>
+        /// The folder of a module version that holds its files: for a module with multi-architecture
+        /// support, the x64 or x86 folder inside it.
+        /// </summary>
+        private static string ArchitectureDirectory(ServerModuleType serverModule, string directory)
+        {
+            return serverModule.MultiArchitectureSupport ? Path.Combine(directory, Environment.Is64BitOperatingSystem ? Resources.ServerModuleArchitectureSpecificFolder64bit : Resources.ServerModuleArchitectureSpecificFolder32bit) : directory;
+        }
+
         private static string DownloadPath(ServerModuleType serverModule, int version)
         {
             if (version < 0)
