@@ -71,23 +71,10 @@ namespace ELLEDEX.Framework.Utils
             // Attachments opened from file names are passed on but not disposed here, so their
             // files stay open after sending.
             List<Attachment> attachments = new List<Attachment>();
-            try
+            Exception error = OpenAttachments(attachementFileNames, attachments);
+            if (error != null)
             {
-                if (attachementFileNames != null)
-                {
-                    foreach (string attachementFileName in attachementFileNames)
-                    {
-                        attachments.Add(new Attachment(attachementFileName));
-                    }
-                }
-            }
-            catch (Exception ex)
-            {
-                foreach (Attachment created in attachments)
-                {
-                    created.Dispose();
-                }
-                return ex;
+                return error;
             }
             return Send(toAddress, toName, subject, body, isBodyHtml, attachments.ToArray());
         }
@@ -203,6 +190,20 @@ namespace ELLEDEX.Framework.Utils
         public Exception Send(string toAddress, string toName, string subject, string plainBody, string htmlBody, string[] attachementFileNames)
         {
             List<Attachment> attachments = new List<Attachment>();
+            Exception error = OpenAttachments(attachementFileNames, attachments);
+            if (error != null)
+            {
+                return error;
+            }
+            return Send(toAddress, toName, subject, plainBody, htmlBody, attachments.ToArray());
+        }
+
+        /// <summary>
+        /// Opens an attachment for each file name. A file that cannot be opened is returned as the
+        /// error, after the attachments already opened are disposed.
+        /// </summary>
+        private static Exception OpenAttachments(string[] attachementFileNames, List<Attachment> attachments)
+        {
             try
             {
                 if (attachementFileNames != null)
@@ -221,7 +222,7 @@ namespace ELLEDEX.Framework.Utils
                 }
                 return ex;
             }
-            return Send(toAddress, toName, subject, plainBody, htmlBody, attachments.ToArray());
+            return null;
         }
 
         public Exception SendPlainText(string toAddress, string toName, string subject, string plainBody,
