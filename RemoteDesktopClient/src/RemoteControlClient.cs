@@ -1,6 +1,7 @@
 using System;
 using System.Net;
 using System.Web.Services.Protocols;
+using ELLEDEX.Framework.Utils.Net;
 using ELLEDEX.Monitor.RemoteControl.WebReference.MobileClient;
 using ELLEDEX.Monitor.RemoteDesktopClient;
 
@@ -36,7 +37,7 @@ public sealed class RemoteControlClient:IDisposable
         else if (settings.GetProxySettings() != null)
         {
             ICredentials credentials;
-            this.client.Proxy = RemoteControlClient.CreateProxy(out credentials);
+            this.client.Proxy = RemoteControlClient.CreateProxy(settings.GetProxySettings(), out credentials);
             this.client.Credentials = credentials;
         }
         else
@@ -112,15 +113,13 @@ public sealed class RemoteControlClient:IDisposable
         return this.client.ValidateTwoStepAuthentication(this.settings.GetUsername(), this.settings.GetPassword(), this.settings.GetApplicationIdentifier(), this.settings.GetDeviceIdentifier(), computerOrDeviceIdentifier, authenticationToken, authenticationCode);
     }
 
-    private static IWebProxy CreateProxy(out ICredentials credentials)
+    private static IWebProxy CreateProxy(ProxySettings proxySettings, out ICredentials credentials)
     {
-        credentials = new NetworkCredential(RuntimeSettings.Instance.ProxyServerUsername, RuntimeSettings.Instance.ProxyServerPassword);
-        if (!RuntimeSettings.Instance.UseProxyServer)
-            return null;
+        credentials = new NetworkCredential(proxySettings.Username, proxySettings.Password);
 
         try
         {
-            IWebProxy proxy = new WebProxy(RuntimeSettings.Instance.ProxyServerName, RuntimeSettings.Instance.ProxyServerPort);
+            IWebProxy proxy = new WebProxy(proxySettings.Server, proxySettings.Port);
             proxy.Credentials = credentials;
             return proxy;
         }
