@@ -35,6 +35,10 @@ namespace RemoteDesktopClient.Tests.Monitor
             var timed = new ApplicationJWTModel(jwt, "secret");
             Assert.Equal(new DateTime(2001, 9, 9, 1, 46, 40, DateTimeKind.Utc), timed.IssuedAt);
             Assert.Equal(timed.IssuedAt.AddSeconds(100), timed.NotBeforeDateTime);
+
+            // A token that lacks a claim is refused without its text, which holds the password hash.
+            var partial = encoder.Encode(new Dictionary<string, object> { ["jti"] = Guid.NewGuid().ToString(), ["username"] = "bob", ["password_hash"] = "h" }, "secret");
+            Assert.DoesNotContain(partial, Assert.Throws<Exception>(() => new ApplicationJWTModel(partial, "secret")).Message);
         }
 
         [Fact]

@@ -101,34 +101,34 @@ namespace ELLEDEX.Monitor.Common.Types
 
             if (payload == null)
             {
-                throw new Exception("Invalid payload for " + TokenName + " in jwt: " + jwt + ".");
+                throw new Exception("Invalid payload for " + TokenName + " in jwt.");
             }
 
             if (!payload.TryGetValue(Names.Id, out var value) || value == null ||
                 !Guid.TryParse(value.ToString(), out var id))
             {
-                throw new Exception(TokenName + " jwt '" + jwt + "' is missing a(n) " + Names.Id + ".");
+                throw new Exception(TokenName + " jwt is missing a(n) " + Names.Id + ".");
             }
 
             _id = id;
 
             if (!payload.TryGetValue(Names.Username, out value) || value == null)
             {
-                throw new Exception(TokenName + " jwt '" + jwt + "' is missing a(n) " + Names.Username + ".");
+                throw new Exception(TokenName + " jwt is missing a(n) " + Names.Username + ".");
             }
 
             _username = value.ToString();
 
             if (!payload.TryGetValue(Names.PasswordHash, out value) || value == null)
             {
-                throw new Exception(TokenName + " jwt '" + jwt + "' is missing a(n) " + Names.PasswordHash + ".");
+                throw new Exception(TokenName + " jwt is missing a(n) " + Names.PasswordHash + ".");
             }
 
             _passwordHash = value.ToString();
 
             if (!payload.TryGetValue(Names.Server, out value) || value == null)
             {
-                throw new Exception(TokenName + " jwt '" + jwt + "' is missing a(n) " + Names.Server + ".");
+                throw new Exception(TokenName + " jwt is missing a(n) " + Names.Server + ".");
             }
 
             _server = value.ToString();
@@ -136,7 +136,7 @@ namespace ELLEDEX.Monitor.Common.Types
             if (!payload.TryGetValue(Names.ExpiredDateTime, out value) || value == null ||
                 !long.TryParse(value.ToString(), out var longValue))
             {
-                throw new Exception(TokenName + " jwt '" + jwt + "' is missing a(n) " + Names.ExpiredDateTime + ".");
+                throw new Exception(TokenName + " jwt is missing a(n) " + Names.ExpiredDateTime + ".");
             }
 
             _expirationDateTime = FromUnixTimestamp(longValue);
@@ -144,7 +144,7 @@ namespace ELLEDEX.Monitor.Common.Types
             if (!payload.TryGetValue(Names.NotBeforeDateTime, out value) || value == null ||
                 !long.TryParse(value.ToString(), out longValue))
             {
-                throw new Exception(TokenName + " jwt '" + jwt + "' is missing a(n) " + Names.NotBeforeDateTime + ".");
+                throw new Exception(TokenName + " jwt is missing a(n) " + Names.NotBeforeDateTime + ".");
             }
 
             _notBeforeDateTime = FromUnixTimestamp(longValue);
