@@ -24,9 +24,9 @@ namespace ELLEDEX.Monitor.Types
         /// <summary>
         /// The shallow copy shares the printer list with the original.
         /// </summary>
-        public Printer Clone()
+        public Printers Clone()
         {
-            return (Printer)MemberwiseClone();
+            return (Printers)MemberwiseClone();
         }
 
         [DataMember(IsRequired = false)]
