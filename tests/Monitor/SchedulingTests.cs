@@ -23,6 +23,12 @@ namespace RemoteDesktopClient.Tests.Monitor
                 FrequencySubinterval = (int)ScheduleFrequencySubIntervalType.LastDayOfTheMonth };
             Assert.Equal(new DateTime(2024, 2, 29, 9, 0, 0), SchedulingUtil.ComputeNextExecution(lastDay, new DateTime(2024, 2, 3, 0, 0, 0, DateTimeKind.Utc)));
             Assert.Contains("last day of the month", SchedulingUtil.GetScheduleSummary(lastDay));
+            lastDay.FrequencySubinterval = (int)ScheduleFrequencySubIntervalType.SecondToLastDayOfTheMonth;
+            Assert.Contains("the second to last day of the month", SchedulingUtil.GetScheduleSummary(lastDay));
+            // A plain monthly run keeps the start's day number.
+            var dayNumber = new ScheduleObject { StartDate = new DateTime(2024, 1, 3, 9, 0, 0, DateTimeKind.Utc), Timezone = "UTC", Frequency = 1, FrequencyInterval = (int)ScheduleFrequencyInterval.MONTHLY };
+            Assert.Equal(new DateTime(2024, 2, 3, 9, 0, 0), SchedulingUtil.ComputeNextExecution(dayNumber, new DateTime(2024, 1, 10, 0, 0, 0, DateTimeKind.Utc)));
+            Assert.Contains("the 3rd of the month", SchedulingUtil.GetScheduleSummary(dayNumber));
 
             // Every month on the 2nd Tuesday: the run of the month asked in, else the next month's.
             var secondTuesday = new ScheduleObject { StartDate = new DateTime(2024, 1, 9, 9, 0, 0, DateTimeKind.Utc), Timezone = "UTC", Frequency = 1,

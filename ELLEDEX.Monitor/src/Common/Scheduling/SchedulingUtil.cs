@@ -305,11 +305,12 @@ namespace ELLEDEX.Monitor.Common.Scheduling
                     else if ((subInterval & ScheduleFrequencySubIntervalType.SecondToLastDayOfTheMonth) ==
                              ScheduleFrequencySubIntervalType.SecondToLastDayOfTheMonth)
                     {
-                        sb.Append("last day of the week");
+                        sb.Append("second to last day of the month");
                     }
                     else
                     {
-                        sb.Append($"{zonednow.DayOfWeek} of the month");
+                        var day = zonednow.Day;
+                        sb.Append($"{day}{(day % 10 == 1 && day != 11 ? "st" : day % 10 == 2 && day != 12 ? "nd" : day % 10 == 3 && day != 13 ? "rd" : "th")} of the month");
                     }
 
                     break;
