@@ -44,8 +44,8 @@ namespace ELLEDEX.Monitor.Types.Profiles
         }
 
         /// <summary>
-        /// Default settings keep no type names, so each element is read back as the ProfileSettings
-        /// base type, not as the derived class that was written.
+        /// Default settings keep no type names; ProfileSettings' converter reads each element's
+        /// Category, so it comes back as the derived class that was written.
         /// </summary>
         public static ProfileSettings[] GetDeserializedConfigurations(string str)
         {
