@@ -309,8 +309,7 @@ namespace ELLEDEX.Monitor.Common.Scheduling
                     }
                     else
                     {
-                        var day = zonednow.Day;
-                        sb.Append($"{day}{(day % 10 == 1 && day != 11 ? "st" : day % 10 == 2 && day != 12 ? "nd" : day % 10 == 3 && day != 13 ? "rd" : "th")} of the month");
+                        sb.Append($"{ordinal_day_of_month(zonednow)} of the month");
                     }
 
                     break;
@@ -415,6 +414,18 @@ namespace ELLEDEX.Monitor.Common.Scheduling
             var ordinal = new[] {"first", "second", "third", "fourth", "fifth"}[cwday_num];
 
             return $"{ordinal} {date.DayOfWeek}";
+        }
+
+        /// <summary>
+        /// Pretty prints the day number of the month with its ordinal suffix, such as 3rd.
+        /// </summary>
+        private static string ordinal_day_of_month(ZonedDateTime date)
+        {
+            var day = date.Day;
+            if (day % 10 == 1 && day != 11) return day + "st";
+            if (day % 10 == 2 && day != 12) return day + "nd";
+            if (day % 10 == 3 && day != 13) return day + "rd";
+            return day + "th";
         }
     }
 }
